@@ -22,7 +22,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.RichEdit.Export.Rtf;
 using DevExpress.XtraRichEdit;
-using Smui;
 using NORTENO.Data.Domain;
 using NORTENO.Data.Service.BirthdayAnniversary;
 

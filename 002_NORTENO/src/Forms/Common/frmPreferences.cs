@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using NORTENO.Forms;
 using VELDERIA.dsHelpTableAdapters;
-using SMUIPic;
 using NORTENO.Forms.Common;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
