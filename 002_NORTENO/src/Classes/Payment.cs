@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NORTENO.ProtectPayTest;
 using System.Security.Cryptography;
 using System.Xml.XPath;
 using NORTENO.ProtectPayLive;
