@@ -50,7 +50,12 @@ namespace LorleRen.Tools
         On_The_Go = 10,
         Shows = 11,
         Personal_Use = 12,
-        Direct_Ship = 13
+        Direct_Ship = 13,
+        Invoice = 14,
+        CUS_DEMO = 15,
+        PREORDER_MSG = 16,
+        WEEK_ORDER = 17,
+        PRODUCT_ORDER = 18
     }
 
     /// <summary>

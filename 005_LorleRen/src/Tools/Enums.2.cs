@@ -318,7 +318,9 @@ namespace LorleRen.Tools
         Gift,
         Demo,
         Return,
-        ReturnInventory
+        ReturnInventory,
+        BoulevardCollection,
+        OtherManufacturerCollection
     }
     /// <summary>
     /// ePaymentMethod uses the same numbers 1 to 3 for the same three methods, so a cast between
@@ -329,7 +331,8 @@ namespace LorleRen.Tools
         Unknown = 0,
         CashCheck = 1,
         CreditCard = 2,
-        ApprovedCreditCard = 3
+        ApprovedCreditCard = 3,
+        Balance = 4
     }
     public enum eInventoryLevel
     {
@@ -343,7 +346,8 @@ namespace LorleRen.Tools
         Cancel = 1,
         Note = 2,
         Paste = 3,
-        Lookup = 4
+        Lookup = 4,
+        Save = 5
     }
     public enum eSection
     {
@@ -455,7 +459,8 @@ namespace LorleRen.Tools
         Email,           // = 5,
         Mail,            // = 6,
         Cell,            // = 7,
-        Text             // = 8	
+        Text,            // = 8	
+        NoPreference     // = 9
     }
 
     /// <summary>
@@ -605,7 +610,15 @@ namespace LorleRen.Tools
         CANADA = 1,
         UK = 2,
         AUSTRALIA = 3,
-        NZ = 4
+        NZ = 4,
+        Default = 5,
+        UsCanada = 6,
+        USCAN = 7,
+        USAOffices = 8,
+        ASIA = 9,
+        OTHER = 10,
+        Both = 11,
+        Wholesale = 12
     }
 
     /// <summary>
@@ -652,7 +665,8 @@ namespace LorleRen.Tools
     {
         Cash_Check = 1,
         Credit_Card = 2,
-        Approved_Credit_Card = 3
+        Approved_Credit_Card = 3,
+        American_Express = 4
     }
 
     /// <summary>
@@ -666,7 +680,11 @@ namespace LorleRen.Tools
         ProPay_Discover = 2,
         ProPay_MC = 3,
         ProPay_VISA = 4,
-        Fee_Amount = 5
+        Fee_Amount = 5,
+        Merchant_Fifth_Third = 6,
+        ProPay_Canada = 7,
+        ProPay = 8,
+        Merchant_Services = 9
     }
 
     public enum eStatusBarIcons
@@ -933,6 +951,33 @@ namespace LorleRen.Tools
         ProductListingByGroup = 1892,
         ProductUsageByCustomer = 0,
         ProductSalesByMonth = 3480,
+        ACCESSORIES_SOLD_LIST_FORM = 3491,
+        ADDRESS_BOOK = 3492,
+        ALT_ADDRESS = 3493,
+        ANNUAL_EXPENSE_REPORT = 3494,
+        CHARITY_PICK_UP = 3495,
+        CONSULTANT_ENROLLMENT_REPORT = 3496,
+        CUSTOMER_CALL_LOG_REPORT = 3497,
+        CUSTOMER_LETTER = 3498,
+        CUSTOMER_LIST_REPORT1 = 3499,
+        CUSTOMER_NOTES = 3500,
+        EXPENSE_REPORT = 3501,
+        EXPIRED_PRODUCTS_REPORT = 3502,
+        HOSTESS_REPORT = 3503,
+        INVENTORY_TRANSACTIONS = 3504,
+        INVOICE_WORK_SHEET = 3505,
+        INVOICES_FOR_PERIOD = 3506,
+        INVOICES_FOR_PERIOD_NONRETAIL = 3507,
+        MIA_MERGE_SPREADSHEET_ALT_ADDRESS = 3508,
+        MIA_MERGE_SPREADSHEET_CUST_REC = 3509,
+        PRODUCT_USAGE_REURN_AUDIT = 3510,
+        SALES_TAX_REPORT = 3511,
+        SUGGESTIONS_FOR_IMPROVEMENTS = 3512,
+        THANK_YOU_REPORT = 3513,
+        WEEKLY_H_REPORT = 3514,
+        WEEKLY_RECAP_REPORT = 3515,
+        WHOLESALE_ORDER_LIST = 3516,
+        WHOLESALE_ORDER_RECAP = 3517,
     }
 
     public enum eReportCategories
@@ -952,7 +997,24 @@ namespace LorleRen.Tools
         ProductListingByGroup,
         ProductUsageByCustomer,
         ProductUsageSummaryByYear,
-        InternationalRecruit
+        InternationalRecruit,
+        AccessoriesSold,
+        ApproachingBirthday,
+        CharityPickUp,
+        Contact,
+        Customer_IgnoreStartEnd,
+        Expense,
+        GroupLetter,
+        InventoryAudit,
+        InventoryHistory,
+        Invoice,
+        InvoiceWorkSheet,
+        NPCards,
+        Order,
+        PersonalizedLetters,
+        ProductUsageReturnAudit,
+        Recruit,
+        SalesTax
     }
 
     /// <summary>
@@ -1123,7 +1185,111 @@ namespace LorleRen.Tools
         OrdersTaxYear = 84,
         MarkAllByName = 85,
         LastOrderedDate = 86,
-        sumHostess = 87
+        sumHostess = 87,
+        ActiveCust = 88,
+        ActivityLevel = 89,
+        AddressLine1 = 90,
+        AddressLine2 = 91,
+        AddressLine3 = 92,
+        AddressLine4 = 93,
+        AddressLine5 = 94,
+        Agent = 95,
+        AgentUserSelected = 96,
+        Anniversary = 97,
+        BestTimeToCall = 98,
+        Birthday = 99,
+        BirthdayName = 100,
+        CareerAchive = 101,
+        CareerPath = 102,
+        Category = 103,
+        Category2 = 104,
+        ChecklistCustomer = 105,
+        ChecklistUnit = 106,
+        City = 107,
+        ClientAsOf = 108,
+        ConsultantNo = 109,
+        ConsultantNumber = 110,
+        Country = 111,
+        Customers = 112,
+        DateRange = 113,
+        DirectSupport = 114,
+        Discount = 115,
+        EmployeeRoster = 116,
+        FavoredCust = 117,
+        FollowUp = 118,
+        Group = 119,
+        HasNonRecoveredTax = 120,
+        HasPSTGST = 121,
+        Hostess = 122,
+        Inactive = 123,
+        InvoiceNumber = 124,
+        Invoices = 125,
+        InvoiceType = 126,
+        IsAdoptee = 127,
+        IsPrepack = 128,
+        LastName = 129,
+        MarkContactByName = 130,
+        MarkCustomerByName = 131,
+        MarkInvoiceByName = 132,
+        MarkRecruitByName = 133,
+        MKAnniversary = 134,
+        MKAnniversaryIgnoreYear = 135,
+        Name = 136,
+        NextContactDate = 137,
+        NoBasic = 138,
+        NotAdoptee = 139,
+        NotOnPCProgram = 140,
+        NotOrderedBetween = 141,
+        NotPotentialRecruit = 142,
+        NotUsesBasic = 143,
+        Occupation = 144,
+        OmitPersUse = 145,
+        OnPCProgram = 146,
+        OrderedBetween = 147,
+        OrderNo = 148,
+        OutOfStock = 149,
+        Overstocked = 150,
+        PartNumber = 151,
+        Payee = 152,
+        PCProgramDate = 153,
+        PersUseOnly = 154,
+        PotentialRecruit = 155,
+        Preferred = 156,
+        PrimaryTypeOfContact = 157,
+        ProductDescription = 158,
+        ProductDescription1 = 159,
+        ProductPartNo = 160,
+        ProductPartNoOnInventory = 161,
+        ProductPartNumber = 162,
+        PurchasesTaxYear = 163,
+        Recruit = 164,
+        Recruiter = 165,
+        RecruiterNo = 166,
+        RecruitOrderedBetween = 167,
+        ReferralProgram = 168,
+        ReferredBy = 169,
+        SecondaryTypeOfContact = 170,
+        Section = 171,
+        Star = 172,
+        State = 173,
+        Support = 174,
+        TaxYear = 175,
+        Unit = 176,
+        UnitNo = 177,
+        UnitNumber = 178,
+        UserCode1 = 179,
+        UserCode2 = 180,
+        UserCode3 = 181,
+        UserCode4 = 182,
+        UserCode5 = 183,
+        UserDefinedCode1 = 184,
+        UserDefinedCode2 = 185,
+        UserDefinedCode3 = 186,
+        UserDefinedCode4 = 187,
+        UserDefinedCode5 = 188,
+        UsesBasic = 189,
+        YearComboBx = 190,
+        Zip = 191
     }
 
     /// <summary>

@@ -38,7 +38,9 @@ namespace LorleRen.Tools
         Repeat,
         SelectALL,
         Backup,
-        Credit
+        Credit,
+        Save,
+        TAX
     }
 
     public enum eChartImages
@@ -446,6 +448,8 @@ namespace LorleRen.Tools
         Phone,
 
         Notes,
+
+        Short,
     }
 
     /// <summary>
@@ -474,6 +478,8 @@ namespace LorleRen.Tools
         AuditTranactionDeleteInvoice,
 
         AuditTranactionProductSetSplit,
+
+        PPC,
     }
 
     public enum eAccountPaymentTypes
@@ -504,7 +510,9 @@ namespace LorleRen.Tools
 
         UnitList = 1,
 
-        AddressList = 2
+        AddressList = 2,
+
+        Product = 3
     }
 
     /// <summary>
@@ -569,5 +577,16 @@ namespace LorleRen.Tools
         DiscountPct,
 
         DiscountDollar,
+    }
+
+    /// <summary>
+    /// Which name a mailing label uses. The callers compare these with a plain int setting, so they
+    /// are constants rather than enum members; 0 means the first name.
+    /// </summary>
+    public static class ePeopleUseName
+    {
+        public const int Spouse = 1;
+
+        public const int Family = 2;
     }
 }

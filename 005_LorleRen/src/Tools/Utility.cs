@@ -20,6 +20,16 @@ namespace LorleRen.Tools
     public class Utility
     {
         /// <summary>
+        /// Ids of the rows of invoice_discount_types that the invoice form tests by name, as the
+        /// database conversion seeds them: 2 is the standard discount and 3 own or personal use.
+        /// </summary>
+        public enum eDiscountTypes
+        {
+            MK = 2,
+            OWN = 3
+        }
+
+        /// <summary>
         /// The writer and stream are opened lazily by WriteLog. CloseLogFile nulls both so the next
         /// write reopens the file.
         /// </summary>
