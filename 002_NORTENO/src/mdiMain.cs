@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
 using NORTENO.UserControls;
 using NORTENO.MenuManager;
 using NORTENO.Reporting;
@@ -40,7 +39,6 @@ using LorleRen.Tools;
 
 using LorleRen.DataSetHelpers.dsCustomersTableAdapters;
 using LorleRen.ReportingUtilities;
-using DevExpress.XtraRichEdit;
 using System.ServiceModel;
 using SolbeDex;
 using Google.GData.Calendar;

@@ -310,10 +310,25 @@ namespace DevExpress.XtraEditors.Controls
             CheckState = checkState;
         }
 
+        private CheckState _checkState;
+
+        /// <summary>Raised when the check changes, for the list that shows the item.</summary>
+        internal event EventHandler Changed;
+
         public object Value { get; set; }
         public string Description { get; set; }
-        public CheckState CheckState { get; set; }
         public bool Enabled { get; set; } = true;
+
+        public CheckState CheckState
+        {
+            get { return _checkState; }
+            set
+            {
+                if (_checkState == value) return;
+                _checkState = value;
+                Changed?.Invoke(this, EventArgs.Empty);
+            }
+        }
 
         public override string ToString()
         {
@@ -323,6 +338,26 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : ItemCollectionBase
     {
+        /// <summary>Raised when an item's check changes.</summary>
+        internal event EventHandler ItemChanged;
+
+        private void Item_Changed(object sender, EventArgs e)
+        {
+            ItemChanged?.Invoke(sender, e);
+        }
+
+        protected override void OnInsertComplete(int index, object value)
+        {
+            ((CheckedListBoxItem)value).Changed += Item_Changed;
+            base.OnInsertComplete(index, value);
+        }
+
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            ((CheckedListBoxItem)value).Changed -= Item_Changed;
+            base.OnRemoveComplete(index, value);
+        }
+
         public CheckedListBoxItem this[int index]
         {
             get { return (CheckedListBoxItem)List[index]; }

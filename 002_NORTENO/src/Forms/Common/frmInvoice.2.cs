@@ -3,7 +3,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using NORTENO.Forms.Base;
-using DevExpress.XtraWizard;
 using NORTENO.Forms.DataSets;
 using DevExpress.XtraEditors;
 using VELDERIA.Classes;

@@ -8,7 +8,6 @@ using NORTENO.Properties;
 using VELDERIA.Classes;
 using VELDERIA.DataSets;
 using LorleRen.Tools;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

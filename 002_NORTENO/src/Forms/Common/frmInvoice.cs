@@ -20,8 +20,6 @@ using System.Xml.Serialization;
 using iPhoneSyncSoapclient.iPhoneSoapDataSync;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.RichEdit.Export.Rtf;
-using DevExpress.XtraRichEdit;
 using NORTENO.Data.Domain;
 using NORTENO.Data.Service.BirthdayAnniversary;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Data.Filtering;
 using System.Data.OleDb;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using VELDERIA.Classes;
 using VELDERIA.DataSets.dsReportsTableAdapters;
 using VELDERIA.DataSets;
