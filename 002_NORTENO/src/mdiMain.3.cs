@@ -69,7 +69,7 @@ namespace NORTENO
                         CustomerId = (this.ActiveMdiChild as NORTENO.Forms.Base.frmContainer).CustomerID();
                     }
 
-                    if (customerTypeForm == (int)eContainerTypeForm.Customer)
+                    if (customerTypeForm == (int)eContainerTypeForm.CustomerList)
                     {
                         rptCustomerProfile o = new rptCustomerProfile();
                         if (CustomerIds == null)
@@ -84,7 +84,7 @@ namespace NORTENO
                             o.PreviewProfile(CustomerIds);
                         }
                     }
-                    else if (customerTypeForm == (int)eContainerTypeForm.Recruit)
+                    else if (customerTypeForm == (int)eContainerTypeForm.UnitList)
                     {
                         rptRecruitProfile o = new rptRecruitProfile();
                         if (CustomerIds == null)
@@ -96,7 +96,7 @@ namespace NORTENO
                             o.PreviewProfile(CustomerIds);
                         }
                     }
-                    else if (customerTypeForm == (int)eContainerTypeForm.Contact)
+                    else if (customerTypeForm == (int)eContainerTypeForm.AddressList)
                     {
                         rptContactProfile o = new rptContactProfile();
                         if (CustomerIds == null)
@@ -110,14 +110,14 @@ namespace NORTENO
                     }
                 }
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Common.Expenses.frmTrip)
-                    (this.ActiveMdiChild as NORTENO.Forms.Common.Expenses.frmTrip).ShowReport(eSendToType.SendToScreen);
+                    (this.ActiveMdiChild as NORTENO.Forms.Common.Expenses.frmTrip).ShowReport(eSendToType.Preview);
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Reports.frmWeeklyAccomplishment)
-                    (this.ActiveMdiChild as NORTENO.Forms.Reports.frmWeeklyAccomplishment).ShowReport(eSendToOptions.SendToScreen);
+                    (this.ActiveMdiChild as NORTENO.Forms.Reports.frmWeeklyAccomplishment).ShowReport(eSendToOptions.Preview);
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Common.WeeklyRecap.frmWeeklyRecap)
                     (this.ActiveMdiChild as NORTENO.Forms.Common.WeeklyRecap.frmWeeklyRecap).Print(true);
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Common.LoanBorrow.frmLoanBorrow)
                     (this.ActiveMdiChild as NORTENO.Forms.Common.LoanBorrow.frmLoanBorrow)
-                        .DoSendToByType(eSendToType.SendToScreen);
+                        .DoSendToByType(eSendToType.Preview);
             }
             catch (Exception err)
             {
@@ -176,7 +176,7 @@ namespace NORTENO
                         CustomerId = (this.ActiveMdiChild as NORTENO.Forms.Base.frmContainer).CustomerID();
                     }
 
-                    if (customerTypeForm == (int)eContainerTypeForm.Customer)
+                    if (customerTypeForm == (int)eContainerTypeForm.CustomerList)
                     {
                         rptCustomerProfile o = new rptCustomerProfile();
                         if (CustomerIds == null)
@@ -191,7 +191,7 @@ namespace NORTENO
                             o.PrintProfile(CustomerIds);
                         }
                     }
-                    else if (customerTypeForm == (int)eContainerTypeForm.Recruit)
+                    else if (customerTypeForm == (int)eContainerTypeForm.UnitList)
                     {
                         rptRecruitProfile o = new rptRecruitProfile();
                         if (CustomerIds == null)
@@ -203,7 +203,7 @@ namespace NORTENO
                             o.PrintProfile(CustomerIds);
                         }
                     }
-                    else if (customerTypeForm == (int)eContainerTypeForm.Contact)
+                    else if (customerTypeForm == (int)eContainerTypeForm.AddressList)
                     {
                         rptContactProfile o = new rptContactProfile();
                         if (CustomerIds == null)
@@ -226,10 +226,10 @@ namespace NORTENO
                 }
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Common.Expenses.frmTrip)
                 {
-                    (this.ActiveMdiChild as NORTENO.Forms.Common.Expenses.frmTrip).ShowReport(eSendToType.SendToPrinter);
+                    (this.ActiveMdiChild as NORTENO.Forms.Common.Expenses.frmTrip).ShowReport(eSendToType.Print);
                 }
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Reports.frmWeeklyAccomplishment)
-                    (this.ActiveMdiChild as NORTENO.Forms.Reports.frmWeeklyAccomplishment).ShowReport(eSendToOptions.SendToPrinter);
+                    (this.ActiveMdiChild as NORTENO.Forms.Reports.frmWeeklyAccomplishment).ShowReport(eSendToOptions.Printer);
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Common.TopRecruits.frmTopRecruits)
                     (this.ActiveMdiChild as NORTENO.Forms.Common.TopRecruits.frmTopRecruits).PrintList();
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Common.UnitProduction.frmUnitProduction)
@@ -246,7 +246,7 @@ namespace NORTENO
                     (this.ActiveMdiChild as NORTENO.Forms.Common.WeeklyRecap.frmWeeklyRecap).Print(false);
                 else if (this.ActiveMdiChild != null && this.ActiveMdiChild is NORTENO.Forms.Common.LoanBorrow.frmLoanBorrow)
                     (this.ActiveMdiChild as NORTENO.Forms.Common.LoanBorrow.frmLoanBorrow)
-                        .DoSendToByType(eSendToType.SendToPrinter);
+                        .DoSendToByType(eSendToType.Print);
             }
             catch (Exception err)
             {
@@ -700,7 +700,7 @@ namespace NORTENO
                     qex.ExportProductPurcheses = dex.ExportProductPurchases;
                     // The region decides the Canadian export mode on every run, so the flag is
                     // always set explicitly either way.
-                    if (Utility.GetMyRegion() == eRegion.Canada)
+                    if (Utility.GetMyRegion() == eRegion.CANADA)
                         qex.IsCanada = true;
                     else
                         qex.IsCanada = false;
@@ -742,7 +742,7 @@ namespace NORTENO
                 // If they 'tax before discounts'
                 //
                 //------------------------------------------------------------
-                if (Utility.GetMyRegion() == eRegion.Canada &&
+                if (Utility.GetMyRegion() == eRegion.CANADA &&
                     NortenoApp.DbSettings.TaxBeforeDiscount == true)
                 {
                     string message = "Because you have selected to 'Tax before discounts on invoices' by default in preferences, this report is not available to you (you HAVE received full tax from your customers).\n\nIf in the future you would like to NOT charge your customers tax on discounted product and print the GST/PST Rebate Form, remove the check mark next to 'Tax before discounts on invoices' in preferences.";

@@ -67,7 +67,7 @@ namespace NORTENO
                     // members.
                     tType = (ActiveMdiChild as frmContainer).ContainerTypeFormType.GetHashCode();
 
-                    if (tType == (int)eContainerTypeForm.frmCustomer)
+                    if (tType == (int)eContainerTypeForm.CustomerList)
                     {
                         frmCust = new Forms.Masters.frmCustomer((ActiveMdiChild as frmContainer).CustomerID(), (ActiveMdiChild as frmContainer));
                         frmCust.MdiParent = this;
@@ -78,7 +78,7 @@ namespace NORTENO
                         // stays on its default page.
                         switch (pHisoryType)
                         {
-                            case eCustomerHistory.AccountBalance:
+                            case eCustomerHistory.NoHistory:
                                 NortenoApp.EnableDisableMenus("CEdit");
                                 break;
                             case eCustomerHistory.AccountBalanceHistory:
@@ -100,7 +100,7 @@ namespace NORTENO
                         }
                     }
 
-                    if (tType == (int)eContainerTypeForm.frmRecruitProfile)
+                    if (tType == (int)eContainerTypeForm.UnitList)
                     {
                         frmRec = new global::NORTENO.Forms.Masters.frmRecruitProfile((ActiveMdiChild as frmContainer).CustomerID(), (ActiveMdiChild as frmContainer));
                         frmRec.MdiParent = this;
@@ -125,7 +125,7 @@ namespace NORTENO
                         }
                     }
 
-                    if (tType == (int)eContainerTypeForm.frmContactProfile)
+                    if (tType == (int)eContainerTypeForm.AddressList)
                     {
                         frmContact = new global::NORTENO.Forms.Masters.frmContactProfile((ActiveMdiChild as frmContainer).CustomerID(), (ActiveMdiChild as frmContainer));
                         frmContact.MdiParent = this;
@@ -175,7 +175,7 @@ namespace NORTENO
 
                         switch (pHisoryType)
                         {
-                            case eCustomerHistory.AccountBalance:
+                            case eCustomerHistory.NoHistory:
                                 NortenoApp.EnableDisableMenus("CEdit");
                                 break;
                             case eCustomerHistory.AccountBalanceHistory:
@@ -258,7 +258,7 @@ namespace NORTENO
 
                         switch (pHisoryType)
                         {
-                            case eCustomerHistory.AccountBalance:
+                            case eCustomerHistory.NoHistory:
                                 NortenoApp.EnableDisableMenus("CEdit");
                                 break;
                             case eCustomerHistory.AccountBalanceHistory:
@@ -332,7 +332,7 @@ namespace NORTENO
                     {
                         switch (pHisoryType)
                         {
-                            case eCustomerHistory.AccountBalance:
+                            case eCustomerHistory.NoHistory:
                                 NortenoApp.EnableDisableMenus("CEdit");
                                 break;
                             case eCustomerHistory.AccountBalanceHistory:
@@ -409,7 +409,7 @@ namespace NORTENO
 
                             switch (pHisoryType)
                             {
-                                case eCustomerHistory.AccountBalance:
+                                case eCustomerHistory.NoHistory:
                                     NortenoApp.EnableDisableMenus("CEdit");
                                     break;
                                 case eCustomerHistory.AccountBalanceHistory:
@@ -503,7 +503,7 @@ namespace NORTENO
 
                     // Among container forms, only the customer and contact types start an invoice.
                     // Other container types leave frm null.
-                    if (tType == (int)eContainerTypeForm.frmCustomer || tType == (int)eContainerTypeForm.frmContactProfile)
+                    if (tType == (int)eContainerTypeForm.CustomerList || tType == (int)eContainerTypeForm.AddressList)
                     {
                         int id = (ActiveMdiChild as frmContainer).CustomerID();
 

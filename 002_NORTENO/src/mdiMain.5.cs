@@ -299,7 +299,7 @@ namespace NORTENO {
         DataRow dr = ds.Tables[0].Rows[0];
         try {
           if (Convert.IsDBNull(dr["PusExpires"])) // There is no expiration date.
-            return PusStatus.NoDate;
+            return PusStatus.NullDate;
 
           pusdate = Convert.ToDateTime(dr["PusExpires"]);
           // The comparison uses DateTime.Today, so a date equal to today still counts as Alive.
@@ -307,14 +307,14 @@ namespace NORTENO {
           if (pusdate < DateTime.Today) // The PUS has expired.
             return PusStatus.Expired;
           else  // The PUS is still alive.
-            return PusStatus.Alive;
+            return PusStatus.Valid;
         } catch {
         }
       }
       // :::
       // ::: The PUS is not being used at all.
       // :::
-      return PusStatus.Unknown;
+      return PusStatus.Invalid;
     }
 
     public void LaunchStampsDotCom(string address) {
@@ -395,9 +395,9 @@ namespace NORTENO {
 
           // From a container, only the Customer, Product and Recruit list types open a profile.
           // Other list types ignore the request.
-          if ((cont.ContainerTypeFormType == eContainerTypeForm.Customer) || (cont.ContainerTypeFormType == eContainerTypeForm.Product) || (cont.ContainerTypeFormType == eContainerTypeForm.Recruit)) {
+          if ((cont.ContainerTypeFormType == eContainerTypeForm.CustomerList) || (cont.ContainerTypeFormType == eContainerTypeForm.Product) || (cont.ContainerTypeFormType == eContainerTypeForm.UnitList)) {
             Cursor.Current = Cursors.WaitCursor;
-            OpenToEdit(eCustomerHistory.Product);
+            OpenToEdit(eCustomerHistory.ProductHistory);
             Cursor.Current = Cursors.Default;
           }
         } else if (this.ActiveMdiChild is frmCustomer) {
@@ -432,9 +432,9 @@ namespace NORTENO {
           frmContainer cont = this.ActiveMdiChild as frmContainer;
           if (cont == null) return;
 
-          if ((cont.ContainerTypeFormType == eContainerTypeForm.Customer) || (cont.ContainerTypeFormType == eContainerTypeForm.Product) || (cont.ContainerTypeFormType == eContainerTypeForm.Recruit)) {
+          if ((cont.ContainerTypeFormType == eContainerTypeForm.CustomerList) || (cont.ContainerTypeFormType == eContainerTypeForm.Product) || (cont.ContainerTypeFormType == eContainerTypeForm.UnitList)) {
             Cursor.Current = Cursors.WaitCursor;
-            OpenToEdit(eCustomerHistory.Balance);
+            OpenToEdit(eCustomerHistory.AccountBalanceHistory);
             Cursor.Current = Cursors.Default;
           }
         } else if (this.ActiveMdiChild is frmCustomer) {

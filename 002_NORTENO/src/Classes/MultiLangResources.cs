@@ -34,13 +34,13 @@ namespace NORTENO.Classes
                 case eRegion.US:
                     _ci = new System.Globalization.CultureInfo("en-US");
                     break;
-                case eRegion.CA:
+                case eRegion.CANADA:
                     _ci = new System.Globalization.CultureInfo("en-CA");
                     break;
                 case eRegion.UK:
                     _ci = new System.Globalization.CultureInfo("en-GB");
                     break;
-                case eRegion.AU:
+                case eRegion.AUSTRALIA:
                     _ci = new System.Globalization.CultureInfo("en-AU");
                     break;
                 case eRegion.NZ:
@@ -63,19 +63,19 @@ namespace NORTENO.Classes
 
             switch (_currentLanguage)
             {
-                case eBoulevardCultureInfo.EN_US:
+                case eBoulevardCultureInfo.enUS:
                     _culture = "NORTENO.Culture_Info.en-US";
                     break;
-                case eBoulevardCultureInfo.EN_CA:
+                case eBoulevardCultureInfo.enCANADA:
                     _culture = "NORTENO.Culture_Info.en-CA";
                     break;
-                case eBoulevardCultureInfo.EN_GB:
+                case eBoulevardCultureInfo.enUK:
                     _culture = "NORTENO.Culture_Info.en-GB";
                     break;
-                case eBoulevardCultureInfo.EN_AU:
+                case eBoulevardCultureInfo.enAUSTRALIA:
                     _culture = "NORTENO.Culture_Info.en-AU";
                     break;
-                case eBoulevardCultureInfo.EN_NZ:
+                case eBoulevardCultureInfo.enNEWZEALAND:
                     _culture = "NORTENO.Culture_Info.en-NZ";
                     break;
                 // Any language not listed falls back to the en-US resource set.
@@ -103,23 +103,23 @@ namespace NORTENO.Classes
         {
             switch (_currentLanguage)
             {
-                case eBoulevardCultureInfo.EN_US:
-                    _currentLanguage = eBoulevardCultureInfo.EN_US;
+                case eBoulevardCultureInfo.enUS:
+                    _currentLanguage = eBoulevardCultureInfo.enUS;
                     break;
-                case eBoulevardCultureInfo.EN_CA:
-                    _currentLanguage = eBoulevardCultureInfo.EN_CA;
+                case eBoulevardCultureInfo.enCANADA:
+                    _currentLanguage = eBoulevardCultureInfo.enCANADA;
                     break;
-                case eBoulevardCultureInfo.EN_GB:
-                    _currentLanguage = eBoulevardCultureInfo.EN_GB;
+                case eBoulevardCultureInfo.enUK:
+                    _currentLanguage = eBoulevardCultureInfo.enUK;
                     break;
-                case eBoulevardCultureInfo.EN_AU:
-                    _currentLanguage = eBoulevardCultureInfo.EN_AU;
+                case eBoulevardCultureInfo.enAUSTRALIA:
+                    _currentLanguage = eBoulevardCultureInfo.enAUSTRALIA;
                     break;
-                case eBoulevardCultureInfo.EN_NZ:
-                    _currentLanguage = eBoulevardCultureInfo.EN_NZ;
+                case eBoulevardCultureInfo.enNEWZEALAND:
+                    _currentLanguage = eBoulevardCultureInfo.enNEWZEALAND;
                     break;
                 default:
-                    _currentLanguage = eBoulevardCultureInfo.EN_US;
+                    _currentLanguage = eBoulevardCultureInfo.enUS;
                     break;
             }
         }

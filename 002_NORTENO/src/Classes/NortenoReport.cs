@@ -625,16 +625,16 @@ namespace NORTENO.Classes {
 
             eRegion eReg = Utility.GetMyRegion();
             switch (eReg) {
-                case eRegion.Australia:
+                case eRegion.AUSTRALIA:
                     retVal = GetPathByRegion(reportName, "AU");
                     return retVal;
-                case eRegion.Canada:
+                case eRegion.CANADA:
                     retVal = GetPathByRegion(reportName, "CA");
                     return retVal;
                 case eRegion.UK:
                     retVal = GetPathByRegion(reportName, "GB");
                     return retVal;
-                case eRegion.NewZealand:
+                case eRegion.NZ:
                     retVal = GetPathByRegion(reportName, "NZ");
                     return retVal;
                 default:

@@ -141,7 +141,7 @@ namespace NORTENO.Classes
             {
                 switch (pPeriodType)
                 {
-                    case LorleRen.Tools.ePeriod.Monthly:
+                    case LorleRen.Tools.ePeriod.Month:
                         // Month names are upper-cased before matching, so "jan", "Jan" and "JAN"
                         // all return the January goal. Full names such as "January" match nothing
                         // and give 0.
@@ -186,7 +186,7 @@ namespace NORTENO.Classes
                         }
                         break;
 
-                    case LorleRen.Tools.ePeriod.Quarterly:
+                    case LorleRen.Tools.ePeriod.CalQtr:
                         // Only the first two characters are compared, so "Q1", "Q1 2015" and
                         // "Q1-Jan" all pick the first quarter. The match is case-sensitive, unlike
                         // the monthly branch, so "q1" gives 0.
@@ -209,11 +209,11 @@ namespace NORTENO.Classes
 
                     // The yearly goal is the sum of the twelve monthly goals. With Jan to Dec each
                     // at 10, this returns 120.
-                    case LorleRen.Tools.ePeriod.Yearly:
+                    case LorleRen.Tools.ePeriod.CalYear:
                         nResult = this.GetCalendarYearTotal();
                         break;
 
-                    case LorleRen.Tools.ePeriod.SeminarQuarterly:
+                    case LorleRen.Tools.ePeriod.SemQtr:
                         // Seminar quarters are stored goals read from their own columns, not sums
                         // of months. They can differ from the calendar quarter totals for the same
                         // label.
@@ -236,7 +236,7 @@ namespace NORTENO.Classes
 
                     // The seminar year is the stored SeminarYear1 value. It is not the sum of the
                     // four seminar quarters.
-                    case LorleRen.Tools.ePeriod.SeminarYearly:
+                    case LorleRen.Tools.ePeriod.SemYear:
                         nResult = this.m_nSeminarYear;
                         break;
                 }

@@ -66,7 +66,7 @@ namespace VELDERIA.Classes
                 case ePreferredPhone.NoPreference:
                     return (drCustomer.IsHomePhoneNull() == false) ? drCustomer.HomePhone.TrimEnd() : String.Empty;
 
-                case ePreferredPhone.Bus:
+                case ePreferredPhone.Work:
                     return (drCustomer.IsBusPhoneNull() == false) ? drCustomer.BusPhone.TrimEnd() : String.Empty;
 
                 case ePreferredPhone.FAX:
@@ -102,7 +102,7 @@ namespace VELDERIA.Classes
                 case ePreferredPhone.NoPreference:
                     return (drCustomer.IsHomePhoneNull() == false) ? drCustomer.HomePhone.TrimEnd() : String.Empty;
 
-                case ePreferredPhone.Bus:
+                case ePreferredPhone.Work:
                     return (drCustomer.IsBusPhoneNull() == false) ? drCustomer.BusPhone.TrimEnd() : String.Empty;
 
                 case ePreferredPhone.FAX:
@@ -121,7 +121,7 @@ namespace VELDERIA.Classes
                 case ePreferredPhone.Cell:
                     return (drCustomer.IsCellPhoneNull() == false) ? drCustomer.CellPhone.TrimEnd() : String.Empty;
 
-                case ePreferredPhone.CellText:
+                case ePreferredPhone.Text:
                     // Returns "TEXT " alone when no cell number is stored.
                     return "TEXT " + ((drCustomer.IsCellPhoneNull() == false) ? drCustomer.CellPhone.TrimEnd() : String.Empty);
                 default:
@@ -1040,19 +1040,19 @@ namespace VELDERIA.Classes
 
             switch (pRegion)
             {
-                case eRegion.Australia:
+                case eRegion.AUSTRALIA:
                     pu = "1y=AU&";
                     break;
 
-                case eRegion.Canada:
+                case eRegion.CANADA:
                     pu = "1y=CA&";
                     break;
 
-                case eRegion.England:
+                case eRegion.UK:
                     pu = "1y=GB&";
                     break;
 
-                case eRegion.NewZealand:
+                case eRegion.NZ:
                     pu = "1y=NZ&";
                     break;
             }

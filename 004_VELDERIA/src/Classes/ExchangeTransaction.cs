@@ -34,7 +34,7 @@ namespace VELDERIA.Classes
                 set { _IdLoanBorrow = value; }
             }
 
-            private eExchangeDirection _Direction = eExchangeDirection.ToOutlet;
+            private eExchangeDirection _Direction = eExchangeDirection.Out;
             public eExchangeDirection Direction
             {
                 get { return _Direction; }
@@ -142,7 +142,7 @@ namespace VELDERIA.Classes
             #endregion
 
             // Wholesale value is half retail
-            decimal fWholesale = Tools.Utility.RoundCurrency(item.RetailPrice / 2);
+            decimal fWholesale = LorleRen.Tools.Utility.RoundCurrency(item.RetailPrice / 2);
 
             //
             // Remove the item from the original transaction if this exchange was a multi-part
@@ -154,20 +154,20 @@ namespace VELDERIA.Classes
                 _LoanBorrowDeletions.Add(item.IdLoanBorrow);
 
                 int qty = item.Qty;
-                if (item.Direction == eExchangeDirection.FromOutlet)
+                if (item.Direction == eExchangeDirection.In)
                 {
                     qty *= -1;
                 }
 
-                ChangeInventoryOnHand(item.IdProduct, qty, System.DateTime.Today, fWholesale, eAuditTransactionType.LoanCancelled, _drMaster.Name, null);
+                ChangeInventoryOnHand(item.IdProduct, qty, System.DateTime.Today, fWholesale, eAuditTransactionType.AuditTranactionLoanBorrowReturn, _drMaster.Name, null);
             }
 
             int diff = item.Qty;
             // Goods sent to the outlet leave stock; goods received from it are added.
-            if (item.Direction == eExchangeDirection.ToOutlet)
+            if (item.Direction == eExchangeDirection.Out)
                 diff *= -1;
 
-            ChangeInventoryOnHand(item.IdProduct, diff,  System.DateTime.Today, fWholesale, eAuditTransactionType.ExchangeCredit, _drMaster.Name, null);
+            ChangeInventoryOnHand(item.IdProduct, diff,  System.DateTime.Today, fWholesale, eAuditTransactionType.AuditTranactionExchange, _drMaster.Name, null);
         }
 
         public override void CommitTransactions(NortenoDbConnection conn)

@@ -186,7 +186,7 @@ namespace VELDERIA.Classes
                             dr.PartNumber = drProduct.IsPartNumberNull() ? string.Empty : drProduct.PartNumber;
                             dr.PartDesc = drProduct.IsDescriptionNull() ? string.Empty : drProduct.Description;
                             dr.BeginOnHand = beginOnHand;
-                            dr.Type = (short)eAuditTransactionType.UserCorrected;
+                            dr.Type = (short)eAuditTransactionType.AuditTranactionEditPhysicalCount;
                             // With no reason given the reference records the change, e.g. "User
                             // changed, 5 to 7"; a given reason is cut to the column's MaxLength.
                             if (reason.Length == 0)
@@ -307,7 +307,7 @@ namespace VELDERIA.Classes
                         // Remove lowers on hand by the quantity; Add and AddInventoryOnly raise
                         // it.
                         if (rp.AdjustInventory == ReturnedProduct.AdjustInventoryAction.Remove) adjustVal *= -1;
-                        transaction.ChangeInventoryOnHand(rp.ProductId, adjustVal, rp.Date, -1, eAuditTransactionType.ProductReturned, String.Empty);
+                        transaction.ChangeInventoryOnHand(rp.ProductId, adjustVal, rp.Date, -1, eAuditTransactionType.AuditTranactionReplacement, String.Empty);
                     }
                 }
 
@@ -342,13 +342,13 @@ namespace VELDERIA.Classes
                         // Out_Border amounts go to inAmt and Out_Wholesale amounts to outAmt;
                         // other actions are ignored.
                         int action = dr.GetInt16(1);
-                        if (action == (int)eAction.Out_Border)
+                        if (action == (int)eAction.Borrow)
                         {
                             inAmt += amt;
                         }
                         else
                         {
-                            if (action == (int)eAction.Out_Wholesale)
+                            if (action == (int)eAction.Loan)
                             {
                                 outAmt += amt;
                             }

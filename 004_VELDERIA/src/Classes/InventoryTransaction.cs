@@ -32,7 +32,7 @@ namespace VELDERIA.Classes
 
         public InventoryTransaction(NortenoSettings settings)
         {
-            _isUnitedKingdom = (settings.Region == eRegion.UnitedKingdom);
+            _isUnitedKingdom = (settings.Region == eRegion.UK);
             _audit = settings.FullInventoryAudit;
         }
 
@@ -247,7 +247,7 @@ namespace VELDERIA.Classes
                 }
 
                 // Loan and exchange movements are always audited, whatever the full-audit setting.
-                if (_audit || auditType == eAuditTransactionType.ExchangeCredit || auditType == eAuditTransactionType.LoanCancelled || auditType == eAuditTransactionType.LoanCredit || auditType == eAuditTransactionType.LoanDebit)
+                if (_audit || auditType == eAuditTransactionType.AuditTranactionExchange || auditType == eAuditTransactionType.AuditTranactionLoanBorrowReturn || auditType == eAuditTransactionType.AuditTranactionLoan || auditType == eAuditTransactionType.AuditTranactionBorrow)
                 {
                     //
                     // Add Audit record first because the quantity of Inventory will change
@@ -284,12 +284,12 @@ namespace VELDERIA.Classes
                     {
                         if (fUnitWholesale < 0)
                             if (Product.IsDiscountable(drProduct, _dsProducts.Category))
-                                fWholesale = Tools.Utility.RoundCurrency((decimal)((double)fRetail * 6 / 10));
+                                fWholesale = LorleRen.Tools.Utility.RoundCurrency((decimal)((double)fRetail * 6 / 10));
                             else fWholesale = fRetail;
                         else fWholesale = fUnitWholesale;
                     }
                     else
-                        fWholesale = (fUnitWholesale < 0 ? Tools.Utility.RoundCurrency((decimal)((double)fRetail / (Product.IsDiscountable(drProduct, _dsProducts.Category) ? 2 : 1))) : fUnitWholesale);
+                        fWholesale = (fUnitWholesale < 0 ? LorleRen.Tools.Utility.RoundCurrency((decimal)((double)fRetail / (Product.IsDiscountable(drProduct, _dsProducts.Category) ? 2 : 1))) : fUnitWholesale);
 
                     dsInventory.InventoryRow drInventory = _dsInventory.Inventory.NewInventoryRow();
                     drInventory.IdProduct = drProduct.Id;

@@ -126,7 +126,7 @@ namespace VELDERIA.Classes
                 // sign, and backorders are skipped when reversing.
                 if (_ReversingInvoice) { count = count * -1; }
                 // A price of -1 is passed in place of a unit cost.
-                ChangeInventoryOnHand(drDetail.IdProduct, count, DateTime.Today, -1, LorleRen.Tools.eAuditTransactionType.TransInvoiceVoid,
+                ChangeInventoryOnHand(drDetail.IdProduct, count, DateTime.Today, -1, LorleRen.Tools.eAuditTransactionType.AuditTranactionInvoice,
                                       string.Format("{0} invoice #{1}", _AuditPrefix, drDetail.IdInvoice), null);
             }
         }

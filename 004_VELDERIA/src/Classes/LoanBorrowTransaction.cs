@@ -93,7 +93,7 @@ namespace VELDERIA.Classes
                 _IdProduct = drProduct.Id;
                 // Default wholesale is half retail, e.g. 9.99 gives about 5.00 after currency
                 // rounding.
-                _WholesalePrice = Tools.Utility.RoundCurrency(((drProduct.IsRetailPriceNull() ? 0 : drProduct.RetailPrice) / 2));
+                _WholesalePrice = LorleRen.Tools.Utility.RoundCurrency(((drProduct.IsRetailPriceNull() ? 0 : drProduct.RetailPrice) / 2));
                 _RetailPrice = drProduct.IsRetailPriceNull() ? 0 : drProduct.RetailPrice;
                 _ProdDesc = drProduct.IsDescriptionNull() ? String.Empty : drProduct.Description;
             }
@@ -140,11 +140,11 @@ namespace VELDERIA.Classes
 
             // If the item is out we have to add it to inventory
             int qty = item.Qty;
-            eAuditTransactionType auditType = eAuditTransactionType.LoanCredit;
+            eAuditTransactionType auditType = eAuditTransactionType.AuditTranactionLoan;
             if (item.Action == eAction.Borrow)
             {
                 qty *= -1;
-                auditType = eAuditTransactionType.LoanDebit;
+                auditType = eAuditTransactionType.AuditTranactionBorrow;
             }
             // The item's wholesale, half retail unless changed, prices any new lot this creates.
             ChangeInventoryOnHand(item.IdProduct, qty, item.Date, item.WholesalePrice, auditType, item.Who, null);

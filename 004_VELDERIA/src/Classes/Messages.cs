@@ -13,17 +13,17 @@ namespace VELDERIA.Classes
         /// process it and return indication of new / changed messages
         /// from our local data store.
         /// </summary>
-        /// <returns>Tools.eUpdateResults.NoNewUpdates if the given DS holds no message table.
+        /// <returns>LorleRen.Tools.eUpdateResults.NoChanges if the given DS holds no message table.
         /// otherwise..
-        /// Tools.eUpdateResults.NewUpdatesPresent if new messages detected,
-        /// Tools.eUpdateResults.UnreadFlashMsgPresent if unread messages remain,
-        /// Tools.eUpdateResults.NoNewUpdates otherwise</returns>
-        public static Tools.eUpdateResults UpdateMessages(DataSet dsMessages, NortenoSettings settings)
+        /// LorleRen.Tools.eUpdateResults.NewMessages if new messages detected,
+        /// LorleRen.Tools.eUpdateResults.UnreadMessages if unread messages remain,
+        /// LorleRen.Tools.eUpdateResults.NoChanges otherwise</returns>
+        public static LorleRen.Tools.eUpdateResults UpdateMessages(DataSet dsMessages, NortenoSettings settings)
         {
             // Without a "Message" table there is nothing to merge and the local store is not
             // opened at all.
             if (!dsMessages.Tables.Contains("Message"))
-                return Tools.eUpdateResults.NoNewUpdates;
+                return LorleRen.Tools.eUpdateResults.NoChanges;
 
             DataTable dtNewMsgs = dsMessages.Tables["Message"];
 
@@ -95,16 +95,16 @@ namespace VELDERIA.Classes
                 // New messages take priority over the unread check, so NewUpdatesPresent is
                 // returned even when unread messages also exist.
                 if (deltaMsgs > 0)
-                    return Tools.eUpdateResults.NewUpdatesPresent;
+                    return LorleRen.Tools.eUpdateResults.NewMessages;
 
                 // The unread check runs over the whole local table, including rows the server no
                 // longer sends, so an old unread message keeps this result alive.
                 DataRow[] unreadMessages = dtMessages.Select(dtMessages.IsReadColumn.ColumnName + " = false");
 
                 if (unreadMessages != null && unreadMessages.Length > 0)
-                    return Tools.eUpdateResults.UnreadFlashMsgPresent;
+                    return LorleRen.Tools.eUpdateResults.UnreadMessages;
 
-                return Tools.eUpdateResults.NoNewUpdates;
+                return LorleRen.Tools.eUpdateResults.NoChanges;
             }
         }
 
@@ -219,8 +219,8 @@ namespace VELDERIA.Classes
                     upper = parts[1];
                 }
 
-                if (lower.Length > 0 && Tools.Utility.isAllDigits(lower) &&
-                    upper.Length > 0 && Tools.Utility.isAllDigits(upper))
+                if (lower.Length > 0 && LorleRen.Tools.Utility.isAllDigits(lower) &&
+                    upper.Length > 0 && LorleRen.Tools.Utility.isAllDigits(upper))
                 {
                     if (soruce >= Convert.ToInt32(lower) && soruce <= Convert.ToInt32(upper))
                         return true;
@@ -233,7 +233,7 @@ namespace VELDERIA.Classes
             {
                 // Source text that is not all digits, such as a postcode with letters, can never
                 // fall inside a numeric range.
-                if (!Tools.Utility.isAllDigits(soruce))
+                if (!LorleRen.Tools.Utility.isAllDigits(soruce))
                     return false;
 
                 return Int32RangeMatch(Convert.ToInt32(soruce), exp);

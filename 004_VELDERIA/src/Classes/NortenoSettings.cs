@@ -10,9 +10,7 @@ using System.IO;
 using LorleRen;
 using LorleRen.Tools;
 using System.Globalization;
-using LorleRen.Connection;
 using System.Drawing;
-using LorleRen.Messages;
 
 namespace VELDERIA.Classes
 {
@@ -468,9 +466,9 @@ namespace VELDERIA.Classes
 				if (string.Compare(s, "UNITED_STATES", true) == 0)
 					return LorleRen.Tools.eRegion.US;
 				if (string.Compare(s, "AUSTRALIA", true) == 0)
-					return LorleRen.Tools.eRegion.AU;
+					return LorleRen.Tools.eRegion.AUSTRALIA;
 				if (string.Compare(s, "CANADA", true) == 0)
-					return LorleRen.Tools.eRegion.CA;
+					return LorleRen.Tools.eRegion.CANADA;
 				if (string.Compare(s, "UNITED_KINGDOM", true) == 0)
 					return LorleRen.Tools.eRegion.UK;
 				if (string.Compare(s, "NEW_ZEALAND", true) == 0)
@@ -2468,7 +2466,7 @@ namespace VELDERIA.Classes
 			// Break this process.
 			switch (pContainerTypeForm)
 			{
-				case eContainerTypeForm.Customers:
+				case eContainerTypeForm.CustomerList:
 					{
 						dr = dt.NewListviewColumnsRow();
 						dr.Type = RequestTypeForm;
@@ -2526,7 +2524,7 @@ namespace VELDERIA.Classes
 						dt.Rows.Add(dr);
 						break;
 					}
-				case eContainerTypeForm.Recruits:
+				case eContainerTypeForm.UnitList:
 					{
 						dr = dt.NewListviewColumnsRow();
 						dr.Type = RequestTypeForm;
@@ -2584,7 +2582,7 @@ namespace VELDERIA.Classes
 						dt.Rows.Add(dr);
 						break;
 					}
-				case eContainerTypeForm.Address:
+				case eContainerTypeForm.AddressList:
 					{
 						dr = dt.NewListviewColumnsRow();
 						dr.Type = RequestTypeForm;

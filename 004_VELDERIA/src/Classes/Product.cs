@@ -17,9 +17,9 @@ namespace VELDERIA.Classes
         /// pQty times its per-pack quantity, and Insufficient from any component is returned at
         /// once. Otherwise the last component's result stands.
         /// </summary>
-        public static Tools.eInventoryLevel HasEnoughInventory(dsProduct.ProductRow drProduct, int pQty, dsProduct products)
+        public static LorleRen.Tools.eInventoryLevel HasEnoughInventory(dsProduct.ProductRow drProduct, int pQty, dsProduct products)
         {
-            Tools.eInventoryLevel retVal = Tools.eInventoryLevel.NoInventory;
+            LorleRen.Tools.eInventoryLevel retVal = LorleRen.Tools.eInventoryLevel.Plenty;
 
             // Perform full checks for prepack
             if (drProduct.IsPrepack)
@@ -40,7 +40,7 @@ namespace VELDERIA.Classes
                                 // asked for 0 units. For example, 3 packs holding 4 each asks for
                                 // 12.
                                 retVal = Product.HasEnoughInventory(subProdRow, pQty * (drCollection.IsQtyNull() ? 0 : drCollection.Qty), products);
-                                if (retVal == Tools.eInventoryLevel.Insufficient) return retVal;
+                                if (retVal == LorleRen.Tools.eInventoryLevel.Out) return retVal;
                             }
                         }
                     }
@@ -61,16 +61,16 @@ namespace VELDERIA.Classes
                 // The later checks overwrite this one, so any quantity that is zero or less, or
                 // that is below the request, still reports Insufficient whatever the section is.
                 if (iSection > 1)
-                    retVal = Tools.eInventoryLevel.NoInventory;
+                    retVal = LorleRen.Tools.eInventoryLevel.Plenty;
                 if (quantityInDb <= 0)
-                    retVal = Tools.eInventoryLevel.Insufficient;
+                    retVal = LorleRen.Tools.eInventoryLevel.Out;
                 // Stock equal to the request is JustEnough. Stock above it keeps the earlier
                 // value, which is NoInventory.
                 if (quantityInDb == pQty)
-                    retVal = Tools.eInventoryLevel.JustEnough;
+                    retVal = LorleRen.Tools.eInventoryLevel.Low;
                 // Runs last, so it wins over JustEnough and over the section result.
                 if (quantityInDb < pQty)
-                    retVal = Tools.eInventoryLevel.Insufficient;
+                    retVal = LorleRen.Tools.eInventoryLevel.Out;
             }
 
             return retVal;

@@ -766,7 +766,7 @@ namespace VELDERIA.Classes
                 }
 
                 // The Canada row is saved only when the current region is Canada.
-                if (_MyRegion == LorleRen.Tools.eRegion.Canada) 
+                if (_MyRegion == LorleRen.Tools.eRegion.CANADA) 
                 {
                     if (_drCanada.IdOrder != _drOrder.Id)
                     {
@@ -970,7 +970,7 @@ namespace VELDERIA.Classes
                             if ((decimal)tempsumretail < (decimal)450) temppct = 0;
                         }
                     }
-                    else if (_MyRegion == LorleRen.Tools.eRegion.Canada)
+                    else if (_MyRegion == LorleRen.Tools.eRegion.CANADA)
                     {
                         if ((tempsect1prepckwhls > 0) && ((decimal)(tempsumretail / 2 + tempsect1prepckwhls) >= (decimal)450))
                         {
@@ -998,7 +998,7 @@ namespace VELDERIA.Classes
                             if ((decimal)tempsumretail < (decimal)250) temppct = (decimal)0;
                         }
                     }
-                    else if (_MyRegion == LorleRen.Tools.eRegion.USA)
+                    else if (_MyRegion == LorleRen.Tools.eRegion.US)
                     {
                         if ((tempsect1prepckwhls > 0) && ((decimal)(tempsumretail / 2 + tempsect1prepckwhls) >= (decimal)1000))
                         {
@@ -1065,7 +1065,7 @@ namespace VELDERIA.Classes
                 decimal sumtax = 0;
                 // Canada tax comes from the stored CanadaSalesTax rates. QST on GST is worked from
                 // the QGST amount, so QGST_Amt has to be set first.
-                if (_MyRegion == LorleRen.Tools.eRegion.Canada)
+                if (_MyRegion == LorleRen.Tools.eRegion.CANADA)
                 {
                     HST_Amt = _CanadaTax.CalcHST_Amt(tempsect1Taxable);
                     QGST_Amt = _CanadaTax.CalcQGST_Amt(tempsect1Taxable);

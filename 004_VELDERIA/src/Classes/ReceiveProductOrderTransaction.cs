@@ -166,7 +166,7 @@ namespace VELDERIA.Classes
                 // passed as is, not multiplied by the lot size.
                 decimal dPrice = LorleRen.Tools.Utility.RoundCurrency(Convert.ToDecimal((double)drDetail.Price * _OrderActualPct));
                 string strNotes = string.Format("Product order: {0}", _OrderDescription);
-                ChangeInventoryOnHand(drProd, receivedQty, DateTime.Today, dPrice, LorleRen.Tools.eAuditTransactionType.TransInventoryAdjustment, strNotes, productExpires);
+                ChangeInventoryOnHand(drProd, receivedQty, DateTime.Today, dPrice, LorleRen.Tools.eAuditTransactionType.AuditTranactionOrder, strNotes, productExpires);
             }
         }
 
@@ -232,7 +232,7 @@ namespace VELDERIA.Classes
                     if (lotSize > 1) { dPrice = LorleRen.Tools.Utility.RoundCurrency(dPrice / lotSize); }
 
                     string strNotes = string.Format("Product order: {0}", _OrderDescription);
-                    ChangeInventoryOnHand(drProd, (qty * lotSize), DateTime.Today, dPrice, LorleRen.Tools.eAuditTransactionType.TransInventoryAdjustment, strNotes, productExpires);
+                    ChangeInventoryOnHand(drProd, (qty * lotSize), DateTime.Today, dPrice, LorleRen.Tools.eAuditTransactionType.AuditTranactionOrder, strNotes, productExpires);
                 }
             }
         }

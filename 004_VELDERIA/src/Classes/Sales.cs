@@ -90,7 +90,7 @@ namespace VELDERIA.Classes
             cmd.Parameters.AddWithValue("InvoiceId", invoiceId);
             // Enum GetHashCode returns the enum's underlying integer, so this passes the numeric
             // PROPAY code that [PaymentType] is compared against.
-            cmd.Parameters.AddWithValue("PaymentType", ePaymentType.PROPAY.GetHashCode());
+            cmd.Parameters.AddWithValue("PaymentType", ePaymentType.ApprovedCreditCard.GetHashCode());
             // Status is matched as the two-character string "00"; a numeric 0 would not bind the
             // same way. Any single matching transaction row makes the invoice count as approved.
             cmd.Parameters.AddWithValue("Status", "00");

@@ -144,7 +144,7 @@ namespace VELDERIA.Classes
             drDest.CustType = string.Empty;
             drDest.Inactive = false;
 
-            drDest.ResourceType = (int)eResourcetypes.eAppointment;
+            drDest.ResourceType = (int)eResourcetypes.Appointments;
 
             drDest.ActionItemId = -1;
             drDest.AppointmentId = drAppt.Id;
@@ -222,7 +222,7 @@ namespace VELDERIA.Classes
             drDest.CustType = string.Empty;
             drDest.Inactive = false;
 
-            drDest.ResourceType = (int)eResourcetypes.eTask;
+            drDest.ResourceType = (int)eResourcetypes.ActionItems;
             drDest.ResourceID = drSrc.Id;
 
             drDest.ActionItemId = drSrc.Id;
@@ -267,7 +267,7 @@ namespace VELDERIA.Classes
             // appointment rows get an empty type and false.
             drTask.Inactive = drCustomer.Inactive;
 
-            drTask.ResourceType = (int)eResourcetypes.eCustomerFollowup;
+            drTask.ResourceType = (int)eResourcetypes.CFollowUp;
             drTask.ResourceID = -1;
 
             drTask.ActionItemId = -1;

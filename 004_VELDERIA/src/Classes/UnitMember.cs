@@ -128,7 +128,7 @@ namespace VELDERIA.Classes
                 iymonth = mkanniversary.Year*12 + mkanniversary.Month;
                 // go back 3 months now
                 if (period - iymonth < 3)
-                    return eUnitColorSettings.Neither;
+                    return eUnitColorSettings.New;
             }
             // tmonths is the number of whole calendar months between now and the last qualifying
             // month, e.g. a March qualification seen in May gives 2 (BlueViolet). A value of 0 or
@@ -136,30 +136,30 @@ namespace VELDERIA.Classes
             // Black.
             var tmonths = period - iymonth;
             if (tmonths < 1)
-                return eUnitColorSettings.Gold;
+                return eUnitColorSettings.ConsultantStatusActive1;
             if (tmonths <= 1)
-                return eUnitColorSettings.Green;
+                return eUnitColorSettings.ConsultantStatusActive2;
             if (tmonths <= 2)
-                return eUnitColorSettings.BlueViolet;
+                return eUnitColorSettings.ConsultantStatusActive3;
             if (tmonths <= 3)
-                return eUnitColorSettings.Orange;
+                return eUnitColorSettings.ConsultantStatusInactive1;
             if (tmonths <= 4)
-                return eUnitColorSettings.Pink;
+                return eUnitColorSettings.ConsultantStatusInactive2;
             if (tmonths <= 5)
-                return eUnitColorSettings.Purple;
+                return eUnitColorSettings.ConsultantStatusInactive3;
             if (tmonths <= 6)
-                return eUnitColorSettings.Red;
+                return eUnitColorSettings.ConsultantStatusTerminated0;
             if (tmonths <= 7)
-                return eUnitColorSettings.Turquoise;
+                return eUnitColorSettings.ConsultantStatusTerminated1;
             if (tmonths <= 8)
-                return eUnitColorSettings.Yellow;
+                return eUnitColorSettings.ConsultantStatusTerminated2;
             if (tmonths <= 9)
-                return eUnitColorSettings.Aqua;
+                return eUnitColorSettings.ConsultantStatusTerminated3;
             if (tmonths <= 10)
-                return eUnitColorSettings.Blue;
+                return eUnitColorSettings.ConsultantStatusTerminated4;
             if (tmonths <= 11)
-                return eUnitColorSettings.Magenta;
-            return eUnitColorSettings.Black;
+                return eUnitColorSettings.ConsultantStatusTerminated5;
+            return eUnitColorSettings.ConsultantStatusTerminated;
         }
 
         public static void UpdateConsultantLastOrdered(NortenoDbConnection conn, NortenoSettings settings,

@@ -102,7 +102,7 @@ namespace NORTENO.Forms.Common
                     // ePaymentMethod values, starting at 1.
                     payment.PaymentType = (short)(this.cmbPaymentType.SelectedIndex + 1);
                     payment.Reference = this.txtCardNumber.Text;
-                    if ((this.cmbPaymentType.SelectedIndex + 1) == LorleRen.Tools.ePaymentMethod.Check.GetHashCode())
+                    if ((this.cmbPaymentType.SelectedIndex + 1) == LorleRen.Tools.ePaymentMethod.Cash_Check.GetHashCode())
                     {
                         payment.Reference = this.txtNumber.Text;
                         if (payment.Reference.Length == 0)
@@ -114,7 +114,7 @@ namespace NORTENO.Forms.Common
                     }
                     // The fee-type comparisons only match when the item text equals the enum name
                     // with underscores turned into spaces.
-                    if (this.cmbFees.Enabled && (this.cmbFees.SelectedItem.ToString() != LorleRen.Tools.eFeesType.No_CC_fee.ToString().Replace("_", " ")))
+                    if (this.cmbFees.Enabled && (this.cmbFees.SelectedItem.ToString() != LorleRen.Tools.eFeesType.No_fees.ToString().Replace("_", " ")))
                     {
                         // The payee is the first six characters of the fee item, so every item
                         // starting with "ProPay" is saved under one payee name.
@@ -257,7 +257,7 @@ namespace NORTENO.Forms.Common
                     this.cmbFees.Properties.Items.RemoveAt(LorleRen.Tools.eFeesType.ProPay_Canada.GetHashCode());
                     break;
 
-                case LorleRen.Tools.eRegion.Canada:
+                case LorleRen.Tools.eRegion.CANADA:
                     break;
 
                 default:
@@ -314,7 +314,7 @@ namespace NORTENO.Forms.Common
                                 this.cmbPaymentType.SelectedIndex = row2.PaymentType - 1;
                                 this.txtAmount.EditValue = row2.IsPaymentAmtNull() ? ((decimal)0) : row2.PaymentAmt;
                                 this.dtpDate.DateTime = row2.Date;
-                                if (row2.PaymentType == LorleRen.Tools.ePaymentMethod.Check.GetHashCode())
+                                if (row2.PaymentType == LorleRen.Tools.ePaymentMethod.Cash_Check.GetHashCode())
                                 {
                                     this.txtNumber.Text = row2.IsReferenceNull() ? string.Empty : row2.Reference;
                                 }
@@ -355,7 +355,7 @@ namespace NORTENO.Forms.Common
         {
             try
             {
-                this.btnOK.Image = NORTENO.Classes.NortenoApp.GetImage(LorleRen.Tools.eButtonImages.Ok.GetHashCode(), "ButtonImages.png");
+                this.btnOK.Image = NORTENO.Classes.NortenoApp.GetImage(LorleRen.Tools.eButtonImages.OK.GetHashCode(), "ButtonImages.png");
                 this.btnCancel.Image = NORTENO.Classes.NortenoApp.GetImage(LorleRen.Tools.eButtonImages.Cancel.GetHashCode(), "ButtonImages.png");
                 // Data binding runs on Load rather than in the constructor, after the customer and
                 // account ids have been assigned.

@@ -59,8 +59,8 @@ namespace NORTENO.Forms.Common
                 // the dialog always opens on a one-day range. The chained assignment gives start
                 // and end the same value.
                 dtpEnd.DateTime = dtpStart.DateTime = System.DateTime.Today;
-                btnOK.Image = NortenoApp.GetImage((int)Tools.eButtonImages.OK, "ButtonImages.png");
-                btnCancel.Image = NortenoApp.GetImage((int)Tools.eButtonImages.Cancel, "ButtonImages.png");
+                btnOK.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.OK, "ButtonImages.png");
+                btnCancel.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.Cancel, "ButtonImages.png");
             }
             catch (Exception ex) { NortenoApp.ShowError(ex, "frmDateRange", "frmDateRange_Load"); }
         }
@@ -74,7 +74,7 @@ namespace NORTENO.Forms.Common
             {
                 // The editors are updated only after the helper returns. If it throws, both keep
                 // their previous values and the error is reported instead.
-                Tools.NortenoDateRanges.GetLastQuarterDateRange(ref QtrStart, ref QtrEnd);
+                LorleRen.Tools.NortenoDateRanges.GetLastQuarterDateRange(ref QtrStart, ref QtrEnd);
                 dtpStart.DateTime = QtrStart;
                 dtpEnd.DateTime = QtrEnd;
             }
@@ -87,9 +87,9 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                // Same pattern as every calendar preset: the Tools.NortenoDateRanges helper computes
+                // Same pattern as every calendar preset: the LorleRen.Tools.NortenoDateRanges helper computes
                 // the pair, and start and end are always written together.
-                Tools.NortenoDateRanges.GetTodayDateRange(ref StartDt, ref EndtDt);
+                LorleRen.Tools.NortenoDateRanges.GetTodayDateRange(ref StartDt, ref EndtDt);
                 dtpStart.DateTime = StartDt;
                 dtpEnd.DateTime = EndtDt;
 
@@ -103,7 +103,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetYesterdayDateRange(ref StartDt, ref EndDt);
+                LorleRen.Tools.NortenoDateRanges.GetYesterdayDateRange(ref StartDt, ref EndDt);
                 dtpStart.DateTime = StartDt;
                 dtpEnd.DateTime = EndDt;
 
@@ -117,7 +117,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetThisWeekDateRange(ref WeekStart, ref WeekEnd);
+                LorleRen.Tools.NortenoDateRanges.GetThisWeekDateRange(ref WeekStart, ref WeekEnd);
                 dtpStart.DateTime = WeekStart;
                 dtpEnd.DateTime = WeekEnd;
             }
@@ -130,7 +130,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetLastWeekDateRange(ref WeekStart, ref WeekEnd);
+                LorleRen.Tools.NortenoDateRanges.GetLastWeekDateRange(ref WeekStart, ref WeekEnd);
                 dtpStart.DateTime = WeekStart;
                 dtpEnd.DateTime = WeekEnd;
             }
@@ -143,7 +143,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetNextWeekDateRange(ref WeekStart, ref WeekEnd);
+                LorleRen.Tools.NortenoDateRanges.GetNextWeekDateRange(ref WeekStart, ref WeekEnd);
                 dtpStart.DateTime = WeekStart;
                 dtpEnd.DateTime = WeekEnd;
             }
@@ -156,7 +156,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetThisMonthDateRange(ref MonthStart, ref MonthtEnd);
+                LorleRen.Tools.NortenoDateRanges.GetThisMonthDateRange(ref MonthStart, ref MonthtEnd);
                 dtpStart.DateTime = MonthStart;
                 dtpEnd.DateTime = MonthtEnd;
             }
@@ -169,7 +169,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetLastMonthDateRange(ref MonthStart, ref MonthtEnd);
+                LorleRen.Tools.NortenoDateRanges.GetLastMonthDateRange(ref MonthStart, ref MonthtEnd);
                 dtpStart.DateTime = MonthStart;
                 dtpEnd.DateTime = MonthtEnd;
             }
@@ -182,7 +182,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetNextMonthDateRange(ref MonthStart, ref MonthtEnd);
+                LorleRen.Tools.NortenoDateRanges.GetNextMonthDateRange(ref MonthStart, ref MonthtEnd);
                 dtpStart.DateTime = MonthStart;
                 dtpEnd.DateTime = MonthtEnd;
             }
@@ -195,7 +195,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.GetThisQuarterDateRange(ref QtrStart, ref QtrEnd);
+                LorleRen.Tools.NortenoDateRanges.GetThisQuarterDateRange(ref QtrStart, ref QtrEnd);
                 dtpStart.DateTime = QtrStart;
                 dtpEnd.DateTime = QtrEnd;
 
@@ -209,7 +209,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.ThisCalendarYearDateRange(ref YearStart, ref YearEnd);
+                LorleRen.Tools.NortenoDateRanges.ThisCalendarYearDateRange(ref YearStart, ref YearEnd);
                 dtpStart.DateTime = YearStart;
                 dtpEnd.DateTime = YearEnd;
             }
@@ -222,7 +222,7 @@ namespace NORTENO.Forms.Common
 
             try
             {
-                Tools.NortenoDateRanges.LastCalendarYearDateRange(ref YearStart, ref YearEnd);
+                LorleRen.Tools.NortenoDateRanges.LastCalendarYearDateRange(ref YearStart, ref YearEnd);
                 dtpStart.DateTime = YearStart;
                 dtpEnd.DateTime = YearEnd;
             }

@@ -375,14 +375,14 @@ namespace NORTENO.Forms.Common
             {
                 switch (Product.HasEnoughInventory(pr, iQty, NortenoApp.frmMain.ProductDataSet))
                 {
-                    case eInventoryLevel.REG_PURCHASE:
-                        gvItems.SetRowCellValue(e.RowHandle, colHaveEnoughInventory, (int)eInventoryLevel.REG_PURCHASE);
+                    case eInventoryLevel.Low:
+                        gvItems.SetRowCellValue(e.RowHandle, colHaveEnoughInventory, (int)eInventoryLevel.Low);
                         break;
-                    case eInventoryLevel.DROP_SHIP:
-                        gvItems.SetRowCellValue(e.RowHandle, colHaveEnoughInventory, (int)eInventoryLevel.DROP_SHIP);
+                    case eInventoryLevel.Out:
+                        gvItems.SetRowCellValue(e.RowHandle, colHaveEnoughInventory, (int)eInventoryLevel.Out);
                         break;
-                    case eInventoryLevel.IN_STOCK:
-                        gvItems.SetRowCellValue(e.RowHandle, colHaveEnoughInventory, (int)eInventoryLevel.IN_STOCK);
+                    case eInventoryLevel.Plenty:
+                        gvItems.SetRowCellValue(e.RowHandle, colHaveEnoughInventory, (int)eInventoryLevel.Plenty);
                         break;
                 }
             }
@@ -450,8 +450,8 @@ namespace NORTENO.Forms.Common
                     {
                         // Credit return rows keep the default look, because their stock level says
                         // nothing about a sale.
-                        if (Convert.ToInt16(o) == (short)eInvoiceItemType.CreditReturnRefund ||
-                                Convert.ToInt16(o) == (short)eInvoiceItemType.CreditReturnTrade)
+                        if (Convert.ToInt16(o) == (short)eItemTypes.Return ||
+                                Convert.ToInt16(o) == (short)eItemTypes.ReturnInventory)
                             return;
                     }
                 }
@@ -465,11 +465,11 @@ namespace NORTENO.Forms.Common
                     {
                         switch ((eInventoryLevel)o)
                         {
-                            case eInventoryLevel.REG_PURCHASE:
+                            case eInventoryLevel.Low:
                                 e.Appearance.BackColor = NORTENO.Properties.Settings.Default.LowInventoryBackGroundColor;
                                 e.Appearance.ForeColor = NORTENO.Properties.Settings.Default.LowInventoryTextColor;
                                 break;
-                            case eInventoryLevel.DROP_SHIP:
+                            case eInventoryLevel.Out:
                                 e.Appearance.BackColor = NORTENO.Properties.Settings.Default.BackOrderBackGroundColor;
                                 e.Appearance.ForeColor = NORTENO.Properties.Settings.Default.BackOrderedTextColor;
                                 break;
@@ -512,12 +512,12 @@ namespace NORTENO.Forms.Common
                         object oType = gvItems.GetRowCellValue(e.ListSourceRowIndex, colType);
                         // A null type or a collection member type totals 0, so collection parts
                         // are not charged on top of the collection line.
-                        if (oType == null || (short)oType == (short)eInvoiceItemType.BoulevardCollection || (short)oType == (short)eInvoiceItemType.OtherManufacturerCollection)
+                        if (oType == null || (short)oType == (short)eItemTypes.BoulevardCollection || (short)oType == (short)eItemTypes.OtherManufacturerCollection)
                         {
                             // collection member, line item has no cost
                             e.Value = 0.000M;
                         }
-                        else if ((short)oType == (short)eInvoiceItemType.CreditReturnRefund || (short)oType == (short)eInvoiceItemType.CreditReturnTrade)
+                        else if ((short)oType == (short)eItemTypes.Return || (short)oType == (short)eItemTypes.ReturnInventory)
                         {
                             // credit return, negate line item cost
 

@@ -23,33 +23,33 @@ namespace NORTENO.Forms.Common {
 		private void DataBinding() {
 			try {
 				#region "Invoice Type"
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.REORDER, "Reorder");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.WEB, "Web");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.PCPROGRAM, "PC Program");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.FACIAL, "Facial");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.DOUBLEFACIAL, "Double Facial");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.CLASS, "Class");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.OTG, "On The Go");
-				AddItem(_tblInvTypes,(short)LorleRen.Tools.Utility.eInvoiceTypes.SHOWS,"Shows");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.MISC, "Misc");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.SEASONAL, "Seasonal");
-				AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.PERSONALUSE, "Personal Use");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Reorder, "Reorder");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Web, "Web");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.PC_Program, "PC Program");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Facial, "Facial");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Double_Facial, "Double Facial");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Class, "Class");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.On_The_Go, "On The Go");
+				AddItem(_tblInvTypes,(short)LorleRen.Tools.eTypes.Shows,"Shows");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Misc, "Misc");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Seasonal, "Seasonal");
+				AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Personal_Use, "Personal Use");
 				// Direct Ship is offered only on new invoices and only in these regions, so an
 				// existing invoice cannot be switched to it.
 				if (_IsNew) {
 					switch (LorleRen.Tools.Utility.GetMyRegion()) {
-						case LorleRen.Tools.eRegion.USA:
+						case LorleRen.Tools.eRegion.US:
 						case LorleRen.Tools.eRegion.ASIA:
 						case LorleRen.Tools.eRegion.OTHER:
-						case LorleRen.Tools.eRegion.AU:
-							AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.DIRECTSHIP, "Direct Ship");
+						case LorleRen.Tools.eRegion.AUSTRALIA:
+							AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Direct_Ship, "Direct Ship");
 							break;
 							
 					}
 				}
 				// Bill To is listed for every customer whose type is not "C".
 				if (_drCustomer.Type != "C") {
-					AddItem(_tblInvTypes, (short)LorleRen.Tools.Utility.eInvoiceTypes.BILLTO, "Bill To");
+					AddItem(_tblInvTypes, (short)LorleRen.Tools.eTypes.Bill_To, "Bill To");
 				}
 
 				edtInvoiceType.Properties.DataSource = _tblInvTypes;
@@ -81,7 +81,7 @@ namespace NORTENO.Forms.Common {
 						tmpConnection.Dispose();
 				}
 				// Outside the USA the OWN discount type is filtered out of the list.
-				if (LorleRen.Tools.Utility.GetMyRegion() != eRegion.USA) {
+				if (LorleRen.Tools.Utility.GetMyRegion() != eRegion.US) {
 					_tblDiscTypes.DefaultView.RowFilter = string.Format("{0} <> {1}", _tblDiscTypes.IdColumn.ColumnName,
 						(int) LorleRen.Tools.Utility.eDiscountTypes.OWN);
 				}
@@ -152,7 +152,7 @@ namespace NORTENO.Forms.Common {
 				#endregion
 				#region "Region Specific Processing"
 				switch (LorleRen.Tools.Utility.GetMyRegion()) {
-					case LorleRen.Tools.eRegion.USA:
+					case LorleRen.Tools.eRegion.US:
 						if (!NORTENO.Classes.NortenoApp.DbSettings.TaxBeforeDiscount)
 							colTaxRetail.Visible = false;
 						break;
@@ -169,7 +169,7 @@ namespace NORTENO.Forms.Common {
 							colTaxRetail.Visible = false;
 						break;
 					case LorleRen.Tools.eRegion.ASIA:
-					case LorleRen.Tools.eRegion.AU:
+					case LorleRen.Tools.eRegion.AUSTRALIA:
 						btnPaste.Visible = false;
 						colTaxRetail.Visible = false;
 						break;
@@ -192,7 +192,7 @@ namespace NORTENO.Forms.Common {
 				#endregion
 				// Delivery freight can be edited only on Direct Ship invoices, and its amount box
 				// only when freight is also ticked.
-				var CanEdit = _Invoice.InvoiceType == Convert.ToInt16(LorleRen.Tools.Utility.eInvoiceTypes.DIRECTSHIP);
+				var CanEdit = _Invoice.InvoiceType == Convert.ToInt16(LorleRen.Tools.eTypes.Direct_Ship);
 				chkDeliveryAddFreight.Enabled = CanEdit;
 				lblDeliveryFreight.Enabled = CanEdit;
 				edtDeliveryFreight.Enabled = CanEdit && _Invoice.AddDeliveryFreight;
@@ -381,7 +381,7 @@ namespace NORTENO.Forms.Common {
 								if (drItem.Section == 1) {
 									drItem.PctDiscount = 100;
 								} else if (drItem.Section == 2) {
-									drItem.Type = (short)(LorleRen.Tools.Utility.eItemTypes.GIFT);
+									drItem.Type = (short)(LorleRen.Tools.eItemTypes.Gift);
 								}
 								drItem.EndEdit();
 							}
@@ -460,7 +460,7 @@ namespace NORTENO.Forms.Common {
 			try {
 				// Only USA invoices with discount claim type CALNELIA and a non-zero discount total
 				// are rejected; the message asks for a rebate type other than CALNELIA.
-				if (LorleRen.Tools.Utility.GetMyRegion() == eRegion.USA && _Invoice.DiscountClaimType == (int)LorleRen.Tools.Utility.eDiscountTypes.MK && _Invoice.DiscountTotal != 0) {
+				if (LorleRen.Tools.Utility.GetMyRegion() == eRegion.US && _Invoice.DiscountClaimType == (int)LorleRen.Tools.Utility.eDiscountTypes.MK && _Invoice.DiscountTotal != 0) {
 					const string strError = "Because you are giving this customer a discount, you must select a rebate type.\nThe Rebate type field is used to print the sales tax rebate form.";
 					blnValid = false;
 					tabControl.SelectedTab = discountPage;
@@ -479,13 +479,13 @@ namespace NORTENO.Forms.Common {
 			var strDetails = string.Empty;
 			try {
 				switch (_Invoice.InvoiceType) {
-					case ((int)LorleRen.Tools.Utility.eInvoiceTypes.DOUBLEFACIAL):
+					case ((int)LorleRen.Tools.eTypes.Double_Facial):
 						strDetails = "double facial";
 						break;
-					case ((int)LorleRen.Tools.Utility.eInvoiceTypes.CLASS):
+					case ((int)LorleRen.Tools.eTypes.Class):
 						strDetails = "class";
 						break;
-					case ((int)LorleRen.Tools.Utility.eInvoiceTypes.SHOWS):
+					case ((int)LorleRen.Tools.eTypes.Shows):
 						strDetails = "show";
 						break;
 				}

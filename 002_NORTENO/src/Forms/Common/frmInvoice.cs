@@ -327,14 +327,14 @@ namespace NORTENO.Forms.Common
             // HasEnoughInventory at the row default.
             switch (VELDERIA.Classes.Product.HasEnoughInventory(drProduct, drItem.Quanitiy, NortenoApp.frmMain.ProductDataSet))
             {
-                case eInventoryLevel.NotEnough:
-                    drItem.HasEnoughInventory = (int)eInventoryLevel.NotEnough;
+                case eInventoryLevel.Out:
+                    drItem.HasEnoughInventory = (int)eInventoryLevel.Out;
                     break;
-                case eInventoryLevel.Enough:
-                    drItem.HasEnoughInventory = (int)eInventoryLevel.Enough;
+                case eInventoryLevel.Low:
+                    drItem.HasEnoughInventory = (int)eInventoryLevel.Low;
                     break;
-                case eInventoryLevel.NoInventory:
-                    drItem.HasEnoughInventory = (int)eInventoryLevel.NoInventory;
+                case eInventoryLevel.Plenty:
+                    drItem.HasEnoughInventory = (int)eInventoryLevel.Plenty;
                     break;
             }
 
@@ -411,11 +411,11 @@ namespace NORTENO.Forms.Common
 			// Read the button images
 
 			btnOK.Image = NortenoApp.GetImage(eInvoiceImages.OK.GetHashCode(), "invoiceimages.bmp");
-			btnCancel.Image = NortenoApp.GetImage(eInvoiceImages.CANCEL.GetHashCode(), "invoiceimages.bmp");
-            btnLookup.Image = NortenoApp.GetImage(eInvoiceImages.LOOKUP.GetHashCode(), "invoiceimages.bmp");
-			btnNote.Image = NortenoApp.GetImage(eInvoiceImages.NOTE.GetHashCode(), "invoiceimages.bmp");
-			btnPaste.Image = NortenoApp.GetImage(eInvoiceImages.PASTE.GetHashCode(), "invoiceimages.bmp");
-            btnItemDelete.Image = NortenoApp.GetImage(eButtonImages.DELETEITEM.GetHashCode(), "ButtonImages.png");
+			btnCancel.Image = NortenoApp.GetImage(eInvoiceImages.Cancel.GetHashCode(), "invoiceimages.bmp");
+            btnLookup.Image = NortenoApp.GetImage(eInvoiceImages.Lookup.GetHashCode(), "invoiceimages.bmp");
+			btnNote.Image = NortenoApp.GetImage(eInvoiceImages.Note.GetHashCode(), "invoiceimages.bmp");
+			btnPaste.Image = NortenoApp.GetImage(eInvoiceImages.Paste.GetHashCode(), "invoiceimages.bmp");
+            btnItemDelete.Image = NortenoApp.GetImage(eButtonImages.ItemDelete.GetHashCode(), "ButtonImages.png");
             btnTax.Image = NortenoApp.GetImage(eButtonImages.TAX.GetHashCode(), "ButtonImages.png");
 
             this.lblCashAmt.Text = "Cash/" + MultiLangResources.GetTranslatedString("CHECK_STRING");
@@ -439,11 +439,11 @@ namespace NORTENO.Forms.Common
                 if (dt.Month == DateTime.Today.Month)
                 {
                     NortenoApp.ShowStatusLabelMessage("It's " + (_drCustomer.IsFirstNameNull() ? string.Empty : _drCustomer.FirstName) + "'s  birthday month!",
-                        (int)eStatusBarIcons.BIRTHDAY, _drCustomer.Type);
+                        (int)eStatusBarIcons.BirthDay, _drCustomer.Type);
                 }
-                else NortenoApp.ShowStatusLabelMessage("", (int)eStatusBarIcons.NONE, _drCustomer.Type);
+                else NortenoApp.ShowStatusLabelMessage("", (int)eStatusBarIcons.None, _drCustomer.Type);
             }
-            else NortenoApp.ShowStatusLabelMessage("", (int)eStatusBarIcons.NONE, _drCustomer.Type);
+            else NortenoApp.ShowStatusLabelMessage("", (int)eStatusBarIcons.None, _drCustomer.Type);
 
             SetUpGrid(gcItems);
             
@@ -460,7 +460,7 @@ namespace NORTENO.Forms.Common
 			}
 
 		    // Clears the birthday message set in frmInvoice_Load.
-		    NortenoApp.ShowStatusLabelMessage("",(int)eStatusBarIcons.NONE, this._drCustomer.Type);
+		    NortenoApp.ShowStatusLabelMessage("",(int)eStatusBarIcons.None, this._drCustomer.Type);
 		}
 
 		private void frmInvoice_Activated(object sender, EventArgs e)
@@ -565,9 +565,9 @@ namespace NORTENO.Forms.Common
                 if (_Invoice.sumHostess.Length == 0)
                     _Invoice.sumHostess = VELDERIA.Classes.Customer.GetWeeklyAccomplishmentDescription(_drCustomer);
 
-                if (_Invoice.InvoiceType == (int) eInvoiceTypes.CUS_DEMO ||
-                        _Invoice.InvoiceType == (int)eInvoiceTypes.PREORDER_MSG ||
-                        _Invoice.InvoiceType == (int)eInvoiceTypes.WEEK_ORDER)
+                if (_Invoice.InvoiceType == (int) eTypes.CUS_DEMO ||
+                        _Invoice.InvoiceType == (int)eTypes.PREORDER_MSG ||
+                        _Invoice.InvoiceType == (int)eTypes.WEEK_ORDER)
                    NortenoApp.HostessName = _Invoice.sumHostess;
 
 				// An unchanged existing invoice is not processed again. The true flag passed for
@@ -623,7 +623,7 @@ namespace NORTENO.Forms.Common
             // The document is marked changed only after a successful save. Any error above returns
             // before reaching this point.
             NortenoApp.frmMain.Document.SetInvoiceChanged();
-            if (_Invoice.InvoiceType == (int)eInvoiceTypes.PRODUCT_ORDER)
+            if (_Invoice.InvoiceType == (int)eTypes.PRODUCT_ORDER)
             {
                 NortenoApp.frmMain.Document.SetProductOrderChanged();
             }
@@ -720,7 +720,7 @@ namespace NORTENO.Forms.Common
 		{
 			try
 			{
-                if (Utility.GetMyRegion() == eRegion.Canada)
+                if (Utility.GetMyRegion() == eRegion.CANADA)
                 {
                     NORTENO.Forms.Common.Invoice.frmSalesTaxCanadaInvoice frm = new NORTENO.Forms.Common.Invoice.frmSalesTaxCanadaInvoice();
 

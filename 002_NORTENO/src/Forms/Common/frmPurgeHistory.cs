@@ -41,8 +41,8 @@ namespace NORTENO.Forms.Common
 			// Replaces the fixed designer value with January 1 at midnight, three years back. In
 			// year N the cutoff is January 1 of year N-3.
 			edtDate.DateTime = new DateTime(DateTime.Today.Year - 3, 1, 1, 0, 0, 0);
-			btnOK.Image = NortenoApp.GetImage((int)Tools.eButtonImages.OK, "ButtonImages.png");
-			btnCancel.Image = NortenoApp.GetImage((int)Tools.eButtonImages.Cancel, "ButtonImages.png");
+			btnOK.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.OK, "ButtonImages.png");
+			btnCancel.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.Cancel, "ButtonImages.png");
 		}
 		#endregion Constructors
 
@@ -235,35 +235,35 @@ namespace NORTENO.Forms.Common
 					// touched.
 					foreach (CheckedListBoxItem item in lbOptions.CheckedItems)
 					{
-						// Item values are numeric strings cast to Tools.ePurge, so each must equal
+						// Item values are numeric strings cast to LorleRen.Tools.ePurge, so each must equal
 						// that enum's value for its label. A value with no case is skipped.
-						switch ((Tools.ePurge)Convert.ToInt16(item.Value))
+						switch ((LorleRen.Tools.ePurge)Convert.ToInt16(item.Value))
 						{
-							case Tools.ePurge.Audit:
+							case LorleRen.Tools.ePurge.Inventory_Audit_History:
 								using (var ta = new dsInventoryTableAdapters.AuditInventoryTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);
 								}
 								break;
-							case Tools.ePurge.Invoice:
+							case LorleRen.Tools.ePurge.Customer_purchase_historyORInvoices:
 								using (var ta = new dsSalesTableAdapters.InvoiceTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);
 								}
 								break;
-							case Tools.ePurge.Expenses:
+							case LorleRen.Tools.ePurge.Expenses:
 								using (var ta = new dsExpensesTableAdapters.ExpensesTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);
 								}
 								break;
-							case Tools.ePurge.PersonalOrder:
+							case LorleRen.Tools.ePurge.Personal_Order_from_MK:
 								using (var ta = new dsProductOrdersTableAdapters.OrderTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);
 								}
 								break;
-							case Tools.ePurge.PersonalSales:
+							case LorleRen.Tools.ePurge.Personal_Sales:
 								using (var ta = new dsSalesTableAdapters.SummaryTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);
@@ -271,7 +271,7 @@ namespace NORTENO.Forms.Common
 								break;
 							// Appointments and tasks share one option, so both tables are purged
 							// together.
-							case Tools.ePurge.Appointments:
+							case LorleRen.Tools.ePurge.Appointments_Action_items:
 								using (var ta = new dsTicklerTableAdapters.AppointmentTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);
@@ -281,13 +281,13 @@ namespace NORTENO.Forms.Common
 									ta.Purge(edtDate.DateTime, edtDate.DateTime);
 								}
 								break;
-							case Tools.ePurge.UnitOrders:
+							case LorleRen.Tools.ePurge.Unit_Production_Wholesale_Orders:
 								using (var ta = new dsUnitTableAdapters.UnitOrdersTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);
 								}
 								break;
-							case Tools.ePurge.UnitWeekly:
+							case LorleRen.Tools.ePurge.Unit_Weekly_Recap:
 								using (var ta = new dsUnitTableAdapters.WeeklyRecapTableAdapter()) {
 									ta.Connection = (OleDbConnection)db;
 									ta.Purge(edtDate.DateTime);

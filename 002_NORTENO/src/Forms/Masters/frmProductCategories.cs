@@ -271,7 +271,7 @@ namespace NORTENO.Forms.Masters
             //load the categories to be edited in modal mode
             try
             {
-                btnOK.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.Ok, "ButtonImages.png");
+                btnOK.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.OK, "ButtonImages.png");
                 btnCancel.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.Cancel, "ButtonImages.png");
 
                 dsProduct.CategoryDataTable categories = NortenoApp.frmMain.ProductCategories;
@@ -305,7 +305,7 @@ namespace NORTENO.Forms.Masters
 
             try
             {
-                if (validationType == LorleRen.Tools.eValidationType.Valid)
+                if (validationType == LorleRen.Tools.eValidationType.Correct)
                 {
 
                     ReverseDataBinding();
@@ -313,7 +313,7 @@ namespace NORTENO.Forms.Masters
                     // shown and the dialog stays open with the edits kept.
                     this.Close();
                 }
-                else if (validationType == LorleRen.Tools.eValidationType.NullID)
+                else if (validationType == LorleRen.Tools.eValidationType.Null)
                 {
                     MessageBox.Show("Please make sure ID Column is not empty.");
                 }
@@ -626,11 +626,11 @@ namespace NORTENO.Forms.Masters
                 {
                     if (cat.Id == 0)
                     {
-                        return LorleRen.Tools.eValidationType.NullID;
+                        return LorleRen.Tools.eValidationType.Null;
                     }
                 }
             }
-            return LorleRen.Tools.eValidationType.Valid;
+            return LorleRen.Tools.eValidationType.Correct;
         }
         /// <summary>
         /// F1 opens the Product Categories help topic.

@@ -40,8 +40,8 @@ namespace NORTENO.Forms.Masters
         {
             try
             {
-                btnOK.Image     = NortenoApp.GetImage(LorleRen.Tools.eButtonImages.btnOK.GetHashCode(), "ButtonImages.png");
-                btnCancel.Image = NortenoApp.GetImage(LorleRen.Tools.eButtonImages.btnCancel.GetHashCode(), "ButtonImages.png");              
+                btnOK.Image     = NortenoApp.GetImage(LorleRen.Tools.eButtonImages.OK.GetHashCode(), "ButtonImages.png");
+                btnCancel.Image = NortenoApp.GetImage(LorleRen.Tools.eButtonImages.Cancel.GetHashCode(), "ButtonImages.png");              
                 dsProduct.ProductGroupDataTable tblGroups = NortenoApp.frmMain.ProductGroups;
                 // The view wraps the table shared through frmMain, so grid edits change that table
                 // directly. Sorting by Id keeps inserted groups in order. CurrentRows hides rows
@@ -68,14 +68,14 @@ namespace NORTENO.Forms.Masters
             eValidationType eTest = isValid();
             try
             {
-                if (eTest == eValidationType.eValidationical)
+                if (eTest == eValidationType.Correct)
                 {
                     // Save before closing. If Update throws, the error is shown and the dialog
                     // stays open with the edits intact.
                     this.ReverseDataBinding();
                     Close();
                 }
-                else if (eTest == eValidationType.eEmptyValidationRequired)
+                else if (eTest == eValidationType.Null)
                 {
                     MessageBox.Show("Please make sure ID Column is not empty.");
                 }
@@ -304,8 +304,8 @@ namespace NORTENO.Forms.Masters
             // Deleted rows are skipped first because reading a field of a deleted DataRow throws.
             // The && short-circuit keeps Id from being read on them.
             foreach (dsProduct.ProductGroupRow rowCode in tblGroup.Rows)
-                if (rowCode.RowState != DataRowState.Deleted && rowCode.Id == 0) return eValidationType.eEmptyValidationRequired;
-            return eValidationType.eValidationical;
+                if (rowCode.RowState != DataRowState.Deleted && rowCode.Id == 0) return eValidationType.Null;
+            return eValidationType.Correct;
         }
 
         private void frmProductGroups_HelpRequested(object sender, HelpEventArgs hlpevent)

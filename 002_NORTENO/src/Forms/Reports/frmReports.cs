@@ -54,8 +54,8 @@ namespace NORTENO.Forms.Reports {
 
         private void frmReports_Load(object sender, EventArgs e) {
             try {
-                btnPrint.Image = NortenoApp.GetImage((int)eButtonImages.Report, "ButtonImages.png");
-                btnPreview.Image = NortenoApp.GetImage((int)eButtonImages.ReportPreview, "ButtonImages.png");
+                btnPrint.Image = NortenoApp.GetImage((int)eButtonImages.Print, "ButtonImages.png");
+                btnPreview.Image = NortenoApp.GetImage((int)eButtonImages.Preview, "ButtonImages.png");
                 // Reports.xml must sit next to the executable. Its first table supplies the
                 // columns used here: id, type, title, description, FileName, adduserconsultantno,
                 // adduserunitno, adduserinfo and orientation.
@@ -63,7 +63,7 @@ namespace NORTENO.Forms.Reports {
 
                 // Outside the United States, the consultant enrollment report is removed from the
                 // list.
-                if (Utility.GetMyRegion() != eRegion.United_States) {
+                if (Utility.GetMyRegion() != eRegion.US) {
                     for (int i = 0; i < _dsReports.Tables[0].Rows.Count; i++) {
                         DataRow row = _dsReports.Tables[0].Rows[i];
                         if (Convert.ToInt32(row["id"]) == (int)eReportIDs.CONSULTANT_ENROLLMENT_REPORT) {
@@ -132,8 +132,8 @@ namespace NORTENO.Forms.Reports {
                     // Type matching ignores case. The first entry added to each list becomes the
                     // default selection below.
                     if (string.Compare(_type, "CUSTOMER", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Customers");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Customers");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.LastName);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Agent);
@@ -150,9 +150,9 @@ namespace NORTENO.Forms.Reports {
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.PotentialRecruit);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.NotPotentialRecruit);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.NextContactDate);
-                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.BirthDay);
+                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.Birthday);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Anniversary);
-                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.SpouseBirthDay);
+                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.SpouseBirthday);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.ActiveCust);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.ReferredBy);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.BestTimeToCall);
@@ -169,8 +169,8 @@ namespace NORTENO.Forms.Reports {
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.OrderedBetween);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.MarkCustomerByName);
                     } else if (string.Compare(_type, "RECRUIT", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Recruits");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Recruits");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.ConsultantNumber);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.UnitNumber);
@@ -191,7 +191,7 @@ namespace NORTENO.Forms.Reports {
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Unit);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Country);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.NextContactDate);
-                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.BirthDay);
+                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.Birthday);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Anniversary);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.BestTimeToCall);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.NoEmailAddress);
@@ -208,8 +208,8 @@ namespace NORTENO.Forms.Reports {
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.NotAdoptee);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.MarkRecruitByName);
                     } else if (string.Compare(_type, "CONTACT", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Addresses");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Addresses");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.LastName);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Agent);
@@ -224,15 +224,15 @@ namespace NORTENO.Forms.Reports {
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.NoEmailAddress);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.HasEmailAddress);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.NextContactDate);
-                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.BirthDay);
+                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.Birthday);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Anniversary);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Occupation);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.ReferredBy);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.BestTimeToCall);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.MarkContactByName);
                     } else if (string.Compare(_type, "INVENTORY", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Inventory");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Inventory");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Section);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Category);
@@ -242,16 +242,16 @@ namespace NORTENO.Forms.Reports {
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.IsPrepack);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Overstocked);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.OutOfStock);
-                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.PUSAddedProduct);
-                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.PUSChangedProduct);
+                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.PusAddedProduct);
+                        AddFilter(_primaryFilters, _secondaryFilters, eFilter.PusChangedProduct);
                     } else if (string.Compare(_type, "INVENTORYAUDIT", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Product");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Product");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.ProductPartNumber);
                     } else if (string.Compare(_type, "INVOICE", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Invoices");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Invoices");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.InvoiceLastName);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.ReferredBy);
@@ -271,31 +271,31 @@ namespace NORTENO.Forms.Reports {
                         // SALES, WKLYSUMMARY, EXPENSEANNUAL and PURCHASES start with a year or
                         // date prompt instead of an "all" entry, so that prompt is preselected.
                         AddFilter(this._primaryFilters, eFilter.TaxYear, "Tax Year...");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.OmitPersUse);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.PersUseOnly);
                     } else if (string.Compare(_type, "ORDER", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Orders");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Orders");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.OrderDate);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.OrderDescription);
                     } else if (string.Compare(_type, "EXPENSE", true) == 0) {
-                        AddFilter(this._primaryFilters, eFilter.NoFilter, "All Expenses");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._primaryFilters, eFilter.None, "All Expenses");
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
 
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Category2);
                         AddFilter(_primaryFilters, _secondaryFilters, eFilter.Payee);
                     } else if (string.Compare(_type, "WKLYSUMMARY", true) == 0) {
                         AddFilter(this._primaryFilters, eFilter.DateRange, "Date Range...");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
                     } else if (string.Compare(_type, "EXPENSEANNUAL", true) == 0) {
                         AddFilter(this._primaryFilters, eFilter.YearComboBx, "Year...");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
                     } else if (string.Compare(_type, "PURCHASES", true) == 0) {
                         AddFilter(this._primaryFilters, eFilter.PurchasesTaxYear, "Tax Year...");
-                        AddFilter(this._secondaryFilters, eFilter.NoFilter, _noFilter);
+                        AddFilter(this._secondaryFilters, eFilter.None, _noFilter);
                     }
                 }
 
@@ -408,7 +408,7 @@ namespace NORTENO.Forms.Reports {
                         description = "Next Contact...";
                         break;
 
-                    case eFilter.BirthDay:
+                    case eFilter.Birthday:
                         description = "Birthday...";
                         break;
 
@@ -416,7 +416,7 @@ namespace NORTENO.Forms.Reports {
                         description = "Anniversary...";
                         break;
 
-                    case eFilter.SpouseBirthDay:
+                    case eFilter.SpouseBirthday:
                         description = "Spouse Birthday...";
                         break;
 
@@ -577,7 +577,7 @@ namespace NORTENO.Forms.Reports {
 
                     case eFilter.Discount:
                         // The caption depends on region. The filter id stays the same either way.
-                        if (Utility.GetMyRegion() == eRegion.United_States)
+                        if (Utility.GetMyRegion() == eRegion.US)
                             description = "Rebate type...";
                         else
                             description = "Discount type...";
@@ -643,11 +643,11 @@ namespace NORTENO.Forms.Reports {
                         description = "Out of stock";
                         break;
 
-                    case eFilter.PUSAddedProduct:
+                    case eFilter.PusAddedProduct:
                         description = "PUS Added Product";
                         break;
 
-                    case eFilter.PUSChangedProduct:
+                    case eFilter.PusChangedProduct:
                         description = "PUS Changed Product";
                         break;                    
 
@@ -702,7 +702,7 @@ namespace NORTENO.Forms.Reports {
                         case (int)eReportIDs.CUSTOMER_LETTER:
                         case (int)eReportIDs.CUSTOMER_CALL_LOG_REPORT:
                         case (int)eReportIDs.ANNUAL_EXPENSE_REPORT:
-                        case (int)eReportIDs.INVENTORY_HISTORY:
+                        case (int)eReportIDs.InventoryHistory:
                         case (int)eReportIDs.WEEKLY_H_REPORT:
                         case (int)eReportIDs.HOSTESS_REPORT:
                         case (int)eReportIDs.SALES_TAX_REPORT:
@@ -772,7 +772,7 @@ namespace NORTENO.Forms.Reports {
                             report.AddFormulaPair("SuppressSoldTo", 1);
 
                         break;
-                    case eReportIDs.INVENTORY_HISTORY:
+                    case eReportIDs.InventoryHistory:
                         break;
                 }
 
@@ -832,7 +832,7 @@ namespace NORTENO.Forms.Reports {
                         filter = new clsFilter(eReportCategories.Invoice, (eFilter)edtPrimaryFilter.EditValue, (eFilter)edtSecondaryFilter.EditValue, true, true);
                     }
                 } else if (rgCategories.SelectedIndex == 2) {
-                    if (reportId == (int)eReportIDs.INVENTORY_AUDIT) {
+                    if (reportId == (int)eReportIDs.InventoryAudit) {
                         filter = new clsFilter(eReportCategories.InventoryAudit, (eFilter)edtPrimaryFilter.EditValue, (eFilter)edtSecondaryFilter.EditValue, true, true);
                     } else if (reportId == (int)eReportIDs.WHOLESALE_ORDER_RECAP) {
                         filter = new clsFilter(eReportCategories.Order, (eFilter)edtPrimaryFilter.EditValue, (eFilter)edtSecondaryFilter.EditValue, true, true);
@@ -842,7 +842,7 @@ namespace NORTENO.Forms.Reports {
                         filter = new clsFilter(eReportCategories.ProductUsageReturnAudit, (eFilter)edtPrimaryFilter.EditValue, (eFilter)edtSecondaryFilter.EditValue, true, true);
                     } else if (reportId == (int)eReportIDs.ACCESSORIES_SOLD_LIST_FORM) {
                         filter = new clsFilter(eReportCategories.AccessoriesSold, (eFilter)edtPrimaryFilter.EditValue, (eFilter)edtSecondaryFilter.EditValue, true, true);
-                    } else if (reportId == (int)eReportIDs.INVENTORY_HISTORY) {
+                    } else if (reportId == (int)eReportIDs.InventoryHistory) {
                         // The inventory history query is built before the filter. When no full
                         // range is chosen, the flag is false and today's date fills both ends.
                         if (this._FromDate.HasValue && this._ToDate.HasValue)
@@ -982,7 +982,7 @@ namespace NORTENO.Forms.Reports {
                                 filterText = filterText + "Transaction Date between " + _FromDate.Value.ToShortDateString() + " and " + _ToDate.Value.ToShortDateString();
                                 break;
 
-                            case eReportIDs.INVENTORY_HISTORY:
+                            case eReportIDs.InventoryHistory:
                                 // INVENTORY_HISTORY gets no date clause in the record filter,
                                 // because its range already went into
                                 // CreateInventoryHistoryRptQuery above. The trailing " and " added
@@ -1007,7 +1007,7 @@ namespace NORTENO.Forms.Reports {
                                 filterText = filterText + "Expired Date between " + _FromDate.Value.ToShortDateString() + " and " + _ToDate.Value.ToShortDateString();
                                 break;
                         }                        
-                    } else if (reportId == (int)eReportIDs.INVENTORY_HISTORY && filterText == "(All Inventory)") {
+                    } else if (reportId == (int)eReportIDs.InventoryHistory && filterText == "(All Inventory)") {
                         filterText = "(All Section 1 Product)";
                     } else if (reportId == (int)eReportIDs.WHOLESALE_ORDER_LIST && filterText == "(All Recruits)") {
                         filterText = "(All Wholesale Orders)";

@@ -423,7 +423,7 @@ namespace NORTENO.Forms.Reports
 				}
 				consultinfo += NortenoApp.DbSettings.UserStreet;
 			}
-			if (Utility.GetMyRegion() == eRegion.America || Utility.GetMyRegion() == eRegion.Canada)
+			if (Utility.GetMyRegion() == eRegion.US || Utility.GetMyRegion() == eRegion.CANADA)
 			{
 				if (NortenoApp.DbSettings.UserCity.Length > 0 || NortenoApp.DbSettings.UserState.Length > 0 || NortenoApp.DbSettings.UserZip.Length > 0)
 				{
@@ -708,7 +708,7 @@ namespace NORTENO.Forms.Reports
 			{
 				string checkLabel = "Cheque";
 				// Checks are spelled "Check" only for the America region, and "Cheque" elsewhere.
-				if (Utility.GetMyRegion() == eRegion.America)
+				if (Utility.GetMyRegion() == eRegion.US)
 				{
 					checkLabel = "Check";
 				}
@@ -750,7 +750,7 @@ namespace NORTENO.Forms.Reports
 			object price = this.DetailReport.GetCurrentColumnValue("Price");
 			// Gifts and samples always print a price of zero, whatever the Price column holds.
 			// This zero also feeds the extended amount, so those lines print $0.00.
-			if (type == (int)eItemTypes.Gift || type == (int)eItemTypes.Sample || Convert.IsDBNull(type))
+			if (type == (int)eItemTypes.Gift || type == (int)eItemTypes.Demo || Convert.IsDBNull(type))
 			{
 				return Convert.ToDecimal(0);
 			}
@@ -833,11 +833,11 @@ namespace NORTENO.Forms.Reports
 				case (int)eItemTypes.Gift:
 					xrDetailType.Text = "Gift";
 					break;
-				case (int)eItemTypes.Sample:
+				case (int)eItemTypes.Demo:
 					xrDetailType.Text = "Sample";
 					break;
 				case (int)eItemTypes.Return:
-				case (int)eItemTypes.ReturnSale:
+				case (int)eItemTypes.ReturnInventory:
 					xrDetailType.Text = "Return";
 					break;
 				default:
@@ -871,7 +871,7 @@ namespace NORTENO.Forms.Reports
 			object type = this.DetailReport.GetCurrentColumnValue("Type");
 			if (!Convert.IsDBNull(type))
 			{
-				multiplier = Convert.ToInt16(type) == (int)eItemTypes.Return || Convert.ToInt16(type) == (int)eItemTypes.ReturnSale
+				multiplier = Convert.ToInt16(type) == (int)eItemTypes.Return || Convert.ToInt16(type) == (int)eItemTypes.ReturnInventory
 					? -1 : 1;
 			}
 
@@ -933,7 +933,7 @@ namespace NORTENO.Forms.Reports
 		{
 			// On-account invoices say "Bill To:", and all others say "Sold To:".
 			int type = Convert.ToInt32(base.GetCurrentColumnValue("Type"));
-			xrSoldTo.Text = (type == (int) eTypes.OnAccount ? "Bill To:" : "Sold To:");
+			xrSoldTo.Text = (type == (int) eTypes.Bill_To ? "Bill To:" : "Sold To:");
 		}
 
 		private void xrShipTo_BeforePrint(object sender, PrintEventArgs e)
@@ -990,7 +990,7 @@ namespace NORTENO.Forms.Reports
 		private void Detail1_BeforePrint(object sender, PrintEventArgs e)
 		{
 			int type = GetDetailType();
-			if (type == (int)eItemTypes.Return || type == (int)eItemTypes.ReturnSale)
+			if (type == (int)eItemTypes.Return || type == (int)eItemTypes.ReturnInventory)
 			{
 				_hasItemReturn = true;
 				return;
@@ -1015,7 +1015,7 @@ namespace NORTENO.Forms.Reports
 			object amt = base.GetCurrentColumnValue("TaxTotal");
 			// Canada shows GST, PST and HST lines instead, so the single sales-tax line is blanked
 			// there. It is also blanked when the tax is zero or null.
-			if (Utility.GetMyRegion() == eRegion.Canada || amt == null || Convert.IsDBNull(amt) || Convert.ToDecimal(amt) == 0.0m)
+			if (Utility.GetMyRegion() == eRegion.CANADA || amt == null || Convert.IsDBNull(amt) || Convert.ToDecimal(amt) == 0.0m)
 			{
 				xrSalesTaxLabel.Text = string.Empty;
 			}
@@ -1024,7 +1024,7 @@ namespace NORTENO.Forms.Reports
 		private void xrSalesTax_BeforePrint(object sender, PrintEventArgs e)
 		{
 			object amt = base.GetCurrentColumnValue("TaxTotal");
-			if (Utility.GetMyRegion() == eRegion.Canada || amt == null || Convert.IsDBNull(amt) || Convert.ToDecimal(amt) == 0.0m)
+			if (Utility.GetMyRegion() == eRegion.CANADA || amt == null || Convert.IsDBNull(amt) || Convert.ToDecimal(amt) == 0.0m)
 			{
 				xrSalesTax.Text = string.Empty;
 				return;
@@ -1038,7 +1038,7 @@ namespace NORTENO.Forms.Reports
 			object amt = base.GetCurrentColumnValue(pctfield);
 			// A Canadian tax line appears only when its percentage column is non-zero. Outside
 			// Canada it is always blank.
-			if (Utility.GetMyRegion() != eRegion.Canada || amt == null || Convert.IsDBNull(amt) || Convert.ToDecimal(amt) == 0.0m)
+			if (Utility.GetMyRegion() != eRegion.CANADA || amt == null || Convert.IsDBNull(amt) || Convert.ToDecimal(amt) == 0.0m)
 			{
 				return string.Empty;
 			}
@@ -1051,7 +1051,7 @@ namespace NORTENO.Forms.Reports
 		/// </summary>
 		private string CanadaTaxAmt(string pctfield, string field)
 		{
-			if (Utility.GetMyRegion() != eRegion.Canada)
+			if (Utility.GetMyRegion() != eRegion.CANADA)
 			{
 				return string.Empty;
 			}
@@ -1157,7 +1157,7 @@ namespace NORTENO.Forms.Reports
 		{
 			get
 			{
-				return Utility.GetMyRegion() == eRegion.America || Utility.GetMyRegion() == eRegion.Canada;
+				return Utility.GetMyRegion() == eRegion.US || Utility.GetMyRegion() == eRegion.CANADA;
 			}
 		}
 

@@ -371,7 +371,7 @@ namespace NORTENO.Forms.Reports {
         private VELDERIA.DataSets.dsCustomers.CustomerRow drCustomer;
 
         private void rptProdhist_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
-            xrCustomerVal.Text = VELDERIA.Classes.Customer.GetAddress(drCustomer, LorleRen.Tools.Utility.GetMyRegion() != LorleRen.Tools.eRegion.USA && LorleRen.Tools.Utility.GetMyRegion() != LorleRen.Tools.eRegion.USAOffices);
+            xrCustomerVal.Text = VELDERIA.Classes.Customer.GetAddress(drCustomer, LorleRen.Tools.Utility.GetMyRegion() != LorleRen.Tools.eRegion.US && LorleRen.Tools.Utility.GetMyRegion() != LorleRen.Tools.eRegion.USAOffices);
 
             //set the various phone numbers and bold the preferred
             xHomeVal.Text = drCustomer.IsHomePhoneNull() ? string.Empty : drCustomer.HomePhone;
@@ -384,7 +384,7 @@ namespace NORTENO.Forms.Reports {
                             xHomeVal.Font = _blodFont;
                             break;
                         }
-                    case LorleRen.Tools.ePreferredPhone.Office: {
+                    case LorleRen.Tools.ePreferredPhone.Work: {
                             xWorkVal.Font = _blodFont;
                             break;
                         }
@@ -489,17 +489,17 @@ namespace NORTENO.Forms.Reports {
                 var row = (GetCurrentRow() as System.Data.DataRowView).Row as VELDERIA.DataSets.dsSales.CustomerProductHistoryRow;
                 if (!row.IsTypeNull()) {
                     switch (row.Type) {
-                        case (int)LorleRen.Tools.TransactionType.Sample:
+                        case (int)LorleRen.Tools.eItemTypes.Demo:
                             xrDetailType.Text = "Sample";
                             break;
-                        case (int)LorleRen.Tools.TransactionType.Gift:
+                        case (int)LorleRen.Tools.eItemTypes.Gift:
                             xrDetailType.Text = "Gift";
                             break;
-                        case (int)LorleRen.Tools.TransactionType.Return:
-                        case (int)LorleRen.Tools.TransactionType.Replacement:
+                        case (int)LorleRen.Tools.eItemTypes.Return:
+                        case (int)LorleRen.Tools.eItemTypes.ReturnInventory:
                             xrDetailType.Text = "Return";
                             break;
-                        case (int)LorleRen.Tools.TransactionType.Sale:
+                        case (int)LorleRen.Tools.eItemTypes.Sale:
                             xrDetailType.Text = "Sale";
                             break;
                         default:

@@ -173,7 +173,7 @@ namespace NORTENO.UserControls.Base
                             PmntType = 0;
                         }
                         LorleRen.Tools.ePaymentType PaymentType = (LorleRen.Tools.ePaymentType)PmntType;
-                        if (PaymentType == LorleRen.Tools.ePaymentType.Cash || PaymentType == LorleRen.Tools.ePaymentType.Check)
+                        if (PaymentType == LorleRen.Tools.ePaymentType.CashCheck || PaymentType == LorleRen.Tools.ePaymentType.CashCheck)
                         {
                             e.Value = "No";
                         }
@@ -222,7 +222,7 @@ namespace NORTENO.UserControls.Base
                         markPaymentClearedToolStripMenuItem.Visible = true;
                     }
 
-                    LorleRen.Tools.ePaymentType PaymentType = LorleRen.Tools.ePaymentType.Cash;
+                    LorleRen.Tools.ePaymentType PaymentType = LorleRen.Tools.ePaymentType.CashCheck;
                     if (!row.IsPaymentTypeNull())
                     {
                         PaymentType = (LorleRen.Tools.ePaymentType)row.PaymentType;
@@ -325,7 +325,7 @@ namespace NORTENO.UserControls.Base
                 if (row != null)
                 {
                     //Get the payment type
-                    LorleRen.Tools.ePaymentType PaymentType = LorleRen.Tools.ePaymentType.Cash;
+                    LorleRen.Tools.ePaymentType PaymentType = LorleRen.Tools.ePaymentType.CashCheck;
                     if (!row.IsPaymentTypeNull())
                     {
                         PaymentType = (LorleRen.Tools.ePaymentType)row.PaymentType;
@@ -412,7 +412,7 @@ namespace NORTENO.UserControls.Base
                 if (row != null)
                 {
                     //Get the payment type
-                    LorleRen.Tools.ePaymentType PaymentType = LorleRen.Tools.ePaymentType.Cash; 
+                    LorleRen.Tools.ePaymentType PaymentType = LorleRen.Tools.ePaymentType.CashCheck; 
                     if (!row.IsPaymentTypeNull())
                     {
                         PaymentType = (LorleRen.Tools.ePaymentType)row.PaymentType;
@@ -601,7 +601,7 @@ namespace NORTENO.UserControls.Base
                         PmntType = 0;
                     }
                     LorleRen.Tools.ePaymentType PaymentType = (LorleRen.Tools.ePaymentType)PmntType;
-                    if (PaymentType == LorleRen.Tools.ePaymentType.Cash || PaymentType == LorleRen.Tools.ePaymentType.Check)
+                    if (PaymentType == LorleRen.Tools.ePaymentType.CashCheck || PaymentType == LorleRen.Tools.ePaymentType.CashCheck)
                     {
                         toolTipController1.HideHint();
                     }

@@ -63,7 +63,7 @@ namespace NORTENO.UserControls.Base
         #region Objects
 
         private dsSales.InvoiceDataTable _tblInvoices = new dsSales.InvoiceDataTable();
-        private eSendTo _SendTo = eSendTo.PRINTER;
+        private eSendTo _SendTo = eSendTo.Printer;
         private int _customerId = -1;
         private string _EMailId = string.Empty;
         private NORTENO.Forms.Base.frmContainer _MainParent = null;
@@ -159,14 +159,14 @@ namespace NORTENO.UserControls.Base
                         string filename = string.Empty;                        
                         switch (this._SendTo)
                         {
-                            case eSendTo.PRINTER:
+                            case eSendTo.Printer:
                                 objView.Print();
                                 break;
-                            case eSendTo.DESKTOP:
+                            case eSendTo.Desktop:
                                 filename = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\invoice.pdf";
                                 objView.ExportToPdf(filename);
                                 break;
-                            case eSendTo.EMAIL:
+                            case eSendTo.Email:
                                 filename = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\invoice.pdf";
                                 objView.ExportToPdf(filename);
 
@@ -255,7 +255,7 @@ namespace NORTENO.UserControls.Base
 
         private void barPrintItem_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this._SendTo = eSendTo.PRINTER;
+            this._SendTo = eSendTo.Printer;
             this.ShowReport(false);
         }
 
@@ -265,13 +265,13 @@ namespace NORTENO.UserControls.Base
 
         private void barItemDesktop_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this._SendTo = eSendTo.DESKTOP;
+            this._SendTo = eSendTo.Desktop;
             this.ShowReport(false);
         }
 
         private void barItemEmail_Click(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this._SendTo = eSendTo.EMAIL;
+            this._SendTo = eSendTo.Email;
             this.ShowReport(false);
         }
 
@@ -378,7 +378,7 @@ namespace NORTENO.UserControls.Base
                         return;
                     } 
                     
-                    hasApprovedCreditCardPayment = Sales.IsApprovedCreditCardInvoice((int)ePaymentMethod.CREDITCARD, row.Id);
+                    hasApprovedCreditCardPayment = Sales.IsApprovedCreditCardInvoice((int)ePaymentMethod.Credit_Card, row.Id);
                     if (true == hasApprovedCreditCardPayment)
                     {
                         MessageBox.Show("A credit card payment to this invoice has been approved.\n\r\n\rThis invoice cannot be changed or removed.", "Boulevard", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -442,7 +442,7 @@ namespace NORTENO.UserControls.Base
                 {
                     String message = string.Empty;
                     //FOR CR 1146
-                    hasApprovedCreditCardPayment = Sales.IsApprovedCreditCardInvoice((int)ePaymentMethod.CREDITCARD, row.Id);
+                    hasApprovedCreditCardPayment = Sales.IsApprovedCreditCardInvoice((int)ePaymentMethod.Credit_Card, row.Id);
                     if (true == hasApprovedCreditCardPayment)
                     {
                         MessageBox.Show("A credit card payment to this invoice has been approved.\n\r\n\rThis invoice cannot be changed or removed.", "Boulevard", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -25,7 +25,7 @@ namespace NORTENO.UserControls.Common
                 NortenoApp.DbSettings.LoadMemorizedList(db);
             }
             // get the contact type memorized list
-            var list = NortenoApp.DbSettings.GetMemorizedList(LorleRen.Tools.eMemorizedListClass.AddressContactType.GetHashCode());
+            var list = NortenoApp.DbSettings.GetMemorizedList(LorleRen.Tools.eMemorizedListClass.EditContactTypes.GetHashCode());
             // build up the code colors interface
             _colors = new AddressFormatColors();
             // The grid edits _colors in place; its two rows bind by field name to

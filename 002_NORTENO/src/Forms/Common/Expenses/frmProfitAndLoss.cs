@@ -240,7 +240,7 @@ namespace NORTENO.Forms.Common.Expenses
                                 
                                 // The region decides which tax columns make up the tax paid. It is
                                 // checked once per order row.
-                                if(LorleRen.Tools.Utility.GetMyRegion()==eRegion.CA)
+                                if(LorleRen.Tools.Utility.GetMyRegion()==eRegion.CANADA)
                                 {
                                     if (!row.IsSumOfHSTNull()) taxIn += row.SumOfHST;
                                     if (!row.IsSumOfQGSTNull()) taxIn += row.SumOfQGST;

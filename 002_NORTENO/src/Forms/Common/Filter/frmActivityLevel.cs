@@ -91,10 +91,10 @@ namespace NORTENO.Forms.Common.Filter
             _fromReport = pFromreport;
 
             // set our form icons
-            btnOK.Image = NortenoApp.GetImage(eButtonImages.OkButton.GetHashCode(), "ButtonImages.png");
+            btnOK.Image = NortenoApp.GetImage(eButtonImages.OK.GetHashCode(), "ButtonImages.png");
             // GetHashCode on an enum returns its underlying value, used here as the image index.
-            btnCancel.Image = NortenoApp.GetImage(eButtonImages.CancelButton.GetHashCode(), "ButtonImages.png");
-            btnSelectAll.Image = NortenoApp.GetImage(eButtonImages.SelectAllButton.GetHashCode(), "ButtonImages.png");
+            btnCancel.Image = NortenoApp.GetImage(eButtonImages.Cancel.GetHashCode(), "ButtonImages.png");
+            btnSelectAll.Image = NortenoApp.GetImage(eButtonImages.SelectALL.GetHashCode(), "ButtonImages.png");
 
             // Must run after InitializeComponent, since it adds items to chklstRecruitLevel.
             FillCheckList();

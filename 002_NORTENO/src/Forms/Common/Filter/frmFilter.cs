@@ -54,16 +54,16 @@ namespace NORTENO.Forms.Common.Filter
       btnOK.Image = NortenoApp.GetImage(eButtonImages.OK.GetHashCode(),"ButtonImages.png");
       btnCancel.Image = NortenoApp.GetImage(eButtonImages.Cancel.GetHashCode(), "ButtonImages.png");
       //на основе этой таблицы будет сформирован список Condition -  cmbCondition (БУДЬ ВНИМАТЕЛЬНЫЙ!!!! eFilterCondtitions)
-      AddFilter(_allCondition, eFilterCondtitions.Equal.GetHashCode(), "equals");                       
+      AddFilter(_allCondition, eFilterCondtitions.Equals.GetHashCode(), "equals");                       
       AddFilter(_allCondition, eFilterCondtitions.Between.GetHashCode(), "between");                    
-      AddFilter(_allCondition, eFilterCondtitions.Contains.GetHashCode(), "contains");
-      AddFilter(_allCondition, eFilterCondtitions.BeginWith.GetHashCode(), "begins with");
-      AddFilter(_allCondition, eFilterCondtitions.NotEqual.GetHashCode(), "not equal");
+      AddFilter(_allCondition, eFilterCondtitions.contains.GetHashCode(), "contains");
+      AddFilter(_allCondition, eFilterCondtitions.Beginswith.GetHashCode(), "begins with");
+      AddFilter(_allCondition, eFilterCondtitions.Notequal.GetHashCode(), "not equal");
       cmbCondition.Properties.DropDownRows = _allCondition.Rows.Count > 10 ? 10 : _allCondition.Rows.Count;
       cmbCondition.Properties.DataSource = _allCondition;
       cmbCondition.Properties.DisplayMember = "Description";
       cmbCondition.Properties.ValueMember = "Id";
-      cmbCondition.EditValue = eFilterCondtitions.Equal.GetHashCode();
+      cmbCondition.EditValue = eFilterCondtitions.Equals.GetHashCode();
 
       if (Settings.Default.IgnoreCase)
         edtIgnoreCase.CheckState = CheckState.Checked;
@@ -112,7 +112,7 @@ namespace NORTENO.Forms.Common.Filter
       {
         switch (_GroupEmailFilter)
         {
-          case eFilter.NONE:
+          case eFilter.None:
             pColumnName = "";
             break;
           case eFilter.LastName:

@@ -89,7 +89,7 @@ namespace NORTENO.Forms.Common.Filter
             _fromReport = pFromReport;
             // On an enum, GetHashCode yields its underlying integer, which is used here as the
             // image index.
-            btnOK.Image = NortenoApp.GetImage(eButtonImages.Ok.GetHashCode(), "ButtonImages.png");
+            btnOK.Image = NortenoApp.GetImage(eButtonImages.OK.GetHashCode(), "ButtonImages.png");
             btnCancel.Image = NortenoApp.GetImage(eButtonImages.Cancel.GetHashCode(), "ButtonImages.png");
             gvPeople.SortInfo.Add(colLastName, DevExpress.Data.ColumnSortOrder.Ascending);
         }

@@ -97,7 +97,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
         /// <summary>
         /// Opens the print, preview or email dialog for whichever tab is active.
         /// </summary>
-        public void DoSendToByType(Tools.eSendToType pSendToType)
+        public void DoSendToByType(LorleRen.Tools.eSendToType pSendToType)
         {
             frmPrintLoanBorrow frm = null;
             try {
@@ -149,7 +149,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
         {
             try {
                 var frm = new frmProductTrade();
-                frm.Action = Tools.eAction.Loan;
+                frm.Action = LorleRen.Tools.eAction.Loan;
                 // A saved size is used only when both dimensions are positive. The size is saved
                 // again afterwards even if the dialog was cancelled.
                 if( Properties.Settings.Default.ProductTradeSize.Width > 0 ) {
@@ -172,7 +172,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
         {
             try {
                 var frm = new frmProductTrade();
-                frm.Action = Tools.eAction.Borrow;
+                frm.Action = LorleRen.Tools.eAction.Borrow;
                 if( Properties.Settings.Default.ProductTradeSize.Width > 0 ) {
                     if( Properties.Settings.Default.ProductTradeSize.Height > 0 ) {
                         frm.Size = Properties.Settings.Default.ProductTradeSize;
@@ -282,7 +282,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
                         string who = row.IsWhoNull() ? string.Empty : row.Who;
                         // Half of retail, rounded. For example, 25.00 gives 12.50. The value is -1
                         // when there is no retail price.
-                        decimal price = row.IsRetailPriceNull() ? -1 : Tools.Utility.RoundCurrency(row.RetailPrice * (decimal).5);
+                        decimal price = row.IsRetailPriceNull() ? -1 : LorleRen.Tools.Utility.RoundCurrency(row.RetailPrice * (decimal).5);
 
                         dsProduct.ProductRow pRow = null;
                         if (idProduct > 0)
@@ -291,7 +291,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
                         // do not modify inventory for collections
                         if (pRow != null && !pRow.IsCollection && qty != 0)
                         {
-                            transactions.ChangeInventoryOnHand(pRow, (action == (int)Tools.eAction.Borrow) ? (qty*-1): qty , DateTime.Today, price, Tools.eAuditTransactionType.ReturnedFromLoanBorrow, who);
+                            transactions.ChangeInventoryOnHand(pRow, (action == (int)LorleRen.Tools.eAction.Borrow) ? (qty*-1): qty , DateTime.Today, price, LorleRen.Tools.eAuditTransactionType.AuditTranactionLoanBorrowReturn, who);
                         }
                     }
                     // Stock changes are committed before the returned dates are saved, and the two
@@ -449,7 +449,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
         private void miPrint_Click(object sender, EventArgs e)
         {
             try {
-                this.DoSendToByType(Tools.eSendToType.toPrinter);
+                this.DoSendToByType(LorleRen.Tools.eSendToType.Print);
             }
             catch( Exception exc) {
                 NortenoApp.ShowError(exc, "frmLoanBorrow", "miPrint_Click");
@@ -460,7 +460,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
         {
             try
             {
-                this.DoSendToByType(Tools.eSendToType.toPreview);
+                this.DoSendToByType(LorleRen.Tools.eSendToType.Preview);
             }
             catch (Exception exc)
             {
@@ -471,7 +471,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
         {
             try
             {
-                this.DoSendToByType(Tools.eSendToType.toEmail);
+                this.DoSendToByType(LorleRen.Tools.eSendToType.Email);
             }
             catch (Exception exc)
             {
@@ -577,7 +577,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
                     // Null or 0 shows "Unknown". Any value other than Loan is shown as "Borrow".
                     if (row.IsActionNull() || row.Action == 0)
                         e.Value = "Unknown";
-                    else if (row.Action == (int)Tools.eAction.Loan)
+                    else if (row.Action == (int)LorleRen.Tools.eAction.Loan)
                         e.Value = "Loan";
                     else
                         e.Value = "Borrow";

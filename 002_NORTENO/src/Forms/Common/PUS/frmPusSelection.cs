@@ -226,8 +226,8 @@ namespace NORTENO.Forms.Common.PUS {
 
         public frmPusSelection() {
             InitializeComponent();
-            btnOK.Image = NortenoApp.GetImage((int)Tools.eButtonImages.OK, "ButtonImages.png");
-            btnCancel.Image = NortenoApp.GetImage((int)Tools.eButtonImages.Cancel, "ButtonImages.png");
+            btnOK.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.OK, "ButtonImages.png");
+            btnCancel.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.Cancel, "ButtonImages.png");
         }
 
         private void brnIntallAll_Click(object sender, EventArgs e) {

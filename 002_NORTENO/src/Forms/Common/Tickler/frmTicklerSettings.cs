@@ -50,7 +50,7 @@ namespace NORTENO.Forms.Common.Tickler
         {
             InitializeComponent();
             btnOK.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.Save, "ButtonImages.png");
-            btnCancel.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.DeleteCancel, "ButtonImages.png");
+            btnCancel.Image = NortenoApp.GetImage((int)LorleRen.Tools.eButtonImages.Cancel, "ButtonImages.png");
 
             _tblGoogleCalendars.Columns.Add("Id", typeof(string));
             _tblGoogleCalendars.Columns.Add("Description", typeof(string));

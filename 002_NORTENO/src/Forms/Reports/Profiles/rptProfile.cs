@@ -772,7 +772,7 @@ namespace NORTENO.Forms.Reports.Profiles
 				dsReports.CustomersRow row = (GetCurrentRow() as System.Data.DataRowView).Row as dsReports.CustomersRow;
 				// Passes true for every region other than US and Canada, so those two share one
 				// address layout.
-				address = row.GetAddress(Utility.GetMyRegion() != eRegion.US && Utility.GetMyRegion() != eRegion.Canada);
+				address = row.GetAddress(Utility.GetMyRegion() != eRegion.US && Utility.GetMyRegion() != eRegion.CANADA);
 			}
 			lblCustomerAddress.Text = address;
 		}
