@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars
 {
@@ -102,7 +103,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Holds the bar items of a form or user control; its pop-up menus name it as their manager.</summary>
-    public class BarManager : Component, ISupportInitialize
+    public class BarManager : Component, ISupportInitialize, IDXMenuManager
     {
         public BarManager() { }
 
@@ -137,10 +138,10 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>
-    /// A pop-up menu of bar items. ShowPopup shows the items whose Visibility is Always, in the order of the links,
-    /// at a point on the screen; choosing one raises its ItemClick (a check item also toggles and raises CheckedChanged).
+    /// A pop-up menu of bar items, shown by a DropDownButton: it shows the items whose Visibility is Always, in the
+    /// order of the links, at a point of a control; choosing one raises its ItemClick (a check item also toggles and raises CheckedChanged).
     /// </summary>
-    public class PopupMenu : Component, ISupportInitialize
+    public class PopupMenu : Component, ISupportInitialize, IDXDropDownControl
     {
         private readonly ContextMenuStrip _menu = new ContextMenuStrip();
 
@@ -155,7 +156,7 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public string Name { get; set; }
 
-        public void ShowPopup(Point screenPoint)
+        public void Show(IDXMenuManager manager, Control control, Point pos)
         {
             _menu.Items.Clear();
             foreach (LinkPersistInfo link in LinksPersistInfo)
@@ -163,7 +164,7 @@ namespace DevExpress.XtraBars
                 if (link.Item.Visibility == BarItemVisibility.Always)
                     _menu.Items.Add(link.Item.CreateMenuItem());
             }
-            if (_menu.Items.Count > 0) _menu.Show(screenPoint);
+            if (_menu.Items.Count > 0) _menu.Show(control, pos);
         }
 
         public void BeginInit() { }

@@ -67,8 +67,7 @@ namespace DevExpress.XtraTabbedMdi
                 if (_mdiParent == null) return;
                 _strip = new TabStrip();
                 _strip.Dock = DockStyle.Top;
-                if (AppearancePage.Header.Options.UseFont && AppearancePage.Header.Font != null)
-                    _strip.Font = AppearancePage.Header.Font;
+                _strip.Font = AppearancePage.Header.GetFont(_strip.Font);
                 _strip.Height = _strip.Font.Height + 10;
                 _strip.TabStop = false;
                 _strip.Visible = false;
