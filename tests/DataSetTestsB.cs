@@ -45,6 +45,42 @@ namespace Tests
             trades.LoanBorrow.Rows.Add(lb);
             Assert.Equal("Bea", Copied(trades).LoanBorrow.FindById(lb.Id).Who);
 
+            var sales = new dsSales();
+            var si = sales.Invoice.NewInvoiceRow();
+            si.Id = 11; si.IdCustomer = 2;
+            sales.Invoice.Rows.Add(si);
+            var item = sales.InvoiceItem.NewInvoiceItemRow();
+            item.IdInvoice = 11; item.Quanitiy = 1;
+            sales.InvoiceItem.Rows.Add(item);
+            var pop = sales.InvoicePop.NewRow();
+            pop["IdInvoice"] = 11;
+            sales.InvoicePop.Rows.Add(pop);
+            var salesCopy = Copied(sales);
+            Assert.Single(salesCopy.Invoice.FindById(11).GetInvoiceItemRows());
+            Assert.Equal(11, salesCopy.Invoice.FindById(11).GetInvoicePopRows()[0].InvoiceRow.Id);
+
+            var products = new dsProduct();
+            var cat = products.Category.NewCategoryRow();
+            cat.Id = 1; cat.Name = "Skin";
+            products.Category.Rows.Add(cat);
+            var prod = products.Product.NewRow() as dsProduct.ProductRow;
+            prod.IdCategory = 1; prod.PartNumber = "P1";
+            products.Product.Rows.Add(prod);
+            Assert.Equal("Skin", Copied(products).Product.FindById(prod.Id).CategoryRow.Name);
+
+            var orders = new dsProductOrders();
+            int changes = 0;
+            orders.OrderDetail.OrderDetailRowChanged += (s, e) => changes++;
+            var order = orders.Order.NewOrderRow();
+            order.Description = "June";
+            orders.Order.Rows.Add(order);
+            var line = orders.OrderDetail.NewOrderDetailRow();
+            line.IdOrder = order.Id; line.Quantity = 2;
+            orders.OrderDetail.Rows.Add(line);
+            Assert.Equal(1, changes);
+            var ordersCopy = Copied(orders);
+            Assert.Same(ordersCopy.OrderDetail.FindByIdRecord(line.IdRecord), ordersCopy.Order[0].GetOrderDetailRows()[0]);
+
             var form = new dsInvoiceForm();
             var gwp = form.GiftWithPurchase.NewGiftWithPurchaseRow();
             gwp.IdProduct = 9; gwp.Checked = true;

@@ -345,18 +345,8 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableInventory.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableInventory.QuantityColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsExpiresNull() {
-                return this.IsNull(this.tableInventory.ExpiresColumn);
             }
         }
         
@@ -694,11 +684,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableAuditInventory.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdProductNull() {
                 return this.IsNull(this.tableAuditInventory.IdProductColumn);
             }
@@ -706,16 +691,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPartNumberNull() {
                 return this.IsNull(this.tableAuditInventory.PartNumberColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tableAuditInventory.TypeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsReferenceNull() {
-                return this.IsNull(this.tableAuditInventory.ReferenceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1059,11 +1034,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsWhoNull() {
-                return this.IsNull(this.tableReturnedProduct.WhoColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tableReturnedProduct.QuantityColumn);
             }
@@ -1074,11 +1044,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableReturnedProduct.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDayCodeNull() {
                 return this.IsNull(this.tableReturnedProduct.DayCodeColumn);
             }
@@ -1086,11 +1051,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriceNull() {
                 return this.IsNull(this.tableReturnedProduct.PriceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPhoneNull() {
-                return this.IsNull(this.tableReturnedProduct.PhoneColumn);
             }
         }
     }

@@ -255,20 +255,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DiscountColumn {
-                get {
-                    return this.columnDiscount;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SalesTaxPctColumn {
-                get {
-                    return this.columnSalesTaxPct;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SubTotalColumn {
                 get {
                     return this.columnSubTotal;
@@ -297,128 +283,9 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CashAmtColumn {
-                get {
-                    return this.columnCashAmt;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CreditAmtColumn {
-                get {
-                    return this.columnCreditAmt;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn AccountAmtColumn {
-                get {
-                    return this.columnAccountAmt;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MessageColumn {
                 get {
                     return this.columnMessage;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn IdSummaryColumn {
-                get {
-                    return this.columnIdSummary;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumHostessColumn {
-                get {
-                    return this.columnsumHostess;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumTimeSpentColumn {
-                get {
-                    return this.columnsumTimeSpent;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumNoCallsColumn {
-                get {
-                    return this.columnsumNoCalls;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumNoOrdersColumn {
-                get {
-                    return this.columnsumNoOrders;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumNoBookingsColumn {
-                get {
-                    return this.columnsumNoBookings;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumNoBasicsColumn {
-                get {
-                    return this.columnsumNoBasics;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumNoInterviewsColumn {
-                get {
-                    return this.columnsumNoInterviews;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumNoRecruitsColumn {
-                get {
-                    return this.columnsumNoRecruits;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumDollarsColumn {
-                get {
-                    return this.columnsumDollars;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumGiftSection1Column {
-                get {
-                    return this.columnsumGiftSection1;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumGiftSection2Column {
-                get {
-                    return this.columnsumGiftSection2;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumSalesTaxColumn {
-                get {
-                    return this.columnsumSalesTax;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumTaxNRColumn {
-                get {
-                    return this.columnsumTaxNR;
                 }
             }
             
@@ -437,27 +304,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn QGST_PctColumn {
-                get {
-                    return this.columnQGST_Pct;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn QST_PctColumn {
-                get {
-                    return this.columnQST_Pct;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn QSTonGST_PctColumn {
-                get {
-                    return this.columnQSTonGST_Pct;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GST_PctColumn {
                 get {
                     return this.columnGST_Pct;
@@ -468,125 +314,6 @@ namespace VELDERIA.DataSets {
             public global::System.Data.DataColumn PST_PctColumn {
                 get {
                     return this.columnPST_Pct;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PSTonGST_PctColumn {
-                get {
-                    return this.columnPSTonGST_Pct;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumGSTColumn {
-                get {
-                    return this.columnsumGST;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn sumDovetailColumn {
-                get {
-                    return this.columnsumDovetail;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ClaimTypeColumn {
-                get {
-                    return this.columnClaimType;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CheckNoColumn {
-                get {
-                    return this.columnCheckNo;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn MaskedCreditCardColumn {
-                get {
-                    return this.columnMaskedCreditCard;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FirstNameColumn {
-                get {
-                    return this.columnFirstName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LastNameColumn {
-                get {
-                    return this.columnLastName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn Street1Column {
-                get {
-                    return this.columnStreet1;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn Street2Column {
-                get {
-                    return this.columnStreet2;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CityColumn {
-                get {
-                    return this.columnCity;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn StateColumn {
-                get {
-                    return this.columnState;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ZipColumn {
-                get {
-                    return this.columnZip;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PreferredPhoneColumn {
-                get {
-                    return this.columnPreferredPhone;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn HomePhoneColumn {
-                get {
-                    return this.columnHomePhone;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn BusPhoneColumn {
-                get {
-                    return this.columnBusPhone;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn CellPhoneColumn {
-                get {
-                    return this.columnCellPhone;
                 }
             }
             
@@ -888,6 +615,21 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int IdCustomer {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoice.IdCustomerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IdCustomer\' in table \'Invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoice.IdCustomerColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime Date {
                 get {
                     try {
@@ -975,326 +717,6 @@ namespace VELDERIA.DataSets {
                 set {
                     this[this.tableInvoice.OtherPhoneColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableInvoice.IdCustomerColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableInvoice.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableInvoice.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tableInvoice.TypeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDiscountNull() {
-                return this.IsNull(this.tableInvoice.DiscountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSalesTaxPctNull() {
-                return this.IsNull(this.tableInvoice.SalesTaxPctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDiscountTotalNull() {
-                return this.IsNull(this.tableInvoice.DiscountTotalColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTaxTotalNull() {
-                return this.IsNull(this.tableInvoice.TaxTotalColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTotalNull() {
-                return this.IsNull(this.tableInvoice.TotalColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCashAmtNull() {
-                return this.IsNull(this.tableInvoice.CashAmtColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCreditAmtNull() {
-                return this.IsNull(this.tableInvoice.CreditAmtColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAccountAmtNull() {
-                return this.IsNull(this.tableInvoice.AccountAmtColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMessageNull() {
-                return this.IsNull(this.tableInvoice.MessageColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdSummaryNull() {
-                return this.IsNull(this.tableInvoice.IdSummaryColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumHostessNull() {
-                return this.IsNull(this.tableInvoice.sumHostessColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumTimeSpentNull() {
-                return this.IsNull(this.tableInvoice.sumTimeSpentColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumNoCallsNull() {
-                return this.IsNull(this.tableInvoice.sumNoCallsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumNoOrdersNull() {
-                return this.IsNull(this.tableInvoice.sumNoOrdersColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumNoBookingsNull() {
-                return this.IsNull(this.tableInvoice.sumNoBookingsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumNoBasicsNull() {
-                return this.IsNull(this.tableInvoice.sumNoBasicsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumNoInterviewsNull() {
-                return this.IsNull(this.tableInvoice.sumNoInterviewsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumNoRecruitsNull() {
-                return this.IsNull(this.tableInvoice.sumNoRecruitsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumDollarsNull() {
-                return this.IsNull(this.tableInvoice.sumDollarsColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumGiftSection1Null() {
-                return this.IsNull(this.tableInvoice.sumGiftSection1Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumGiftSection2Null() {
-                return this.IsNull(this.tableInvoice.sumGiftSection2Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumSalesTaxNull() {
-                return this.IsNull(this.tableInvoice.sumSalesTaxColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumTaxNRNull() {
-                return this.IsNull(this.tableInvoice.sumTaxNRColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGSTTotalNull() {
-                return this.IsNull(this.tableInvoice.GSTTotalColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsHST_PctNull() {
-                return this.IsNull(this.tableInvoice.HST_PctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQGST_PctNull() {
-                return this.IsNull(this.tableInvoice.QGST_PctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQST_PctNull() {
-                return this.IsNull(this.tableInvoice.QST_PctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQSTonGST_PctNull() {
-                return this.IsNull(this.tableInvoice.QSTonGST_PctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsGST_PctNull() {
-                return this.IsNull(this.tableInvoice.GST_PctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPST_PctNull() {
-                return this.IsNull(this.tableInvoice.PST_PctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPSTonGST_PctNull() {
-                return this.IsNull(this.tableInvoice.PSTonGST_PctColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumGSTNull() {
-                return this.IsNull(this.tableInvoice.sumGSTColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IssumDovetailNull() {
-                return this.IsNull(this.tableInvoice.sumDovetailColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsClaimTypeNull() {
-                return this.IsNull(this.tableInvoice.ClaimTypeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCheckNoNull() {
-                return this.IsNull(this.tableInvoice.CheckNoColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsMaskedCreditCardNull() {
-                return this.IsNull(this.tableInvoice.MaskedCreditCardColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFirstNameNull() {
-                return this.IsNull(this.tableInvoice.FirstNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFirstNameNull() {
-                this[this.tableInvoice.FirstNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLastNameNull() {
-                return this.IsNull(this.tableInvoice.LastNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLastNameNull() {
-                this[this.tableInvoice.LastNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStreet1Null() {
-                return this.IsNull(this.tableInvoice.Street1Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStreet1Null() {
-                this[this.tableInvoice.Street1Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStreet2Null() {
-                return this.IsNull(this.tableInvoice.Street2Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStreet2Null() {
-                this[this.tableInvoice.Street2Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCityNull() {
-                return this.IsNull(this.tableInvoice.CityColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCityNull() {
-                this[this.tableInvoice.CityColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsStateNull() {
-                return this.IsNull(this.tableInvoice.StateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetStateNull() {
-                this[this.tableInvoice.StateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsZipNull() {
-                return this.IsNull(this.tableInvoice.ZipColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetZipNull() {
-                this[this.tableInvoice.ZipColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPreferredPhoneNull() {
-                return this.IsNull(this.tableInvoice.PreferredPhoneColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetPreferredPhoneNull() {
-                this[this.tableInvoice.PreferredPhoneColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsHomePhoneNull() {
-                return this.IsNull(this.tableInvoice.HomePhoneColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetHomePhoneNull() {
-                this[this.tableInvoice.HomePhoneColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsBusPhoneNull() {
-                return this.IsNull(this.tableInvoice.BusPhoneColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetBusPhoneNull() {
-                this[this.tableInvoice.BusPhoneColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCellPhoneNull() {
-                return this.IsNull(this.tableInvoice.CellPhoneColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetCellPhoneNull() {
-                this[this.tableInvoice.CellPhoneColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsOtherPhoneNull() {
-                return this.IsNull(this.tableInvoice.OtherPhoneColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetOtherPhoneNull() {
-                this[this.tableInvoice.OtherPhoneColumn] = global::System.Convert.DBNull;
             }
         }
         
@@ -1385,13 +807,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn PriceColumn {
-                get {
-                    return this.columnPrice;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuanitiyColumn {
                 get {
                     return this.columnQuanitiy;
@@ -1406,20 +821,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn ProdDescColumn {
-                get {
-                    return this.columnProdDesc;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn DayCodeColumn {
-                get {
-                    return this.columnDayCode;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdRecordColumn {
                 get {
                     return this.columnIdRecord;
@@ -1430,20 +831,6 @@ namespace VELDERIA.DataSets {
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn FirstNameColumn {
-                get {
-                    return this.columnFirstName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn LastNameColumn {
-                get {
-                    return this.columnLastName;
                 }
             }
             
@@ -1579,6 +966,21 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int IdInvoice {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceDetail.IdInvoiceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IdInvoice\' in table \'InvoiceDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceDetail.IdInvoiceColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short Id {
                 get {
                     try {
@@ -1590,6 +992,21 @@ namespace VELDERIA.DataSets {
                 }
                 set {
                     this[this.tableInvoiceDetail.IdColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int IdCustomer {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceDetail.IdCustomerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IdCustomer\' in table \'InvoiceDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceDetail.IdCustomerColumn] = value;
                 }
             }
             
@@ -1609,6 +1026,36 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int IdProduct {
+                get {
+                    try {
+                        return ((int)(this[this.tableInvoiceDetail.IdProductColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IdProduct\' in table \'InvoiceDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceDetail.IdProductColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short Quanitiy {
+                get {
+                    try {
+                        return ((short)(this[this.tableInvoiceDetail.QuanitiyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Quanitiy\' in table \'InvoiceDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceDetail.QuanitiyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int IdRecord {
                 get {
                     return ((int)(this[this.tableInvoiceDetail.IdRecordColumn]));
@@ -1619,78 +1066,18 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdInvoiceNull() {
-                return this.IsNull(this.tableInvoiceDetail.IdInvoiceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdNull() {
-                return this.IsNull(this.tableInvoiceDetail.IdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableInvoiceDetail.IdCustomerColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tableInvoiceDetail.TypeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdProductNull() {
-                return this.IsNull(this.tableInvoiceDetail.IdProductColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPriceNull() {
-                return this.IsNull(this.tableInvoiceDetail.PriceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQuanitiyNull() {
-                return this.IsNull(this.tableInvoiceDetail.QuanitiyColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPctDiscountNull() {
-                return this.IsNull(this.tableInvoiceDetail.PctDiscountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsProdDescNull() {
-                return this.IsNull(this.tableInvoiceDetail.ProdDescColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDayCodeNull() {
-                return this.IsNull(this.tableInvoiceDetail.DayCodeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tableInvoiceDetail.DescriptionColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsFirstNameNull() {
-                return this.IsNull(this.tableInvoiceDetail.FirstNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetFirstNameNull() {
-                this[this.tableInvoiceDetail.FirstNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLastNameNull() {
-                return this.IsNull(this.tableInvoiceDetail.LastNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetLastNameNull() {
-                this[this.tableInvoiceDetail.LastNameColumn] = global::System.Convert.DBNull;
+            public string Description {
+                get {
+                    try {
+                        return ((string)(this[this.tableInvoiceDetail.DescriptionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Description\' in table \'InvoiceDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInvoiceDetail.DescriptionColumn] = value;
+                }
             }
         }
     }

@@ -517,16 +517,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableLoanBorrow.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableLoanBorrow.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWhoNull() {
                 return this.IsNull(this.tableLoanBorrow.WhoColumn);
             }
@@ -544,11 +534,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdCustomerNull() {
                 return this.IsNull(this.tableLoanBorrow.IdCustomerColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDayCodeNull() {
-                return this.IsNull(this.tableLoanBorrow.DayCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -751,21 +736,6 @@ namespace VELDERIA.DataSets {
                 set {
                     this[this.tableExchangeHistory.NoteColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableExchangeHistory.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableExchangeHistory.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableExchangeHistory.DateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1048,16 +1018,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdProductNull() {
                 return this.IsNull(this.tableExchangeDetail.IdProductColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQtyNull() {
-                return this.IsNull(this.tableExchangeDetail.QtyColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPriceNull() {
-                return this.IsNull(this.tableExchangeDetail.PriceColumn);
             }
         }
     }

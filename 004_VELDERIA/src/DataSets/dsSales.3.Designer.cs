@@ -13,8 +13,6 @@ namespace VELDERIA.DataSets {
         ///</summary>
         public partial class InvoicePopRow : global::System.Data.DataRow {
             
-            private InvoicePopDataTable tableInvoicePop;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Booked {
                 get {

@@ -208,11 +208,6 @@ namespace NORTENO.Forms.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tableInvoiceTypes.TypeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableInvoiceTypes.DescriptionColumn);
             }
