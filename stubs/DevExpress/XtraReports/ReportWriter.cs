@@ -275,7 +275,10 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        /// <summary>The text's lines, wrapped between words to the control's width when it wraps, aligned within it.</summary>
+        /// <summary>
+        /// The text's lines, aligned within the control's width. A control that wraps and is multiline or two
+        /// lines tall has its text wrapped between words to its width; a one-line control keeps it on one line.
+        /// </summary>
         private static void AddText(List<Item> items, XRControl control, float x, float y, float width, string text)
         {
             if (string.IsNullOrEmpty(text))
@@ -283,11 +286,13 @@ namespace DevExpress.XtraReports.UI
                 return;
             }
             int columns = Math.Max(1, ToColumns(width));
+            XRLabel label = control as XRLabel;
+            bool wrap = control.WordWrap && (control.SizeF.Height >= 2 * LineHeight || (label != null && label.Multiline));
             List<string> lines = new List<string>();
             foreach (string paragraph in text.Replace("\r\n", "\n").Replace('\r', '\n').Replace('\t', ' ').Split('\n'))
             {
                 string rest = paragraph;
-                while (control.WordWrap && rest.Length > columns)
+                while (wrap && rest.Length > columns)
                 {
                     int cut = rest.LastIndexOf(' ', columns);
                     if (cut <= 0)
@@ -414,6 +419,7 @@ namespace DevExpress.XtraReports.UI
             };
             Controls.Add(text);
             Controls.Add(print);
+            Shown += (sender, e) => text.Select(0, 0);
         }
     }
 }
