@@ -9,7 +9,6 @@ using VELDERIA.DataSets;
 using VELDERIA.DataSets.dsProductTableAdapters;
 using VELDERIA.DataSets.dsSettingsTableAdapters;
 using NORTENO.Forms.Common.Export;
-using LorleRen.Classes;
 using LorleRen.Tools;
 using NORTENO.Forms.CanadaGst;
 using NORTENO.Forms.Reports;

@@ -14,7 +14,6 @@ using DevExpress.XtraPrinting;
 using VELDERIA.DataSets;
 
 using VELDERIA.DataSets.dsProductTableAdapters;
-using LorleRen.Repository;
 using NORTENO.Utility;
 using NORTENO.Forms.Administration;
 
@@ -33,12 +32,9 @@ using NORTENO.Forms.Tickler;
 using NORTENO.Forms.Tools;
 using NORTENO.Forms.Unit;
 using NORTENOVer11.frmProductUpdater;
-using LorleRen.DataSetHelpers;
 using LorleRen;
 using LorleRen.Tools;
 
-using LorleRen.DataSetHelpers.dsCustomersTableAdapters;
-using LorleRen.ReportingUtilities;
 using System.ServiceModel;
 using SolbeDex;
 using Google.GData.Calendar;
