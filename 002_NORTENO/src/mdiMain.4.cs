@@ -74,7 +74,7 @@ namespace NORTENO
                         frmCust.Show();
 
                         // Only the customer form updates the menus through EnableDisableMenus. The
-                        // AccountBalance case changes the menus but selects no tab, so the form
+                        // NoHistory case changes the menus but selects no tab, so the form
                         // stays on its default page.
                         switch (pHisoryType)
                         {
@@ -106,7 +106,7 @@ namespace NORTENO
                         frmRec.MdiParent = this;
                         frmRec.Show();
 
-                        // Recruit and contact profiles have no AccountBalance case, so for that
+                        // Recruit and contact profiles have no NoHistory case, so for that
                         // value they open on their default tab.
                         switch (pHisoryType)
                         {

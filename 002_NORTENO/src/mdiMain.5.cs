@@ -291,7 +291,7 @@ namespace NORTENO {
 
     /// <summary>
     /// Reads PusExpires from the first row of the first table. pusdate is assigned only when the
-    /// value is a date, which is also what the Expired and Alive results rely on.
+    /// value is a date, which is also what the Expired and Valid results rely on.
     /// </summary>
     private static PusStatus GetCustomerPusStatus(DataSet ds, ref DateTime pusdate) {
       if (ds.Tables.Count > 0 && ds.Tables[0].Columns.Contains("PusExpires") &&
@@ -302,7 +302,7 @@ namespace NORTENO {
             return PusStatus.NullDate;
 
           pusdate = Convert.ToDateTime(dr["PusExpires"]);
-          // The comparison uses DateTime.Today, so a date equal to today still counts as Alive.
+          // The comparison uses DateTime.Today, so a date equal to today still counts as Valid.
           // Only a date before today is Expired.
           if (pusdate < DateTime.Today) // The PUS has expired.
             return PusStatus.Expired;

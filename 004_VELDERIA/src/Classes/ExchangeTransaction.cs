@@ -150,7 +150,7 @@ namespace VELDERIA.Classes
             if (item.IdLoanBorrow > 0)
             {
                 // The linked loan row is deleted at commit and its stock movement is reversed
-                // here: ToOutlet adds back, FromOutlet removes.
+                // here: Out adds back, In removes.
                 _LoanBorrowDeletions.Add(item.IdLoanBorrow);
 
                 int qty = item.Qty;

@@ -339,7 +339,7 @@ namespace VELDERIA.Classes
                     {
                         decimal amt = 0;
                         if (!dr.IsDBNull(0)) amt = dr.GetDecimal(0);
-                        // Out_Border amounts go to inAmt and Out_Wholesale amounts to outAmt;
+                        // Borrow amounts go to inAmt and Loan amounts to outAmt;
                         // other actions are ignored.
                         int action = dr.GetInt16(1);
                         if (action == (int)eAction.Borrow)

@@ -55,7 +55,7 @@ namespace VELDERIA.Classes
 
                     if (existingRow == null)
                     {
-                        // Only new IDs raise deltaMsgs, which decides the NewUpdatesPresent
+                        // Only new IDs raise deltaMsgs, which decides the NewMessages
                         // result. recordsChanged also covers edited rows, so that edits are
                         // written back too.
                         recordsChanged=true; deltaMsgs++;
@@ -92,7 +92,7 @@ namespace VELDERIA.Classes
                 if(recordsChanged)
                     tbls.Update(dtMessages);
 
-                // New messages take priority over the unread check, so NewUpdatesPresent is
+                // New messages take priority over the unread check, so NewMessages is
                 // returned even when unread messages also exist.
                 if (deltaMsgs > 0)
                     return LorleRen.Tools.eUpdateResults.NewMessages;

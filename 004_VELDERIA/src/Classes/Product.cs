@@ -13,8 +13,8 @@ namespace VELDERIA.Classes
         #region Public Methods   
 
         /// <summary>
-        /// Returns NoInventory when nothing applies. For a prepack each component is checked at
-        /// pQty times its per-pack quantity, and Insufficient from any component is returned at
+        /// Returns Plenty when nothing applies. For a prepack each component is checked at
+        /// pQty times its per-pack quantity, and Out from any component is returned at
         /// once. Otherwise the last component's result stands.
         /// </summary>
         public static LorleRen.Tools.eInventoryLevel HasEnoughInventory(dsProduct.ProductRow drProduct, int pQty, dsProduct products)
@@ -59,16 +59,16 @@ namespace VELDERIA.Classes
                 iSection = (drCategory == null || drCategory.IsSectionNull() ? 0 : drCategory.Section);
 
                 // The later checks overwrite this one, so any quantity that is zero or less, or
-                // that is below the request, still reports Insufficient whatever the section is.
+                // that is below the request, still reports Out whatever the section is.
                 if (iSection > 1)
                     retVal = LorleRen.Tools.eInventoryLevel.Plenty;
                 if (quantityInDb <= 0)
                     retVal = LorleRen.Tools.eInventoryLevel.Out;
-                // Stock equal to the request is JustEnough. Stock above it keeps the earlier
-                // value, which is NoInventory.
+                // Stock equal to the request is Low. Stock above it keeps the earlier
+                // value, which is Plenty.
                 if (quantityInDb == pQty)
                     retVal = LorleRen.Tools.eInventoryLevel.Low;
-                // Runs last, so it wins over JustEnough and over the section result.
+                // Runs last, so it wins over Low and over the section result.
                 if (quantityInDb < pQty)
                     retVal = LorleRen.Tools.eInventoryLevel.Out;
             }

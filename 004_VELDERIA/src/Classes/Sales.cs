@@ -89,7 +89,7 @@ namespace VELDERIA.Classes
             using var cmd = new OleDbCommand(query, conn);
             cmd.Parameters.AddWithValue("InvoiceId", invoiceId);
             // Enum GetHashCode returns the enum's underlying integer, so this passes the numeric
-            // PROPAY code that [PaymentType] is compared against.
+            // ApprovedCreditCard code that [PaymentType] is compared against.
             cmd.Parameters.AddWithValue("PaymentType", ePaymentType.ApprovedCreditCard.GetHashCode());
             // Status is matched as the two-character string "00"; a numeric 0 would not bind the
             // same way. Any single matching transaction row makes the invoice count as approved.

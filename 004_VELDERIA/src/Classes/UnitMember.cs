@@ -25,7 +25,7 @@ namespace VELDERIA.Classes
                                                    ref object lastordered)
         {
             // If there is no anniversary, today is used. A member with no qualifying month then
-            // falls inside the 3-month grace period and is rated Neither.
+            // falls inside the 3-month grace period and is rated New.
             var mkanniversary = DateTime.Today;
             if (!drConsultant.IsAnniversaryNull())
                 mkanniversary = drConsultant.Anniversary;
@@ -123,7 +123,7 @@ namespace VELDERIA.Classes
             if (iymonth == 0)
             {
                 // If there is no qualifying month, the anniversary month is used instead. A member
-                // whose anniversary is fewer than 3 months back gets Neither, so they are not
+                // whose anniversary is fewer than 3 months back gets New, so they are not
                 // flagged while still new.
                 iymonth = mkanniversary.Year*12 + mkanniversary.Month;
                 // go back 3 months now

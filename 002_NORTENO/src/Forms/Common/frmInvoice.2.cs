@@ -456,7 +456,7 @@ namespace NORTENO.Forms.Common
                     }
                 }
                 
-                // Only values above zero are coloured; IN_STOCK and unknown levels fall to the
+                // Only values above zero are coloured; Plenty and unknown levels fall to the
                 // default and keep the normal look.
                 o = gvItems.GetRowCellValue(e.RowHandle, colHaveEnoughInventory);
                 if (o != null && !Convert.IsDBNull(o))

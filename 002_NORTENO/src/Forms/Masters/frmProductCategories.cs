@@ -299,7 +299,7 @@ namespace NORTENO.Forms.Masters
                 // May be some error , so won't save
                 return;
             }
-            // Only the NullID result shows a message. Any other non-Valid result leaves the dialog
+            // Only the Null result shows a message. Any other non-Correct result leaves the dialog
             // open silently.
             LorleRen.Tools.eValidationType validationType = isValid();
 

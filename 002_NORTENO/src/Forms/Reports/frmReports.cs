@@ -983,7 +983,7 @@ namespace NORTENO.Forms.Reports {
                                 break;
 
                             case eReportIDs.InventoryHistory:
-                                // INVENTORY_HISTORY gets no date clause in the record filter,
+                                // InventoryHistory gets no date clause in the record filter,
                                 // because its range already went into
                                 // CreateInventoryHistoryRptQuery above. The trailing " and " added
                                 // earlier is removed so the condition stays complete. For example,

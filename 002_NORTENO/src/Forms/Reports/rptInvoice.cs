@@ -865,7 +865,7 @@ namespace NORTENO.Forms.Reports
 				return;
 			}
 
-			// Return and ReturnSale lines print negative. For example, qty 2 at a price of 10.00
+			// Return and ReturnInventory lines print negative. For example, qty 2 at a price of 10.00
 			// on a return gives -$20.00. A null Type keeps the multiplier at 1.
 			decimal multiplier = 1;
 			object type = this.DetailReport.GetCurrentColumnValue("Type");
