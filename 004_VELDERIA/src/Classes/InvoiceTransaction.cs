@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using VELDERIA.DataSets;
+using dsInventoryTableAdapters = VELDERIA.DataSets.dsInventoryTableAdapters;
+using dsSalesTableAdapters = VELDERIA.DataSets.dsSalesTableAdapters;
 
 namespace VELDERIA.Classes
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using VELDERIA.DataSets;
+using dsProductOrdersTableAdapters = VELDERIA.DataSets.dsProductOrdersTableAdapters;
 
 namespace VELDERIA.Classes
 {

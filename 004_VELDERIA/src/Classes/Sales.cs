@@ -5,6 +5,7 @@ using System.Data.OleDb;
 using System.Globalization;
 using System.Linq;
 using VELDERIA.DataSets;
+using dsSalesTableAdapters = VELDERIA.DataSets.dsSalesTableAdapters;
 using LorleRen.Tools;
 
 namespace VELDERIA.Classes

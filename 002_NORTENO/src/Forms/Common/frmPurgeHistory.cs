@@ -10,6 +10,12 @@ using NORTENO.Classes;
 using LorleRen;
 using VELDERIA.Classes;
 using VELDERIA.DataSets;
+using dsExpensesTableAdapters = VELDERIA.DataSets.dsExpensesTableAdapters;
+using dsInventoryTableAdapters = VELDERIA.DataSets.dsInventoryTableAdapters;
+using dsProductOrdersTableAdapters = VELDERIA.DataSets.dsProductOrdersTableAdapters;
+using dsSalesTableAdapters = VELDERIA.DataSets.dsSalesTableAdapters;
+using dsTicklerTableAdapters = VELDERIA.DataSets.dsTicklerTableAdapters;
+using dsUnitTableAdapters = VELDERIA.DataSets.dsUnitTableAdapters;
 
 #endregion
 

@@ -7,6 +7,7 @@ using System.Text;
 using NORTENO.Classes;
 using VELDERIA.Classes;
 using VELDERIA.DataSets;
+using dsInvoiceRptTableAdapters = VELDERIA.DataSets.dsInvoiceRptTableAdapters;
 using LorleRen.Tools;
 using DevExpress.XtraReports.UI;
 
