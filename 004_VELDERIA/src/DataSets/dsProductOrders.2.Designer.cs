@@ -2264,56 +2264,6 @@ namespace VELDERIA.DataSets {
                     this[this.tableOrderDetailJoinProduct.IdRecordColumn] = value;
                 }
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdOrderNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.IdOrderColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.IdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdProductNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.IdProductColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsQuantityNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.QuantityColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsReceivedNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.ReceivedColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPriceNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.PriceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsLotSizeNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.LotSizeColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSpecialDiscNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.SpecialDiscColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsPartNumberNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.PartNumberColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tableOrderDetailJoinProduct.DescriptionColumn);
-            }
         }
         
         /// <summary>
