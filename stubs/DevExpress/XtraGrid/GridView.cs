@@ -1,0 +1,1217 @@
+// Stands in for DevExpress (DevExpress.XtraGrid.Views.Grid.GridView): rows, columns, focus, sorting, filters,
+// in-place editing and the row events of a grid, over the DataGridView that its GridControl hosts.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>
+    /// A table of rows and columns. A row handle is the index of a shown row, after the view's filters and sorting;
+    /// the new-item row, where there is one, follows the data rows.
+    /// </summary>
+    public class GridView : BaseView
+    {
+        private IList _list;
+        private IBindingList _bindingList;
+        private PropertyDescriptorCollection _properties;
+        private readonly List<int> _rows = new List<int>();
+        private bool _rowsDirty = true;
+        private bool _layoutDirty = true;
+        private bool _syncPosted;
+        private int _suppressFocus;
+        private int _inGridEvent;
+        private int _lastFocusedHandle = GridControl.InvalidRowHandle;
+        private object _focusedRowObject;
+        private object _newRow;
+        private bool _rowModified;
+        private readonly Dictionary<GridColumn, string> _columnErrors = new Dictionary<GridColumn, string>();
+        private DataGridView _grid;
+        private BaseEdit _activeEditor;
+        private GridColumn _editingColumn;
+        private int _editingHandle;
+
+        public GridView()
+        {
+            Columns = CreateColumnCollection();
+            SortInfo = new GridColumnSortInfoCollection(this);
+            OptionsView = new GridOptionsView(this);
+            OptionsBehavior = new GridOptionsBehavior();
+            OptionsCustomization = new GridOptionsCustomization(this);
+            OptionsSelection = new GridOptionsSelection();
+            OptionsDetail = new GridOptionsDetail();
+            OptionsFilter = new GridOptionsFilter();
+            OptionsMenu = new GridOptionsMenu();
+        }
+
+        #region Properties
+
+        public GridColumnCollection Columns { get; private set; }
+        public GridColumnSortInfoCollection SortInfo { get; private set; }
+        public GridOptionsView OptionsView { get; private set; }
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
+        public GridOptionsCustomization OptionsCustomization { get; private set; }
+        public GridOptionsSelection OptionsSelection { get; private set; }
+        public GridOptionsDetail OptionsDetail { get; private set; }
+        public GridOptionsFilter OptionsFilter { get; private set; }
+        public GridOptionsMenu OptionsMenu { get; private set; }
+        public int HorzScrollStep { get; set; }
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
+
+        /// <summary>Grouping is shown as sorting: the first GroupCount sort keys order the rows.</summary>
+        public int GroupCount { get; set; }
+
+        public override object DataSource { get { return _list; } }
+
+        /// <summary>The number of data rows shown, without the new-item row.</summary>
+        public int RowCount
+        {
+            get
+            {
+                EnsureRows();
+                return _rows.Count;
+            }
+        }
+
+        /// <summary>The shown columns, in their order on screen.</summary>
+        public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(OrderedVisibleColumns()); } }
+
+        /// <summary>The in-place editor while a cell is edited, else null.</summary>
+        public BaseEdit ActiveEditor { get { return _activeEditor; } }
+
+        public int FocusedRowHandle
+        {
+            get
+            {
+                if (_grid == null || _grid.CurrentCell == null) return GridControl.InvalidRowHandle;
+                return _grid.CurrentCell.RowIndex;
+            }
+            set
+            {
+                if (_grid == null || value < 0 || value >= _grid.RowCount || _grid.ColumnCount == 0) return;
+                CloseEditor();
+                int column = _grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex;
+                SetCurrentCell(column, value);
+            }
+        }
+
+        public GridColumn FocusedColumn
+        {
+            get
+            {
+                if (_grid == null || _grid.CurrentCell == null) return null;
+                return _grid.Columns[_grid.CurrentCell.ColumnIndex].Tag as GridColumn;
+            }
+            set
+            {
+                int index = GridColumnIndex(value);
+                if (index < 0 || _grid.CurrentCell == null) return;
+                CloseEditor();
+                SetCurrentCell(index, _grid.CurrentCell.RowIndex);
+            }
+        }
+
+        public int TopRowIndex
+        {
+            get { return _grid == null || _grid.RowCount == 0 ? 0 : Math.Max(0, _grid.FirstDisplayedScrollingRowIndex); }
+            set
+            {
+                if (_grid == null || _grid.RowCount == 0) return;
+                CloseEditor();
+                try { _grid.FirstDisplayedScrollingRowIndex = Math.Max(0, Math.Min(value, _grid.RowCount - 1)); }
+                catch (InvalidOperationException) { }
+            }
+        }
+
+        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
+
+        #endregion
+
+        #region Events
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event CustomColumnSortEventHandler CustomColumnSort;
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InitNewRowEventHandler InitNewRow;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event EventHandler EndGrouping;
+
+        #endregion
+
+        #region Rows and cells
+
+        public object GetRow(int rowHandle)
+        {
+            EnsureRows();
+            if (rowHandle < 0 || rowHandle >= _rows.Count) return null;
+            return _list[_rows[rowHandle]];
+        }
+
+        public DataRow GetDataRow(int rowHandle)
+        {
+            object row = GetRow(rowHandle);
+            DataRowView rowView = row as DataRowView;
+            return rowView != null ? rowView.Row : row as DataRow;
+        }
+
+        public DataRow GetFocusedDataRow()
+        {
+            return GetDataRow(FocusedRowHandle);
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            EnsureRows();
+            if (column == null || rowHandle < 0 || rowHandle >= _rows.Count) return null;
+            return GetListValue(_rows[rowHandle], column);
+        }
+
+        /// <summary>Writes a cell: a bound column into its field, an unbound one through CustomUnboundColumnData; raises CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            EnsureRows();
+            if (column == null || rowHandle < 0 || rowHandle >= _rows.Count) return;
+            int listIndex = _rows[rowHandle];
+            object row = _list[listIndex];
+            if (column.IsUnbound)
+            {
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, row, value, false));
+            }
+            else
+            {
+                PropertyDescriptor property = FindProperty(column.FieldName);
+                if (property == null) return;
+                property.SetValue(row, value ?? DBNull.Value);
+            }
+            if (rowHandle == FocusedRowHandle) _rowModified = true;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            InvalidateRows();
+        }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            return GetDisplayText(rowHandle, column, GetRowCellValue(rowHandle, column));
+        }
+
+        /// <summary>The value of the first grouping (sort) column in the row.</summary>
+        public object GetGroupRowValue(int rowHandle)
+        {
+            return SortInfo.Count == 0 ? null : GetRowCellValue(rowHandle, SortInfo[0].Column);
+        }
+
+        public int[] GetSelectedRows()
+        {
+            if (_grid == null) return new int[0];
+            EnsureRows();
+            List<int> handles = new List<int>();
+            foreach (DataGridViewRow row in _grid.SelectedRows)
+                if (row.Index < _rows.Count) handles.Add(row.Index);
+            if (handles.Count == 0 && FocusedRowHandle >= 0 && FocusedRowHandle < _rows.Count) handles.Add(FocusedRowHandle);
+            handles.Sort();
+            return handles.ToArray();
+        }
+
+        /// <summary>Shows the error of a column in the focused row, until the row is valid.</summary>
+        public void SetColumnError(GridColumn column, string errorText)
+        {
+            if (column == null) return;
+            if (string.IsNullOrEmpty(errorText)) _columnErrors.Remove(column);
+            else _columnErrors[column] = errorText;
+            InvalidateRows();
+        }
+
+        /// <summary>Reads the data source again and sorts and filters the rows.</summary>
+        public void RefreshData()
+        {
+            _properties = null;
+            DataChanged();
+        }
+
+        public void ExpandAllGroups() { }
+
+        public void BestFitColumns()
+        {
+            if (_grid == null || OptionsView.ColumnAutoWidth) return;
+            foreach (DataGridViewColumn column in _grid.Columns)
+            {
+                try { column.Width = Math.Max(column.MinimumWidth, column.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true)); }
+                catch (Exception) { }
+            }
+        }
+
+        /// <summary>What lies at a point of the grid control: a row, a cell, a column header or nothing.</summary>
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            int rowHandle;
+            GridColumn column;
+            DataGridViewHitTestType type = HitTest(point, out rowHandle, out column);
+            bool inRow = type == DataGridViewHitTestType.Cell || type == DataGridViewHitTestType.RowHeader;
+            return new GridHitInfo(rowHandle, column, inRow, type == DataGridViewHitTestType.Cell, type == DataGridViewHitTestType.ColumnHeader);
+        }
+
+        internal DataGridViewHitTestType HitTest(Point point, out int rowHandle, out GridColumn column)
+        {
+            rowHandle = GridControl.InvalidRowHandle;
+            column = null;
+            if (_grid == null) return DataGridViewHitTestType.None;
+            Point local = new Point(point.X - _grid.Left, point.Y - _grid.Top);
+            DataGridView.HitTestInfo info = _grid.HitTest(local.X, local.Y);
+            if (info.RowIndex >= 0) rowHandle = info.RowIndex;
+            if (info.ColumnIndex >= 0) column = _grid.Columns[info.ColumnIndex].Tag as GridColumn;
+            return info.Type;
+        }
+
+        #endregion
+
+        #region Editing
+
+        /// <summary>Opens the in-place editor on the focused cell, if the view, the column and ShowingEditor allow it.</summary>
+        public void ShowEditor()
+        {
+            CloseEditor();
+            if (_grid == null || _grid.CurrentCell == null) return;
+            int rowHandle = _grid.CurrentCell.RowIndex;
+            GridColumn column = FocusedColumn;
+            if (!CanEdit(column)) return;
+            CancelEventArgs showing = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, showing);
+            if (showing.Cancel) return;
+            if (IsNewItemRow(rowHandle))
+            {
+                rowHandle = AddNewRow();
+                if (rowHandle < 0) return;
+            }
+            BaseEdit editor = GridEditors.CreateEditor(column, FieldType(column));
+            editor.EditValue = GetRowCellValue(rowHandle, column);
+            Rectangle bounds = _grid.GetCellDisplayRectangle(_grid.CurrentCell.ColumnIndex, _grid.CurrentCell.RowIndex, false);
+            bounds.Offset(_grid.Location);
+            editor.Bounds = bounds;
+            _activeEditor = editor;
+            _editingColumn = column;
+            _editingHandle = rowHandle;
+            editor.KeyDown += Editor_KeyDown;
+            GridControl.Controls.Add(editor);
+            editor.BringToFront();
+            editor.Focus();
+            GridEditors.SelectAll(editor);
+            editor.Leave += Editor_Leave;
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Writes the editor's value into the cell; false when the value does not fit the field.</summary>
+        public bool PostEditor()
+        {
+            if (_activeEditor == null) return false;
+            object value;
+            if (!GridEditors.TryConvert(_activeEditor.EditValue, FieldType(_editingColumn), out value))
+            {
+                SystemSounds();
+                return false;
+            }
+            object current = GetRowCellValue(_editingHandle, _editingColumn);
+            if (!SameValue(value, current)) SetRowCellValue(_editingHandle, _editingColumn, value);
+            return true;
+        }
+
+        /// <summary>Posts the editor's value and closes it.</summary>
+        public void CloseEditor()
+        {
+            if (_activeEditor == null) return;
+            if (PostEditor() || _activeEditor != null) HideEditor();
+        }
+
+        /// <summary>Closes the editor without posting its value.</summary>
+        public void HideEditor()
+        {
+            BaseEdit editor = _activeEditor;
+            if (editor == null) return;
+            editor.Leave -= Editor_Leave;
+            HiddenEditor?.Invoke(this, EventArgs.Empty);
+            editor.KeyDown -= Editor_KeyDown;
+            _activeEditor = null;
+            _editingColumn = null;
+            bool hadFocus = editor.ContainsFocus;
+            editor.Visible = false;
+            if (GridControl != null && GridControl.IsHandleCreated)
+                GridControl.BeginInvoke((Action)(() => { GridControl.Controls.Remove(editor); editor.Dispose(); }));
+            else
+            {
+                GridControl?.Controls.Remove(editor);
+                editor.Dispose();
+            }
+            if (hadFocus) _grid.Focus();
+            InvalidateRows();
+        }
+
+        /// <summary>Ends the edit of the focused row: ValidateRow decides, then the row is committed to its source.</summary>
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            return CommitRow(FocusedRowHandle);
+        }
+
+        private bool CommitRow(int rowHandle)
+        {
+            EnsureRows();
+            if (rowHandle < 0 || rowHandle >= _rows.Count) return true;
+            object row = _list[_rows[rowHandle]];
+            if (!_rowModified && row != _newRow) return true;
+            _columnErrors.Clear();
+            ValidateRowEventArgs validate = new ValidateRowEventArgs(rowHandle, row);
+            ValidateRow?.Invoke(this, validate);
+            if (!validate.Valid)
+            {
+                InvalidateRows();
+                return false;
+            }
+            _rowModified = false;
+            IEditableObject editable = row as IEditableObject;
+            if (row == _newRow)
+            {
+                _newRow = null;
+                if (editable != null) editable.EndEdit();
+                DataChanged();
+            }
+            else
+            {
+                DataRowView rowView = row as DataRowView;
+                if (rowView != null && rowView.IsEdit) rowView.EndEdit();
+                if (SortInfo.Count > 0) DataChanged();
+            }
+            InvalidateRows();
+            return true;
+        }
+
+        private int AddNewRow()
+        {
+            if (_bindingList == null || !_bindingList.AllowNew) return -1;
+            object row = _bindingList.AddNew();
+            _newRow = row;
+            _focusedRowObject = row;
+            _rowsDirty = true;
+            SyncRows();
+            int rowHandle = _rows.Count - 1;
+            SetCurrentCell(_grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex, rowHandle);
+            _rowModified = true;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
+            InvalidateRows();
+            return rowHandle;
+        }
+
+        private void CancelNewRow()
+        {
+            IEditableObject row = _newRow as IEditableObject;
+            _newRow = null;
+            _rowModified = false;
+            _columnErrors.Clear();
+            if (row != null) row.CancelEdit();
+            DataChanged();
+        }
+
+        private bool CanEdit(GridColumn column)
+        {
+            return column != null && OptionsBehavior.Editable && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly
+                && (!column.IsUnbound || CustomUnboundColumnData != null || column.ColumnEdit != null);
+        }
+
+        private void Editor_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Handled) return;
+            switch (e.KeyCode)
+            {
+                case Keys.Enter:
+                    CloseEditor();
+                    e.Handled = true;
+                    break;
+                case Keys.Escape:
+                    HideEditor();
+                    e.Handled = true;
+                    break;
+                case Keys.Up:
+                case Keys.Down:
+                    if (!GridEditors.UsesArrowKeys(_activeEditor))
+                    {
+                        int target = FocusedRowHandle + (e.KeyCode == Keys.Up ? -1 : 1);
+                        CloseEditor();
+                        if (target >= 0 && target < _grid.RowCount) FocusedRowHandle = target;
+                        e.Handled = true;
+                    }
+                    break;
+            }
+        }
+
+        // Closing waits until the editor's LostFocus has read its text into EditValue.
+        private void Editor_Leave(object sender, EventArgs e)
+        {
+            if (_activeEditor != sender) return;
+            if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => { if (_activeEditor == sender) CloseEditor(); }));
+            else CloseEditor();
+        }
+
+        /// <summary>Keys on the grid while no editor is open: Enter and F2 open one, Escape drops an unsaved new row, Space ticks a check cell.</summary>
+        internal bool ProcessGridKey(Keys keyData)
+        {
+            if (_activeEditor != null || _grid == null || _grid.CurrentCell == null) return false;
+            switch (keyData)
+            {
+                case Keys.Enter:
+                case Keys.F2:
+                    if (!CanEdit(FocusedColumn)) return false;
+                    if (IsCheckColumn(FocusedColumn)) ToggleCheck();
+                    else ShowEditor();
+                    return true;
+                case Keys.Space:
+                    if (!IsCheckColumn(FocusedColumn) || !CanEdit(FocusedColumn)) return false;
+                    ToggleCheck();
+                    return true;
+                case Keys.Escape:
+                    if (_newRow == null) return false;
+                    CancelNewRow();
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>Typing on a cell opens its editor with the typed character.</summary>
+        internal bool StartEditByChar(char c)
+        {
+            if (_activeEditor != null || IsCheckColumn(FocusedColumn)) return false;
+            ShowEditor();
+            if (_activeEditor == null) return false;
+            GridEditors.StartWith(_activeEditor, c);
+            return true;
+        }
+
+        /// <summary>Flips a check cell, as a click on its check editor does, and raises the editor's CheckedChanged.</summary>
+        private void ToggleCheck()
+        {
+            GridColumn column = FocusedColumn;
+            if (_activeEditor != null || !CanEdit(column)) return;
+            CancelEventArgs showing = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, showing);
+            if (showing.Cancel) return;
+            int rowHandle = FocusedRowHandle;
+            if (IsNewItemRow(rowHandle)) rowHandle = AddNewRow();
+            if (rowHandle < 0) return;
+            SetRowCellValue(rowHandle, column, !GridEditors.IsChecked(GetRowCellValue(rowHandle, column)));
+            GridEditors.RaiseCheckedChanged(column, GridControl);
+        }
+
+        #endregion
+
+        #region Data source, rows and sorting
+
+        internal void Attach()
+        {
+            if (GridControl == null || GridControl.MainView != this) return;
+            DataGridView grid = GridControl.Grid;
+            if (_grid == grid) return;
+            _grid = grid;
+            _grid.CellValueNeeded += Grid_CellValueNeeded;
+            _grid.CellFormatting += Grid_CellFormatting;
+            _grid.CellErrorTextNeeded += Grid_CellErrorTextNeeded;
+            _grid.CurrentCellChanged += Grid_CurrentCellChanged;
+            _grid.RowValidating += Grid_RowValidating;
+            _grid.CellMouseClick += Grid_CellMouseClick;
+            _grid.CellMouseDoubleClick += Grid_CellMouseDoubleClick;
+            _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
+            _grid.Scroll += Grid_Scroll;
+            _grid.ColumnWidthChanged += (s, e) => GridControl.Footer.Invalidate();
+            DataSourceChanged();
+        }
+
+        protected override void OnGridControlChanged()
+        {
+            if (GridControl != null && GridControl.MainView == null) GridControl.MainView = this;
+            else Attach();
+        }
+
+        protected override void OnEndInit()
+        {
+            LayoutChanged();
+        }
+
+        internal void DataSourceChanged()
+        {
+            if (_bindingList != null) _bindingList.ListChanged -= List_ListChanged;
+            object source = GridControl == null ? null : GridControl.DataSource;
+            IListSource listSource = source as IListSource;
+            _list = listSource != null ? listSource.GetList() : source as IList;
+            _bindingList = _list as IBindingList;
+            if (_bindingList != null) _bindingList.ListChanged += List_ListChanged;
+            _properties = null;
+            _newRow = null;
+            _rowModified = false;
+            _focusedRowObject = null;
+            _rowsDirty = true;
+            _layoutDirty = true;
+            LayoutChanged();
+        }
+
+        /// <summary>Columns or their look changed: the grid's columns are built again (after initialisation).</summary>
+        internal void LayoutChanged()
+        {
+            _layoutDirty = true;
+            if (_grid == null || IsInitializing || GridControl.IsInitializing) return;
+            BuildColumns();
+            SyncRows();
+        }
+
+        /// <summary>Rows, their order or their filter changed.</summary>
+        internal void DataChanged()
+        {
+            _rowsDirty = true;
+            if (_grid == null || IsInitializing || GridControl.IsInitializing) return;
+            if (_layoutDirty) LayoutChanged();
+            else SyncRows();
+        }
+
+        internal void SortChanged()
+        {
+            if (_grid != null && !_layoutDirty)
+                foreach (DataGridViewColumn column in _grid.Columns)
+                    column.HeaderCell.SortGlyphDirection = SortGlyph(column.Tag as GridColumn);
+            DataChanged();
+        }
+
+        internal int NextVisibleIndex()
+        {
+            int next = 0;
+            foreach (GridColumn column in Columns)
+                if (column.VisibleIndex >= next && column.VisibleIndex < int.MaxValue / 2) next = column.VisibleIndex + 1;
+            return next;
+        }
+
+        private void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+            {
+                _properties = null;
+                LayoutChanged();
+                return;
+            }
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                InvalidateRows();
+                return;
+            }
+            _rowsDirty = true;
+            if (_grid == null) return;
+            if (_inGridEvent > 0)
+            {
+                if (!_syncPosted && GridControl.IsHandleCreated)
+                {
+                    _syncPosted = true;
+                    GridControl.BeginInvoke((Action)(() => { _syncPosted = false; SyncRows(); }));
+                }
+                return;
+            }
+            SyncRows();
+        }
+
+        private PropertyDescriptor FindProperty(string fieldName)
+        {
+            if (_list == null || string.IsNullOrEmpty(fieldName)) return null;
+            if (_properties == null)
+            {
+                ITypedList typed = _list as ITypedList;
+                if (typed != null) _properties = typed.GetItemProperties(null);
+                else if (_list.Count > 0 && _list[0] != null) _properties = TypeDescriptor.GetProperties(_list[0]);
+                else return null;
+            }
+            return _properties.Find(fieldName, true);
+        }
+
+        private Type FieldType(GridColumn column)
+        {
+            if (column == null) return null;
+            switch (column.UnboundType)
+            {
+                case UnboundColumnType.Boolean: return typeof(bool);
+                case UnboundColumnType.Integer: return typeof(int);
+                case UnboundColumnType.Decimal: return typeof(decimal);
+                case UnboundColumnType.DateTime: return typeof(DateTime);
+                case UnboundColumnType.String: return typeof(string);
+                case UnboundColumnType.Object: return typeof(object);
+            }
+            PropertyDescriptor property = FindProperty(column.FieldName);
+            return property == null ? null : property.PropertyType;
+        }
+
+        private object GetListValue(int listIndex, GridColumn column)
+        {
+            object row = _list[listIndex];
+            if (column.IsUnbound)
+            {
+                CustomColumnDataEventArgs e = new CustomColumnDataEventArgs(column, listIndex, row, null, true);
+                CustomUnboundColumnData?.Invoke(this, e);
+                return e.Value;
+            }
+            PropertyDescriptor property = FindProperty(column.FieldName);
+            if (property == null || row == null) return null;
+            try { return property.GetValue(row); }
+            catch (Exception) { return null; }
+        }
+
+        /// <summary>Builds the handle-to-list map again: the column filters drop rows, the sort keys order the rest.</summary>
+        private void EnsureRows()
+        {
+            if (!_rowsDirty) return;
+            _rowsDirty = false;
+            _rows.Clear();
+            if (_list == null) return;
+            HashSet<DataRow> passing = FilteredRows();
+            int newRowIndex = -1;
+            for (int i = 0; i < _list.Count; i++)
+            {
+                object row = _list[i];
+                if (row != null && row == _newRow)
+                {
+                    newRowIndex = i;
+                    continue;
+                }
+                DataRowView rowView = row as DataRowView;
+                if (passing != null && rowView != null && !passing.Contains(rowView.Row)) continue;
+                _rows.Add(i);
+            }
+            if (SortInfo.Count > 0) SortRows();
+            if (newRowIndex >= 0) _rows.Add(newRowIndex);
+        }
+
+        private HashSet<DataRow> FilteredRows()
+        {
+            DataView view = _list as DataView;
+            if (view == null) return null;
+            List<string> filters = new List<string>();
+            foreach (GridColumn column in Columns)
+                if (column.FilterInfo.FilterString.Length > 0) filters.Add("(" + column.FilterInfo.FilterString + ")");
+            if (filters.Count == 0) return null;
+            try
+            {
+                HashSet<DataRow> rows = new HashSet<DataRow>();
+                using (DataView filtered = new DataView(view.Table, string.Join(" AND ", filters), string.Empty, view.RowStateFilter))
+                    foreach (DataRowView rowView in filtered) rows.Add(rowView.Row);
+                return rows;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        private void SortRows()
+        {
+            List<GridColumnSortInfo> keys = new List<GridColumnSortInfo>(SortInfo);
+            Dictionary<int, object[]> values = new Dictionary<int, object[]>();
+            foreach (int index in _rows)
+            {
+                object[] rowValues = new object[keys.Count];
+                for (int k = 0; k < keys.Count; k++) rowValues[k] = GetListValue(index, keys[k].Column);
+                values[index] = rowValues;
+            }
+            _rows.Sort((a, b) =>
+            {
+                for (int k = 0; k < keys.Count; k++)
+                {
+                    GridColumn column = keys[k].Column;
+                    int result;
+                    CustomColumnSortEventArgs e = null;
+                    if (column.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
+                    {
+                        e = new CustomColumnSortEventArgs(column, a, b, values[a][k], values[b][k]);
+                        CustomColumnSort(this, e);
+                    }
+                    result = e != null && e.Handled ? e.Result : CompareValues(values[a][k], values[b][k]);
+                    if (keys[k].SortOrder == ColumnSortOrder.Descending) result = -result;
+                    if (result != 0) return result;
+                }
+                return a.CompareTo(b);
+            });
+        }
+
+        private static int CompareValues(object x, object y)
+        {
+            bool xNull = x == null || x is DBNull, yNull = y == null || y is DBNull;
+            if (xNull || yNull) return xNull == yNull ? 0 : (xNull ? -1 : 1);
+            string xs = x as string;
+            if (xs != null && y is string) return string.Compare(xs, (string)y, StringComparison.CurrentCultureIgnoreCase);
+            try { return Comparer.Default.Compare(x, y); }
+            catch (ArgumentException) { return string.Compare(x.ToString(), y.ToString(), StringComparison.CurrentCultureIgnoreCase); }
+        }
+
+        private bool HasNewItemRow
+        {
+            get
+            {
+                return OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.Editable
+                    && _bindingList != null && _bindingList.AllowNew && _newRow == null;
+            }
+        }
+
+        private bool IsNewItemRow(int rowHandle)
+        {
+            return HasNewItemRow && rowHandle == _rows.Count;
+        }
+
+        /// <summary>Brings the DataGridView's row count in line with the rows, keeping the focus on the same data row.</summary>
+        private void SyncRows()
+        {
+            if (_grid == null) return;
+            EnsureRows();
+            int total = _grid.ColumnCount == 0 ? 0 : _rows.Count + (HasNewItemRow ? 1 : 0);
+            int focus = FindHandle(_focusedRowObject);
+            if (focus < 0) focus = Math.Min(Math.Max(0, _lastFocusedHandle), total - 1);
+            _suppressFocus++;
+            _inGridEvent++;
+            try
+            {
+                if (_grid.RowCount != total) _grid.RowCount = total;
+                if (focus >= 0 && (_grid.CurrentCell == null || _grid.CurrentCell.RowIndex != focus))
+                    SetCurrentCell(_grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex, focus);
+            }
+            catch (InvalidOperationException) { }
+            finally
+            {
+                _inGridEvent--;
+                _suppressFocus--;
+            }
+            _grid.Invalidate();
+            GridControl.Footer.Invalidate();
+            CheckFocusChanged();
+        }
+
+        private int FindHandle(object row)
+        {
+            if (row == null) return -1;
+            DataRow dataRow = row is DataRowView ? ((DataRowView)row).Row : null;
+            for (int i = 0; i < _rows.Count; i++)
+            {
+                object candidate = _list[_rows[i]];
+                if (candidate == row || (dataRow != null && candidate is DataRowView && ((DataRowView)candidate).Row == dataRow)) return i;
+            }
+            return -1;
+        }
+
+        private void SetCurrentCell(int column, int row)
+        {
+            if (_grid == null || column < 0 || row < 0 || row >= _grid.RowCount || column >= _grid.ColumnCount) return;
+            try { _grid.CurrentCell = _grid[column, row]; }
+            catch (InvalidOperationException) { }
+        }
+
+        internal void BeginGridReset()
+        {
+            _suppressFocus++;
+        }
+
+        internal void EndGridReset()
+        {
+            try
+            {
+                int focus = FindHandle(_focusedRowObject);
+                if (focus >= 0 && _grid.CurrentCell != null && _grid.CurrentCell.RowIndex != focus) SetCurrentCell(_grid.CurrentCell.ColumnIndex, focus);
+            }
+            finally
+            {
+                _suppressFocus--;
+            }
+            CheckFocusChanged();
+        }
+
+        private void CheckFocusChanged()
+        {
+            if (_suppressFocus > 0) return;
+            int handle = FocusedRowHandle;
+            object row = GetRow(handle);
+            if (handle == _lastFocusedHandle && row == _focusedRowObject) return;
+            int previous = _lastFocusedHandle;
+            _lastFocusedHandle = handle;
+            _focusedRowObject = row;
+            _columnErrors.Clear();
+            if (previous != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, handle));
+        }
+
+        private void InvalidateRows()
+        {
+            if (_grid == null) return;
+            _grid.Invalidate();
+            GridControl.Footer.Invalidate();
+        }
+
+        #endregion
+
+        #region Layout of the DataGridView
+
+        private List<GridColumn> OrderedVisibleColumns()
+        {
+            List<GridColumn> columns = new List<GridColumn>();
+            foreach (GridColumn column in Columns)
+                if (column.Visible) columns.Add(column);
+            columns.Sort((a, b) => a.VisibleIndex != b.VisibleIndex ? a.VisibleIndex.CompareTo(b.VisibleIndex) : a.AbsoluteIndex.CompareTo(b.AbsoluteIndex));
+            return columns;
+        }
+
+        /// <summary>The columns the grid shows, in order; a banded view orders them by band.</summary>
+        internal virtual List<GridColumn> DisplayColumns() { return OrderedVisibleColumns(); }
+
+        /// <summary>The header caption of a shown column.</summary>
+        internal virtual string HeaderCaption(GridColumn column) { return column.DisplayCaption; }
+
+        internal virtual bool ColumnHeadersShown { get { return OptionsView.ShowColumnHeaders; } }
+
+        private void BuildColumns()
+        {
+            if (_activeEditor != null) HideEditor();
+            _layoutDirty = false;
+            _suppressFocus++;
+            try
+            {
+                _grid.RowCount = 0;
+                _grid.Columns.Clear();
+                _grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                foreach (GridColumn column in DisplayColumns())
+                {
+                    DataGridViewColumn gridColumn = IsCheckColumn(column) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    gridColumn.Tag = column;
+                    gridColumn.Name = column.Name;
+                    gridColumn.HeaderText = HeaderCaption(column);
+                    gridColumn.Width = Math.Max(column.Width, 10);
+                    gridColumn.FillWeight = Math.Max(column.Width, 10);
+                    gridColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    gridColumn.HeaderCell.Style.Alignment = Alignment(column.AppearanceHeader, DataGridViewContentAlignment.MiddleLeft);
+                    gridColumn.DefaultCellStyle.Alignment = Alignment(column.AppearanceCell, DefaultAlignment(column));
+                    _grid.Columns.Add(gridColumn);
+                    gridColumn.HeaderCell.SortGlyphDirection = SortGlyph(column);
+                }
+                _grid.ColumnHeadersVisible = ColumnHeadersShown;
+                if (ColumnPanelRowHeight > 0) _grid.ColumnHeadersHeight = ColumnPanelRowHeight;
+                _grid.RowHeadersVisible = OptionsView.ShowIndicator;
+                _grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
+                _grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
+                _grid.CellBorderStyle = OptionsView.ShowHorizontalLines == DefaultBoolean.False
+                    ? (OptionsView.ShowVerticalLines == DefaultBoolean.False ? DataGridViewCellBorderStyle.None : DataGridViewCellBorderStyle.SingleVertical)
+                    : (OptionsView.ShowVerticalLines == DefaultBoolean.False ? DataGridViewCellBorderStyle.SingleHorizontal : DataGridViewCellBorderStyle.Single);
+                if (!OptionsSelection.EnableAppearanceFocusedRow)
+                {
+                    _grid.DefaultCellStyle.SelectionBackColor = _grid.DefaultCellStyle.BackColor.IsEmpty ? SystemColors.Window : _grid.DefaultCellStyle.BackColor;
+                    _grid.DefaultCellStyle.SelectionForeColor = SystemColors.WindowText;
+                }
+                GridControl.Footer.Visible = OptionsView.ShowFooter;
+            }
+            finally
+            {
+                _suppressFocus--;
+            }
+            _rowsDirty = true;
+        }
+
+        private DataGridViewContentAlignment DefaultAlignment(GridColumn column)
+        {
+            Type type = FieldType(column);
+            if (type != null && (type == typeof(decimal) || type == typeof(double) || type == typeof(float) || type == typeof(int)
+                || type == typeof(short) || type == typeof(long))) return DataGridViewContentAlignment.MiddleRight;
+            return DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        private static DataGridViewContentAlignment Alignment(AppearanceObject appearance, DataGridViewContentAlignment fallback)
+        {
+            if (appearance == null || !appearance.Options.UseTextOptions) return fallback;
+            switch (appearance.TextOptions.HAlignment)
+            {
+                case HorzAlignment.Center: return DataGridViewContentAlignment.MiddleCenter;
+                case HorzAlignment.Far: return DataGridViewContentAlignment.MiddleRight;
+                case HorzAlignment.Near: return DataGridViewContentAlignment.MiddleLeft;
+            }
+            return fallback;
+        }
+
+        private SortOrder SortGlyph(GridColumn column)
+        {
+            switch (SortInfo.OrderOf(column))
+            {
+                case ColumnSortOrder.Ascending: return SortOrder.Ascending;
+                case ColumnSortOrder.Descending: return SortOrder.Descending;
+            }
+            return SortOrder.None;
+        }
+
+        private bool IsCheckColumn(GridColumn column)
+        {
+            if (column == null) return false;
+            if (column.ColumnEdit != null) return GridEditors.IsCheck(column.ColumnEdit);
+            return FieldType(column) == typeof(bool);
+        }
+
+        private int GridColumnIndex(GridColumn column)
+        {
+            if (_grid == null || column == null) return -1;
+            foreach (DataGridViewColumn gridColumn in _grid.Columns)
+                if (gridColumn.Tag == column) return gridColumn.Index;
+            return -1;
+        }
+
+        private int FirstFocusableColumn()
+        {
+            foreach (DataGridViewColumn gridColumn in _grid.Columns)
+            {
+                GridColumn column = gridColumn.Tag as GridColumn;
+                if (column != null && column.OptionsColumn.AllowFocus) return gridColumn.Index;
+            }
+            return _grid.ColumnCount > 0 ? 0 : -1;
+        }
+
+        #endregion
+
+        #region Display text and style
+
+        /// <summary>The text a cell shows: the editor's or the column's display format, then CustomColumnDisplayText.</summary>
+        internal string GetDisplayText(int rowHandle, GridColumn column, object value)
+        {
+            string text = GridEditors.FormatValue(column, value);
+            if (CustomColumnDisplayText != null)
+            {
+                CustomColumnDisplayTextEventArgs e = new CustomColumnDisplayTextEventArgs(rowHandle, column, value, text);
+                CustomColumnDisplayText(this, e);
+                text = e.DisplayText;
+            }
+            return text ?? string.Empty;
+        }
+
+        private void ApplyStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style)
+        {
+            ApplyAppearance(column.AppearanceCell, style);
+            if (RowStyle != null)
+            {
+                AppearanceObject appearance = new AppearanceObject();
+                RowStyle(this, new RowStyleEventArgs(rowHandle, appearance));
+                ApplyAppearance(appearance, style);
+            }
+            if (RowCellStyle != null)
+            {
+                AppearanceObject appearance = new AppearanceObject();
+                RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, appearance));
+                ApplyAppearance(appearance, style);
+            }
+        }
+
+        private static void ApplyAppearance(AppearanceObject appearance, DataGridViewCellStyle style)
+        {
+            if (!appearance.BackColor.IsEmpty) style.BackColor = appearance.BackColor;
+            if (!appearance.ForeColor.IsEmpty)
+            {
+                style.ForeColor = appearance.ForeColor;
+                style.SelectionForeColor = appearance.ForeColor;
+            }
+            if (appearance.Font != null) style.Font = appearance.Font;
+        }
+
+        /// <summary>Paints the footer: each column's summary of the shown rows, under the column.</summary>
+        internal void PaintFooter(Graphics graphics, Rectangle bounds)
+        {
+            if (_grid == null) return;
+            EnsureRows();
+            foreach (DataGridViewColumn gridColumn in _grid.Columns)
+            {
+                GridColumn column = gridColumn.Tag as GridColumn;
+                if (column == null || column.SummaryItem.SummaryType == SummaryItemType.None || column.SummaryItem.SummaryType == SummaryItemType.Custom) continue;
+                Rectangle cell = _grid.GetColumnDisplayRectangle(gridColumn.Index, false);
+                if (cell.Width <= 0) continue;
+                object total = Summary(column);
+                string format = string.IsNullOrEmpty(column.SummaryItem.DisplayFormat) ? "{0}" : column.SummaryItem.DisplayFormat;
+                string text;
+                try { text = string.Format(CultureInfo.CurrentCulture, format, total); }
+                catch (FormatException) { text = Convert.ToString(total, CultureInfo.CurrentCulture); }
+                Rectangle area = new Rectangle(cell.Left + _grid.Left, bounds.Top + 2, cell.Width - 2, bounds.Height - 4);
+                TextRenderer.DrawText(graphics, text, _grid.Font, area, SystemColors.ControlText,
+                    TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
+
+        private object Summary(GridColumn column)
+        {
+            decimal sum = 0, min = decimal.MaxValue, max = decimal.MinValue;
+            int count = 0;
+            for (int i = 0; i < _rows.Count; i++)
+            {
+                object value = GetListValue(_rows[i], column);
+                if (value == null || value is DBNull) continue;
+                count++;
+                decimal number;
+                try { number = Convert.ToDecimal(value, CultureInfo.CurrentCulture); }
+                catch (Exception) { continue; }
+                sum += number;
+                min = Math.Min(min, number);
+                max = Math.Max(max, number);
+            }
+            switch (column.SummaryItem.SummaryType)
+            {
+                case SummaryItemType.Count: return count;
+                case SummaryItemType.Min: return count == 0 ? 0m : min;
+                case SummaryItemType.Max: return count == 0 ? 0m : max;
+                case SummaryItemType.Average: return count == 0 ? 0m : sum / count;
+            }
+            return sum;
+        }
+
+        #endregion
+
+        #region DataGridView events
+
+        private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            GridColumn column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            object value = GetRowCellValue(e.RowIndex, column);
+            e.Value = _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)GridEditors.IsChecked(value) : value;
+        }
+
+        private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridColumn column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null) return;
+            EnsureRows();
+            if (e.RowIndex >= _rows.Count) return;
+            if (!(_grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            {
+                e.Value = GetDisplayText(e.RowIndex, column, e.Value);
+                e.FormattingApplied = true;
+            }
+            ApplyStyle(e.RowIndex, column, e.CellStyle);
+        }
+
+        private void Grid_CellErrorTextNeeded(object sender, DataGridViewCellErrorTextNeededEventArgs e)
+        {
+            string text;
+            if (e.RowIndex >= 0 && e.RowIndex == FocusedRowHandle && e.ColumnIndex >= 0
+                && _columnErrors.TryGetValue(_grid.Columns[e.ColumnIndex].Tag as GridColumn ?? new GridColumn(), out text))
+                e.ErrorText = text;
+        }
+
+        private void Grid_CurrentCellChanged(object sender, EventArgs e)
+        {
+            _inGridEvent++;
+            try { CheckFocusChanged(); }
+            finally { _inGridEvent--; }
+        }
+
+        private void Grid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (_suppressFocus > 0) return;
+            _inGridEvent++;
+            try
+            {
+                if (_activeEditor != null && !PostEditor()) e.Cancel = true;
+                else
+                {
+                    if (_activeEditor != null) HideEditor();
+                    if (!CommitRow(e.RowIndex)) e.Cancel = true;
+                }
+            }
+            finally
+            {
+                _inGridEvent--;
+            }
+        }
+
+        private void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.Button != MouseButtons.Left) return;
+            EnsureRows();
+            GridColumn column = e.ColumnIndex >= 0 ? _grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
+            bool dataRow = e.RowIndex < _rows.Count;
+            if (dataRow)
+            {
+                RowClickEventArgs rowClick = new RowClickEventArgs(e.RowIndex, e.Clicks, e.Location);
+                RowClick?.Invoke(this, rowClick);
+                if (rowClick.Handled) return;
+            }
+            if (column == null) return;
+            if (dataRow)
+            {
+                RowCellClickEventArgs cellClick = new RowCellClickEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column), e.Clicks);
+                RowCellClick?.Invoke(this, cellClick);
+                if (cellClick.Handled) return;
+            }
+            if (!CanEdit(column) || _grid.CurrentCell == null || _grid.CurrentCell.RowIndex != e.RowIndex) return;
+            if (IsCheckColumn(column)) ToggleCheck();
+            else ShowEditor();
+        }
+
+        private void Grid_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= RowCount || e.Button != MouseButtons.Left) return;
+            RowClick?.Invoke(this, new RowClickEventArgs(e.RowIndex, 2, e.Location));
+        }
+
+        private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || e.ColumnIndex < 0 || !OptionsCustomization.AllowSort) return;
+            GridColumn column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (column == null || column.OptionsColumn.AllowSort == DefaultBoolean.False) return;
+            CloseEditor();
+            ColumnSortOrder order = SortInfo.OrderOf(column) == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+            SortInfo.ClearAndAddRange(new[] { new GridColumnSortInfo(column, order) });
+        }
+
+        private void Grid_Scroll(object sender, ScrollEventArgs e)
+        {
+            CloseEditor();
+            GridControl.Footer.Invalidate();
+        }
+
+        internal void FocusRowAt(Point location)
+        {
+            DataGridView.HitTestInfo info = _grid.HitTest(location.X, location.Y);
+            if (info.RowIndex >= 0 && info.RowIndex != FocusedRowHandle) FocusedRowHandle = info.RowIndex;
+        }
+
+        internal void RaisePopupMenuShowing(Point location)
+        {
+            Point point = new Point(location.X + _grid.Left, location.Y + _grid.Top);
+            PopupMenuShowing?.Invoke(this, new PopupMenuShowingEventArgs(point, CalcHitInfo(point)));
+        }
+
+        #endregion
+
+        private static bool SameValue(object a, object b)
+        {
+            if (a == null) a = DBNull.Value;
+            if (b == null) b = DBNull.Value;
+            return a.Equals(b);
+        }
+
+        private static void SystemSounds()
+        {
+            System.Media.SystemSounds.Beep.Play();
+        }
+
+        protected virtual GridColumnCollection CreateColumnCollection()
+        {
+            return new GridColumnCollection(this);
+        }
+    }
+}
