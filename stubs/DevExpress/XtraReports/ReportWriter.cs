@@ -54,14 +54,15 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
+        /// <summary>Lines in a height, or the line of a place; a place above the band prints on its first line.</summary>
         private static int ToLines(float units)
         {
-            return (int)Math.Round(units / LineHeight);
+            return Math.Max(0, (int)Math.Round(units / LineHeight));
         }
 
         private static int ToColumns(float units)
         {
-            return (int)Math.Round(units / CharWidth);
+            return Math.Max(0, (int)Math.Round(units / CharWidth));
         }
 
         /// <summary>Prints a band at the current place; it starts a new page when it does not fit.</summary>
