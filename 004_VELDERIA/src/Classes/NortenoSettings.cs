@@ -10,6 +10,7 @@ using System.IO;
 using LorleRen;
 using LorleRen.Tools;
 using System.Globalization;
+using LorleRen.Connection;
 using System.Drawing;
 
 namespace VELDERIA.Classes
