@@ -106,7 +106,6 @@ namespace DevExpress.XtraEditors
         /// <summary>Hooks an inner control so that its keys, clicks and focus count as the editor's own.</summary>
         protected void Host(Control inner)
         {
-            inner.Dock = DockStyle.Fill;
             inner.KeyDown += delegate(object sender, KeyEventArgs e) { OnKeyDown(e); };
             inner.KeyUp += delegate(object sender, KeyEventArgs e) { OnKeyUp(e); };
             inner.KeyPress += delegate(object sender, KeyPressEventArgs e) { OnKeyPress(e); };
@@ -120,6 +119,20 @@ namespace DevExpress.XtraEditors
         protected Control InnerControl
         {
             get { return Controls.Count > 0 ? Controls[0] : null; }
+        }
+
+        /// <summary>The inner control fills the editor, less the controls docked at its right (its buttons).</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Control inner = InnerControl;
+            if (inner == null) return;
+            Rectangle bounds = DisplayRectangle;
+            foreach (Control control in Controls)
+            {
+                if (control != inner && control.Visible && control.Dock == DockStyle.Right) bounds.Width -= control.Width;
+            }
+            inner.Bounds = bounds;
         }
 
         protected override void OnGotFocus(EventArgs e)

@@ -41,10 +41,19 @@ namespace DevExpress.XtraEditors
             get { return Properties.TextEditStyle == TextEditStyles.Standard; }
         }
 
-        /// <summary>The buttons shown at the right.</summary>
+        /// <summary>The buttons shown at the right: those of Properties, else the editor's default one.</summary>
         protected virtual IEnumerable<EditorButton> ShownButtons
         {
-            get { foreach (EditorButton button in Properties.Buttons) yield return button; }
+            get
+            {
+                if (Properties.Buttons.Count == 0) yield return DefaultButton;
+                foreach (EditorButton button in Properties.Buttons) yield return button;
+            }
+        }
+
+        protected virtual EditorButton DefaultButton
+        {
+            get { return new EditorButton(ButtonPredefines.Ellipsis); }
         }
 
         /// <summary>Clicking the text of an editor that takes no typing.</summary>

@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors
         public LabelControl()
         {
             SetStyle(ControlStyles.Selectable, false);
-            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer
+            SetStyle(ControlStyles.SupportsTransparentBackColor
                 | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
             BackColor = Color.Transparent;
             TabStop = false;

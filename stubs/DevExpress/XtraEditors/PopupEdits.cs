@@ -88,10 +88,15 @@ namespace DevExpress.XtraEditors
             ShowPopup();
         }
 
+        protected override EditorButton DefaultButton
+        {
+            get { return new EditorButton(ButtonPredefines.Combo); }
+        }
+
         /// <summary>A list for the drop-down that takes its pick (values[index]) with a click or Enter.</summary>
         protected ListBox CreatePopupList(IList items, IList values, int selectedIndex, int dropDownRows)
         {
-            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle };
+            ListBox list = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.FixedSingle, Font = Font };
             foreach (object item in items) list.Items.Add(item ?? string.Empty);
             int rows = Math.Max(1, Math.Min(dropDownRows > 0 ? dropDownRows : 7, Math.Max(1, list.Items.Count)));
             list.Size = new Size(Math.Max(Width, 60), rows * list.ItemHeight + 4);
@@ -236,6 +241,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupContent()
         {
             MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            calendar.Size = calendar.SingleMonthSize;
             if (EditValue is DateTime && DateTime > calendar.MinDate && DateTime < calendar.MaxDate)
                 calendar.SetDate(DateTime);
             calendar.DateSelected += delegate(object sender, DateRangeEventArgs e)
@@ -299,7 +305,7 @@ namespace DevExpress.XtraEditors
             {
                 View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false,
                 HeaderStyle = Properties.ShowHeader ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None,
-                GridLines = Properties.ShowLines
+                GridLines = Properties.ShowLines, Font = Font
             };
             int totalWidth = 0;
             foreach (LookUpColumnInfo column in columns) totalWidth += Math.Max(column.Width, 1);

@@ -61,7 +61,9 @@ namespace DevExpress.XtraEditors
             {
                 if (_textBox.Text == (value ?? string.Empty)) return;
                 _textBox.Text = value;
-                if (!_textBox.Focused) Commit();
+                if (_textBox.Focused) return;
+                Commit();
+                UpdateDisplay();
             }
         }
 
@@ -175,7 +177,7 @@ namespace DevExpress.XtraEditors
 
         protected override TextBox CreateTextBox()
         {
-            return new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true,
+            return new TextBox { Multiline = true, AutoSize = false, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true,
                 BorderStyle = BorderStyle.Fixed3D };
         }
 
