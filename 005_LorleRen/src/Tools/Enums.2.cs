@@ -324,7 +324,8 @@ namespace LorleRen.Tools
     }
     /// <summary>
     /// ePaymentMethod uses the same numbers 1 to 3 for the same three methods, so a cast between
-    /// the two keeps the meaning, and this enum adds 0 for Unknown.
+    /// the two keeps the meaning, and this enum adds 0 for Unknown. Both describe the account's
+    /// PaymentType, where 4 is ePaymentMethod's American Express, so Balance takes 5.
     /// </summary>
     public enum ePaymentType
     {
@@ -332,7 +333,7 @@ namespace LorleRen.Tools
         CashCheck = 1,
         CreditCard = 2,
         ApprovedCreditCard = 3,
-        Balance = 4
+        Balance = 5
     }
     public enum eInventoryLevel
     {
