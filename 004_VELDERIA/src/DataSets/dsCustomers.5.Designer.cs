@@ -4,19 +4,12 @@ namespace VELDERIA.DataSets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsCustomers")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsCustomers : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CustomerFavoritesRow : global::System.Data.DataRow {
+        public partial class CustomerFavoritesRow : global::System.Data.DataRow {
             
             private CustomerFavoritesDataTable tableCustomerFavorites;
 
@@ -101,7 +94,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class RecruitProspectsRow : global::System.Data.DataRow {
+        public partial class RecruitProspectsRow : global::System.Data.DataRow {
             
             private RecruitProspectsDataTable tableRecruitProspects;
 
@@ -156,7 +149,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class CreditReceivablesFormRow : global::System.Data.DataRow {
+        public partial class CreditReceivablesFormRow : global::System.Data.DataRow {
             
             private CreditReceivablesFormDataTable tableCreditReceivablesForm;
 
