@@ -84,7 +84,7 @@ namespace Tests
             messages.Messages.Rows.Add(m);
             Assert.Equal("New catalogue", Copied(messages).Messages.FindById(8).Subject);
 
-            var filters = new dsFilters();
+            var filters = new NORTENO.Forms.Common.Filter.dsFilters();
             var f = filters.Filters.NewFiltersRow();
             f.Id = 1; f.Description = "All";
             filters.Filters.Rows.Add(f);

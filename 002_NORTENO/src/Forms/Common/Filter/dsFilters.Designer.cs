@@ -1,4 +1,4 @@
-namespace VELDERIA.DataSets {
+namespace NORTENO.Forms.Common.Filter {
     
     
     /// <summary>
