@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
         private object _dataSource;
         private BaseView _mainView;
         private int _initCount;
+        private ToolTipController _toolTipController;
 
         public GridControl()
         {
@@ -44,7 +45,17 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public ViewRepositoryCollection ViewCollection { get; private set; }
         public object MenuManager { get; set; }
-        public ToolTipController ToolTipController { get; set; }
+
+        /// <summary>Shows hints over the grid: the controller watches the mouse over it.</summary>
+        public ToolTipController ToolTipController
+        {
+            get { return _toolTipController; }
+            set
+            {
+                _toolTipController = value;
+                value?.AddClientControl(this);
+            }
+        }
 
         /// <summary>The view the grid shows; assigning it hands the view this control.</summary>
         public BaseView MainView
