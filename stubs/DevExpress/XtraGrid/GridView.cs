@@ -36,11 +36,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         private object _focusedRowObject;
         private object _newRow;
         private bool _rowModified;
+        private object[] _rowSnapshot;
+        private string _rowError;
+        private bool _revertPending;
         private readonly Dictionary<GridColumn, string> _columnErrors = new Dictionary<GridColumn, string>();
         private DataGridView _grid;
         private BaseEdit _activeEditor;
         private GridColumn _editingColumn;
-        private int _editingHandle;
+        private object _editingRow;
 
         public GridView()
         {
@@ -196,6 +199,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (column == null || rowHandle < 0 || rowHandle >= _rows.Count) return;
             int listIndex = _rows[rowHandle];
             object row = _list[listIndex];
+            bool focused = row == _focusedRowObject || rowHandle == FocusedRowHandle;
+            if (focused && !_rowModified && row != _newRow && row is DataRowView) _rowSnapshot = ((DataRowView)row).Row.ItemArray;
             if (column.IsUnbound)
             {
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, row, value, false));
@@ -206,7 +211,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (property == null) return;
                 property.SetValue(row, value ?? DBNull.Value);
             }
-            if (rowHandle == FocusedRowHandle) _rowModified = true;
+            if (focused) _rowModified = true;
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             InvalidateRows();
         }
@@ -311,7 +316,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             editor.Bounds = bounds;
             _activeEditor = editor;
             _editingColumn = column;
-            _editingHandle = rowHandle;
+            _editingRow = GetRow(rowHandle);
             editor.KeyDown += Editor_KeyDown;
             GridControl.Controls.Add(editor);
             editor.BringToFront();
@@ -331,8 +336,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 SystemSounds();
                 return false;
             }
-            object current = GetRowCellValue(_editingHandle, _editingColumn);
-            if (!SameValue(value, current)) SetRowCellValue(_editingHandle, _editingColumn, value);
+            // The row may have moved since the editor opened; the value goes to the row it was opened on.
+            int rowHandle = FindHandle(_editingRow);
+            if (rowHandle < 0) return false;
+            object current = GetRowCellValue(rowHandle, _editingColumn);
+            if (!SameValue(value, current)) SetRowCellValue(rowHandle, _editingColumn, value);
             return true;
         }
 
@@ -370,20 +378,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool UpdateCurrentRow()
         {
             CloseEditor();
-            return CommitRow(FocusedRowHandle);
+            return CommitRow(GetRow(FocusedRowHandle));
         }
 
-        private bool CommitRow(int rowHandle)
+        private bool CommitRow(object row)
         {
-            EnsureRows();
-            if (rowHandle < 0 || rowHandle >= _rows.Count) return true;
-            object row = _list[_rows[rowHandle]];
-            if (!_rowModified && row != _newRow) return true;
+            if (row == null || (!_rowModified && row != _newRow)) return true;
+            int rowHandle = FindHandle(row);
             _columnErrors.Clear();
             ValidateRowEventArgs validate = new ValidateRowEventArgs(rowHandle, row);
             ValidateRow?.Invoke(this, validate);
             if (!validate.Valid)
             {
+                List<string> errors = new List<string>(_columnErrors.Values);
+                if (!string.IsNullOrEmpty(validate.ErrorText)) errors.Insert(0, validate.ErrorText);
+                _rowError = errors.Count > 0 ? string.Join(Environment.NewLine, errors) : "The row is not valid.";
                 InvalidateRows();
                 return false;
             }
@@ -393,13 +402,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 _newRow = null;
                 if (editable != null) editable.EndEdit();
-                DataChanged();
+                RowsChanged();
             }
             else
             {
                 DataRowView rowView = row as DataRowView;
                 if (rowView != null && rowView.IsEdit) rowView.EndEdit();
-                if (SortInfo.Count > 0) DataChanged();
+                if (SortInfo.Count > 0) RowsChanged();
             }
             InvalidateRows();
             return true;
@@ -428,7 +437,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _rowModified = false;
             _columnErrors.Clear();
             if (row != null) row.CancelEdit();
-            DataChanged();
+            RowsChanged();
         }
 
         private bool CanEdit(GridColumn column)
@@ -534,7 +543,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.CellFormatting += Grid_CellFormatting;
             _grid.CellErrorTextNeeded += Grid_CellErrorTextNeeded;
             _grid.CurrentCellChanged += Grid_CurrentCellChanged;
-            _grid.RowValidating += Grid_RowValidating;
             _grid.CellMouseClick += Grid_CellMouseClick;
             _grid.CellMouseDoubleClick += Grid_CellMouseDoubleClick;
             _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
@@ -619,8 +627,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 InvalidateRows();
                 return;
             }
+            RowsChanged();
+        }
+
+        /// <summary>The rows changed: the grid follows now, or after the DataGridView event that is running.</summary>
+        private void RowsChanged()
+        {
             _rowsDirty = true;
-            if (_grid == null) return;
+            if (_grid == null || IsInitializing || GridControl.IsInitializing) return;
             if (_inGridEvent > 0)
             {
                 if (!_syncPosted && GridControl.IsHandleCreated)
@@ -781,6 +795,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void SyncRows()
         {
             if (_grid == null) return;
+            if (_layoutDirty)
+            {
+                LayoutChanged();
+                return;
+            }
             EnsureRows();
             int total = _grid.ColumnCount == 0 ? 0 : _rows.Count + (HasNewItemRow ? 1 : 0);
             int focus = FindHandle(_focusedRowObject);
@@ -823,6 +842,49 @@ namespace DevExpress.XtraGrid.Views.Grid
             catch (InvalidOperationException) { }
         }
 
+        /// <summary>Leaving a row closes its editor and commits the row; when ValidateRow refuses, the focus goes back to it.</summary>
+        private bool LeaveRow(object row)
+        {
+            if (_activeEditor != null)
+            {
+                PostEditor();
+                HideEditor();
+            }
+            if (FindHandle(row) < 0 || CommitRow(row)) return true;
+            if (MessageBox.Show(GridControl.FindForm(), _rowError + Environment.NewLine + Environment.NewLine + "Do you want to correct the value?",
+                "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
+            {
+                // No drops the row's changes: a new row goes, an edited row gets back the values it had.
+                if (row == _newRow) CancelNewRow();
+                else if (_rowSnapshot != null && row is DataRowView)
+                {
+                    try { ((DataRowView)row).Row.ItemArray = _rowSnapshot; }
+                    catch (Exception) { }
+                }
+                _rowModified = false;
+                _columnErrors.Clear();
+                return true;
+            }
+            _revertPending = true;
+            _suppressFocus++;
+            try
+            {
+                int back = FindHandle(row);
+                int column = _grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex;
+                if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => { SetCurrentCell(column, FindHandle(row)); _revertPending = false; InvalidateRows(); }));
+                else
+                {
+                    SetCurrentCell(column, back);
+                    _revertPending = false;
+                }
+            }
+            finally
+            {
+                _suppressFocus--;
+            }
+            return false;
+        }
+
         internal void BeginGridReset()
         {
             _suppressFocus++;
@@ -848,6 +910,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int handle = FocusedRowHandle;
             object row = GetRow(handle);
             if (handle == _lastFocusedHandle && row == _focusedRowObject) return;
+            if (row != _focusedRowObject && _focusedRowObject != null && !LeaveRow(_focusedRowObject)) return;
             int previous = _lastFocusedHandle;
             _lastFocusedHandle = handle;
             _focusedRowObject = row;
@@ -1118,28 +1181,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             finally { _inGridEvent--; }
         }
 
-        private void Grid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            if (_suppressFocus > 0) return;
-            _inGridEvent++;
-            try
-            {
-                if (_activeEditor != null && !PostEditor()) e.Cancel = true;
-                else
-                {
-                    if (_activeEditor != null) HideEditor();
-                    if (!CommitRow(e.RowIndex)) e.Cancel = true;
-                }
-            }
-            finally
-            {
-                _inGridEvent--;
-            }
-        }
-
         private void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0 || e.Button != MouseButtons.Left) return;
+            if (e.RowIndex < 0 || e.Button != MouseButtons.Left || _revertPending) return;
             EnsureRows();
             GridColumn column = e.ColumnIndex >= 0 ? _grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
             bool dataRow = e.RowIndex < _rows.Count;
