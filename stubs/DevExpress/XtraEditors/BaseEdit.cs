@@ -21,11 +21,26 @@ namespace DevExpress.XtraEditors
         {
             PropertiesCore = properties;
             properties.OwnerEdit = this;
-            properties.PropertiesChanged += delegate { OnPropertiesChanged(); };
+            properties.PropertiesChanged += Properties_PropertiesChanged;
             SetStyle(ControlStyles.Selectable, true);
         }
 
         protected RepositoryItem PropertiesCore { get; }
+
+        private void Properties_PropertiesChanged(object sender, EventArgs e)
+        {
+            OnPropertiesChanged();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                PropertiesCore.PropertiesChanged -= Properties_PropertiesChanged;
+                if (PropertiesCore.OwnerEdit == this) PropertiesCore.OwnerEdit = null;
+            }
+            base.Dispose(disposing);
+        }
 
         public RepositoryItem Properties
         {

@@ -23,12 +23,10 @@ namespace DevExpress.XtraEditors
         protected internal ButtonEdit(RepositoryItemButtonEdit properties) : base(properties)
         {
             Controls.Add(_buttonPanel);
-            properties.Buttons.CollectionChanged += delegate { CreateButtons(); };
             TextBox.MouseDown += delegate(object sender, MouseEventArgs e)
             {
                 if (e.Button == MouseButtons.Left && !IsTextEditable && !Properties.ReadOnly) OnTextAreaClick();
             };
-            CreateButtons();
         }
 
         public new RepositoryItemButtonEdit Properties
@@ -59,6 +57,12 @@ namespace DevExpress.XtraEditors
         /// <summary>Clicking the text of an editor that takes no typing.</summary>
         protected virtual void OnTextAreaClick()
         {
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            CreateButtons();
+            base.OnPropertiesChanged();
         }
 
         protected void CreateButtons()

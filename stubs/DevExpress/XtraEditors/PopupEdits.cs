@@ -41,13 +41,18 @@ namespace DevExpress.XtraEditors
             Commit();
             Control content = CreatePopupContent();
             if (content == null) return;
-            _dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+            ToolStripDropDown dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             ToolStripControlHost host = new ToolStripControlHost(content) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = content.Size };
-            _dropDown.Items.Add(host);
-            _dropDown.Closed += delegate(object sender, ToolStripDropDownClosedEventArgs e)
+            dropDown.Items.Add(host);
+            dropDown.Closed += delegate(object sender, ToolStripDropDownClosedEventArgs e)
             {
+                // Disposed here, on this thread: left to the finalizer, the host's disposal fails under Mono.
+                if (IsHandleCreated) BeginInvoke((MethodInvoker)dropDown.Dispose);
+                else dropDown.Dispose();
+                if (_dropDown == dropDown) _dropDown = null;
                 if (e.CloseReason != ToolStripDropDownCloseReason.ItemClicked) RaiseCloseUp(EditValue, false);
             };
+            _dropDown = dropDown;
             _dropDown.Show(this, new Point(0, Height));
             content.Focus();
             Popup?.Invoke(this, EventArgs.Empty);
@@ -58,10 +63,20 @@ namespace DevExpress.XtraEditors
             if (IsPopupOpen) _dropDown.Close(ToolStripDropDownCloseReason.CloseCalled);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _dropDown != null)
+            {
+                _dropDown.Dispose();
+                _dropDown = null;
+            }
+            base.Dispose(disposing);
+        }
+
         /// <summary>Takes a value picked in the drop-down: raises CloseUp, which may change or refuse it.</summary>
         protected void AcceptPopupValue(object value)
         {
-            if (_dropDown != null) _dropDown.Close(ToolStripDropDownCloseReason.ItemClicked);
+            if (IsPopupOpen) _dropDown.Close(ToolStripDropDownCloseReason.ItemClicked);
             CloseUpEventArgs e = RaiseCloseUp(value, true);
             if (e.AcceptValue) EditValue = e.Value;
             TextBox.Focus();
@@ -127,7 +142,6 @@ namespace DevExpress.XtraEditors
 
         protected internal ComboBoxEdit(RepositoryItemComboBox properties) : base(properties)
         {
-            properties.Items.CollectionChanged += delegate { CheckIndexChanged(); };
             TextBox.KeyUp += TextBox_KeyUp;
         }
 
@@ -162,6 +176,12 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            CheckIndexChanged();
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
             CheckIndexChanged();
         }
 

@@ -184,6 +184,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemComboBox()
         {
             _items = CreateItems();
+            _items.CollectionChanged += delegate { OnPropertiesChanged(); };
         }
 
         public ComboBoxItemCollection Items
