@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 
