@@ -27,6 +27,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         private IBindingList _bindingList;
         private PropertyDescriptorCollection _properties;
         private readonly List<int> _rows = new List<int>();
+        private readonly List<int> _display = new List<int>();
+        private readonly List<int> _groupFirst = new List<int>();
+        private int _groupCount;
         private bool _rowsDirty = true;
         private bool _layoutDirty = true;
         private bool _syncPosted;
@@ -73,8 +76,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int ColumnPanelRowHeight { get; set; } = -1;
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
 
-        /// <summary>Grouping is shown as sorting: the first GroupCount sort keys order the rows.</summary>
-        public int GroupCount { get; set; }
+        /// <summary>The first GroupCount sort columns group the rows: a group row heads each run of equal values.</summary>
+        public int GroupCount
+        {
+            get { return _groupCount; }
+            set { _groupCount = Math.Max(0, value); LayoutChanged(); }
+        }
 
         public override object DataSource { get { return _list; } }
 
@@ -99,14 +106,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             get
             {
                 if (_grid == null || _grid.CurrentCell == null) return GridControl.InvalidRowHandle;
-                return _grid.CurrentCell.RowIndex;
+                return HandleAt(_grid.CurrentCell.RowIndex);
             }
             set
             {
-                if (_grid == null || value < 0 || value >= _grid.RowCount || _grid.ColumnCount == 0) return;
+                if (_grid == null || _grid.ColumnCount == 0) return;
+                int gridRow = GridRowOf(value);
+                if (gridRow < 0 || gridRow >= _grid.RowCount) return;
                 CloseEditor();
                 int column = _grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex;
-                SetCurrentCell(column, value);
+                SetCurrentCell(column, gridRow);
             }
         }
 
@@ -224,6 +233,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The value of the first grouping (sort) column in the row.</summary>
         public object GetGroupRowValue(int rowHandle)
         {
+            EnsureRows();
+            int group = -rowHandle - 1;
+            if (rowHandle < 0 && group < _groupFirst.Count) rowHandle = _groupFirst[group];
             return SortInfo.Count == 0 ? null : GetRowCellValue(rowHandle, SortInfo[0].Column);
         }
 
@@ -233,7 +245,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             EnsureRows();
             List<int> handles = new List<int>();
             foreach (DataGridViewRow row in _grid.SelectedRows)
-                if (row.Index < _rows.Count) handles.Add(row.Index);
+            {
+                int handle = HandleAt(row.Index);
+                if (handle >= 0 && handle < _rows.Count) handles.Add(handle);
+            }
             if (handles.Count == 0 && FocusedRowHandle >= 0 && FocusedRowHandle < _rows.Count) handles.Add(FocusedRowHandle);
             handles.Sort();
             return handles.ToArray();
@@ -284,7 +299,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_grid == null) return DataGridViewHitTestType.None;
             Point local = new Point(point.X - _grid.Left, point.Y - _grid.Top);
             DataGridView.HitTestInfo info = _grid.HitTest(local.X, local.Y);
-            if (info.RowIndex >= 0) rowHandle = info.RowIndex;
+            if (info.RowIndex >= 0) rowHandle = HandleAt(info.RowIndex);
             if (info.ColumnIndex >= 0) column = _grid.Columns[info.ColumnIndex].Tag as GridColumn;
             return info.Type;
         }
@@ -298,9 +313,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             CloseEditor();
             if (_grid == null || _grid.CurrentCell == null) return;
-            int rowHandle = _grid.CurrentCell.RowIndex;
+            int rowHandle = HandleAt(_grid.CurrentCell.RowIndex);
             GridColumn column = FocusedColumn;
-            if (!CanEdit(column)) return;
+            if (rowHandle < 0 || !CanEdit(column)) return;
             CancelEventArgs showing = new CancelEventArgs();
             ShowingEditor?.Invoke(this, showing);
             if (showing.Cancel) return;
@@ -423,7 +438,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _rowsDirty = true;
             SyncRows();
             int rowHandle = _rows.Count - 1;
-            SetCurrentCell(_grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex, rowHandle);
+            SetCurrentCell(_grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex, GridRowOf(rowHandle));
             _rowModified = true;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
             InvalidateRows();
@@ -463,9 +478,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case Keys.Down:
                     if (!GridEditors.UsesArrowKeys(_activeEditor))
                     {
-                        int target = FocusedRowHandle + (e.KeyCode == Keys.Up ? -1 : 1);
+                        int target = _grid.CurrentCell.RowIndex + (e.KeyCode == Keys.Up ? -1 : 1);
                         CloseEditor();
-                        if (target >= 0 && target < _grid.RowCount) FocusedRowHandle = target;
+                        if (target >= 0 && target < _grid.RowCount) SetCurrentCell(_grid.CurrentCell.ColumnIndex, target);
                         e.Handled = true;
                     }
                     break;
@@ -547,6 +562,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.CellMouseDoubleClick += Grid_CellMouseDoubleClick;
             _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
             _grid.Scroll += Grid_Scroll;
+            _grid.RowPostPaint += Grid_RowPostPaint;
             _grid.ColumnWidthChanged += (s, e) => GridControl.Footer.Invalidate();
             DataSourceChanged();
         }
@@ -586,6 +602,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_grid == null || IsInitializing || GridControl.IsInitializing) return;
             BuildColumns();
             SyncRows();
+            if (GroupCount > 0) EndGrouping?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Rows, their order or their filter changed.</summary>
@@ -602,7 +619,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_grid != null && !_layoutDirty)
                 foreach (DataGridViewColumn column in _grid.Columns)
                     column.HeaderCell.SortGlyphDirection = SortGlyph(column.Tag as GridColumn);
-            DataChanged();
+            if (GroupCount > 0) LayoutChanged();
+            else DataChanged();
         }
 
         internal int NextVisibleIndex()
@@ -713,7 +731,62 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _rows.Add(i);
             }
             if (SortInfo.Count > 0) SortRows();
-            if (newRowIndex >= 0) _rows.Add(newRowIndex);
+            BuildDisplay();
+            if (newRowIndex >= 0)
+            {
+                _rows.Add(newRowIndex);
+                _display.Add(_rows.Count - 1);
+            }
+        }
+
+        /// <summary>The rows in screen order: each data row by its handle, and with grouping a group row (-1, -2 ...) before each group.</summary>
+        private void BuildDisplay()
+        {
+            _display.Clear();
+            _groupFirst.Clear();
+            List<GridColumn> groupColumns = GroupColumns();
+            object[] previous = null;
+            for (int handle = 0; handle < _rows.Count; handle++)
+            {
+                if (groupColumns.Count > 0)
+                {
+                    object[] key = new object[groupColumns.Count];
+                    for (int k = 0; k < key.Length; k++) key[k] = GetListValue(_rows[handle], groupColumns[k]);
+                    bool same = previous != null;
+                    for (int k = 0; same && k < key.Length; k++) same = CompareValues(previous[k], key[k]) == 0;
+                    if (!same)
+                    {
+                        _groupFirst.Add(handle);
+                        _display.Add(-_groupFirst.Count);
+                        previous = key;
+                    }
+                }
+                _display.Add(handle);
+            }
+        }
+
+        private List<GridColumn> GroupColumns()
+        {
+            List<GridColumn> columns = new List<GridColumn>();
+            for (int i = 0; i < GroupCount && i < SortInfo.Count; i++) columns.Add(SortInfo[i].Column);
+            return columns;
+        }
+
+        /// <summary>The row handle shown in a row of the DataGridView; past the rows, the new-item row.</summary>
+        private int HandleAt(int gridRow)
+        {
+            EnsureRows();
+            if (gridRow < 0) return GridControl.InvalidRowHandle;
+            return gridRow < _display.Count ? _display[gridRow] : _rows.Count;
+        }
+
+        /// <summary>The row of the DataGridView that shows a row handle, or -1.</summary>
+        private int GridRowOf(int rowHandle)
+        {
+            EnsureRows();
+            if (rowHandle == GridControl.InvalidRowHandle || rowHandle > _rows.Count) return -1;
+            if (rowHandle == _rows.Count) return HasNewItemRow ? _display.Count : -1;
+            return _groupFirst.Count == 0 ? rowHandle : _display.IndexOf(rowHandle);
         }
 
         private HashSet<DataRow> FilteredRows()
@@ -788,7 +861,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private bool IsNewItemRow(int rowHandle)
         {
-            return HasNewItemRow && rowHandle == _rows.Count;
+            return HasNewItemRow && rowHandle == _rows.Count && rowHandle >= 0;
         }
 
         /// <summary>Brings the DataGridView's row count in line with the rows, keeping the focus on the same data row.</summary>
@@ -801,9 +874,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             }
             EnsureRows();
-            int total = _grid.ColumnCount == 0 ? 0 : _rows.Count + (HasNewItemRow ? 1 : 0);
-            int focus = FindHandle(_focusedRowObject);
-            if (focus < 0) focus = Math.Min(Math.Max(0, _lastFocusedHandle), total - 1);
+            int total = _grid.ColumnCount == 0 ? 0 : _display.Count + (HasNewItemRow ? 1 : 0);
+            int focus = GridRowOf(FindHandle(_focusedRowObject));
+            if (focus < 0) focus = Math.Min(Math.Max(0, GridRowOf(_lastFocusedHandle)), total - 1);
             _suppressFocus++;
             _inGridEvent++;
             try
@@ -869,9 +942,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             _suppressFocus++;
             try
             {
-                int back = FindHandle(row);
+                int back = GridRowOf(FindHandle(row));
                 int column = _grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex;
-                if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => { SetCurrentCell(column, FindHandle(row)); _revertPending = false; InvalidateRows(); }));
+                if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => { SetCurrentCell(column, GridRowOf(FindHandle(row))); _revertPending = false; InvalidateRows(); }));
                 else
                 {
                     SetCurrentCell(column, back);
@@ -894,7 +967,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             try
             {
-                int focus = FindHandle(_focusedRowObject);
+                int focus = GridRowOf(FindHandle(_focusedRowObject));
                 if (focus >= 0 && _grid.CurrentCell != null && _grid.CurrentCell.RowIndex != focus) SetCurrentCell(_grid.CurrentCell.ColumnIndex, focus);
             }
             finally
@@ -939,7 +1012,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The columns the grid shows, in order; a banded view orders them by band.</summary>
-        internal virtual List<GridColumn> DisplayColumns() { return OrderedVisibleColumns(); }
+        internal virtual List<GridColumn> DisplayColumns()
+        {
+            List<GridColumn> columns = OrderedVisibleColumns();
+            foreach (GridColumn grouped in GroupColumns()) columns.Remove(grouped);
+            return columns;
+        }
 
         /// <summary>The header caption of a shown column.</summary>
         internal virtual string HeaderCaption(GridColumn column) { return column.DisplayCaption; }
@@ -965,6 +1043,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridColumn.Width = Math.Max(column.Width, 10);
                     gridColumn.FillWeight = Math.Max(column.Width, 10);
                     gridColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    gridColumn.ReadOnly = true;
                     gridColumn.HeaderCell.Style.Alignment = Alignment(column.AppearanceHeader, DataGridViewContentAlignment.MiddleLeft);
                     gridColumn.DefaultCellStyle.Alignment = Alignment(column.AppearanceCell, DefaultAlignment(column));
                     _grid.Columns.Add(gridColumn);
@@ -1002,14 +1081,19 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private static DataGridViewContentAlignment Alignment(AppearanceObject appearance, DataGridViewContentAlignment fallback)
         {
-            if (appearance == null || !appearance.Options.UseTextOptions) return fallback;
-            switch (appearance.TextOptions.HAlignment)
+            if (appearance == null || !appearance.Options.UseTextOptions || appearance.TextOptions.HAlignment == HorzAlignment.Default) return fallback;
+            return Alignment(appearance.TextOptions.HAlignment);
+        }
+
+        private static DataGridViewContentAlignment Alignment(HorzAlignment alignment)
+        {
+            switch (alignment)
             {
                 case HorzAlignment.Center: return DataGridViewContentAlignment.MiddleCenter;
                 case HorzAlignment.Far: return DataGridViewContentAlignment.MiddleRight;
                 case HorzAlignment.Near: return DataGridViewContentAlignment.MiddleLeft;
             }
-            return fallback;
+            return DataGridViewContentAlignment.MiddleLeft;
         }
 
         private SortOrder SortGlyph(GridColumn column)
@@ -1090,6 +1174,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 style.SelectionForeColor = appearance.ForeColor;
             }
             if (appearance.Font != null) style.Font = appearance.Font;
+            if (appearance.TextOptions.HAlignment != HorzAlignment.Default) style.Alignment = Alignment(appearance.TextOptions.HAlignment);
         }
 
         /// <summary>Paints the footer: each column's summary of the shown rows, under the column.</summary>
@@ -1100,17 +1185,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (DataGridViewColumn gridColumn in _grid.Columns)
             {
                 GridColumn column = gridColumn.Tag as GridColumn;
-                if (column == null || column.SummaryItem.SummaryType == SummaryItemType.None || column.SummaryItem.SummaryType == SummaryItemType.Custom) continue;
+                if (column == null || column.SummaryItem.SummaryType == SummaryItemType.None) continue;
                 Rectangle cell = _grid.GetColumnDisplayRectangle(gridColumn.Index, false);
                 if (cell.Width <= 0) continue;
-                object total = Summary(column);
+                object total = column.SummaryItem.SummaryType == SummaryItemType.Custom ? null : Summary(column);
                 string format = string.IsNullOrEmpty(column.SummaryItem.DisplayFormat) ? "{0}" : column.SummaryItem.DisplayFormat;
                 string text;
                 try { text = string.Format(CultureInfo.CurrentCulture, format, total); }
                 catch (FormatException) { text = Convert.ToString(total, CultureInfo.CurrentCulture); }
                 Rectangle area = new Rectangle(cell.Left + _grid.Left, bounds.Top + 2, cell.Width - 2, bounds.Height - 4);
                 TextRenderer.DrawText(graphics, text, _grid.Font, area, SystemColors.ControlText,
-                    TextFormatFlags.Right | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                    (total == null ? TextFormatFlags.Left : TextFormatFlags.Right) | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
         }
 
@@ -1147,7 +1232,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            object value = GetRowCellValue(e.RowIndex, column);
+            object value = GetRowCellValue(HandleAt(e.RowIndex), column);
             e.Value = _grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn ? (object)GridEditors.IsChecked(value) : value;
         }
 
@@ -1156,20 +1241,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             GridColumn column = _grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column == null) return;
-            EnsureRows();
-            if (e.RowIndex >= _rows.Count) return;
+            int rowHandle = HandleAt(e.RowIndex);
+            if (rowHandle < 0 || rowHandle >= _rows.Count) return;
             if (!(_grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
             {
-                e.Value = GetDisplayText(e.RowIndex, column, e.Value);
+                e.Value = GetDisplayText(rowHandle, column, e.Value);
                 e.FormattingApplied = true;
             }
-            ApplyStyle(e.RowIndex, column, e.CellStyle);
+            ApplyStyle(rowHandle, column, e.CellStyle);
         }
 
         private void Grid_CellErrorTextNeeded(object sender, DataGridViewCellErrorTextNeededEventArgs e)
         {
             string text;
-            if (e.RowIndex >= 0 && e.RowIndex == FocusedRowHandle && e.ColumnIndex >= 0
+            if (e.RowIndex >= 0 && HandleAt(e.RowIndex) == FocusedRowHandle && e.ColumnIndex >= 0
                 && _columnErrors.TryGetValue(_grid.Columns[e.ColumnIndex].Tag as GridColumn ?? new GridColumn(), out text))
                 e.ErrorText = text;
         }
@@ -1184,31 +1269,32 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex < 0 || e.Button != MouseButtons.Left || _revertPending) return;
-            EnsureRows();
+            int rowHandle = HandleAt(e.RowIndex);
             GridColumn column = e.ColumnIndex >= 0 ? _grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
-            bool dataRow = e.RowIndex < _rows.Count;
-            if (dataRow)
+            bool dataRow = rowHandle >= 0 && rowHandle < _rows.Count;
+            if (rowHandle < _rows.Count)
             {
-                RowClickEventArgs rowClick = new RowClickEventArgs(e.RowIndex, e.Clicks, e.Location);
+                RowClickEventArgs rowClick = new RowClickEventArgs(rowHandle, e.Clicks, e.Location);
                 RowClick?.Invoke(this, rowClick);
                 if (rowClick.Handled) return;
             }
             if (column == null) return;
             if (dataRow)
             {
-                RowCellClickEventArgs cellClick = new RowCellClickEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column), e.Clicks);
+                RowCellClickEventArgs cellClick = new RowCellClickEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column), e.Clicks);
                 RowCellClick?.Invoke(this, cellClick);
                 if (cellClick.Handled) return;
             }
-            if (!CanEdit(column) || _grid.CurrentCell == null || _grid.CurrentCell.RowIndex != e.RowIndex) return;
+            if (rowHandle < 0 || !CanEdit(column) || _grid.CurrentCell == null || _grid.CurrentCell.RowIndex != e.RowIndex) return;
             if (IsCheckColumn(column)) ToggleCheck();
             else ShowEditor();
         }
 
         private void Grid_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0 || e.RowIndex >= RowCount || e.Button != MouseButtons.Left) return;
-            RowClick?.Invoke(this, new RowClickEventArgs(e.RowIndex, 2, e.Location));
+            int rowHandle = HandleAt(e.RowIndex);
+            if (e.RowIndex < 0 || rowHandle >= _rows.Count || e.Button != MouseButtons.Left) return;
+            RowClick?.Invoke(this, new RowClickEventArgs(rowHandle, 2, e.Location));
         }
 
         private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -1221,6 +1307,38 @@ namespace DevExpress.XtraGrid.Views.Grid
             SortInfo.ClearAndAddRange(new[] { new GridColumnSortInfo(column, order) });
         }
 
+        /// <summary>Paints a group row across the row: CustomDrawGroupRow first, else the group column's caption and value.</summary>
+        private void Grid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            int rowHandle = HandleAt(e.RowIndex);
+            if (rowHandle >= 0) return;
+            Rectangle bounds = e.RowBounds;
+            if (_grid.RowHeadersVisible)
+            {
+                bounds.X += _grid.RowHeadersWidth;
+                bounds.Width -= _grid.RowHeadersWidth;
+            }
+            bounds.Height -= 1;
+            AppearanceObject appearance = new AppearanceObject();
+            appearance.BackColor = SystemColors.Control;
+            appearance.ForeColor = SystemColors.ControlText;
+            RowObjectCustomDrawEventArgs draw = new RowObjectCustomDrawEventArgs(rowHandle, new GridGroupRowInfo(bounds), e.Graphics, bounds, appearance);
+            try
+            {
+                CustomDrawGroupRow?.Invoke(this, draw);
+                if (draw.Handled) return;
+                using (Brush back = new SolidBrush(appearance.BackColor)) e.Graphics.FillRectangle(back, bounds);
+                GridColumn column = SortInfo[0].Column;
+                string text = column.DisplayCaption + ": " + GetDisplayText(rowHandle, column, GetGroupRowValue(rowHandle));
+                TextRenderer.DrawText(e.Graphics, text, _grid.Font, new Rectangle(bounds.X + 4, bounds.Y, bounds.Width - 4, bounds.Height),
+                    appearance.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+            finally
+            {
+                draw.Cache.Dispose();
+            }
+        }
+
         private void Grid_Scroll(object sender, ScrollEventArgs e)
         {
             CloseEditor();
@@ -1230,7 +1348,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void FocusRowAt(Point location)
         {
             DataGridView.HitTestInfo info = _grid.HitTest(location.X, location.Y);
-            if (info.RowIndex >= 0 && info.RowIndex != FocusedRowHandle) FocusedRowHandle = info.RowIndex;
+            if (info.RowIndex >= 0 && HandleAt(info.RowIndex) != FocusedRowHandle) FocusedRowHandle = HandleAt(info.RowIndex);
         }
 
         internal void RaisePopupMenuShowing(Point location)
