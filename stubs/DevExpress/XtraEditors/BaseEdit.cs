@@ -145,7 +145,7 @@ namespace DevExpress.XtraEditors
             Rectangle bounds = DisplayRectangle;
             foreach (Control control in Controls)
             {
-                if (control != inner && control.Visible && control.Dock == DockStyle.Right) bounds.Width -= control.Width;
+                if (control != inner && control.Dock == DockStyle.Right) bounds.Width -= control.Width;
             }
             inner.Bounds = bounds;
         }

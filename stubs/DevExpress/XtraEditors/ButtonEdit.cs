@@ -86,6 +86,7 @@ namespace DevExpress.XtraEditors
                 width += button.Width;
             }
             _buttonPanel.Width = width;
+            PerformLayout();
         }
 
         protected virtual void OnButtonClick(EditorButton button)
