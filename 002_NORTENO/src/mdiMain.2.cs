@@ -10,26 +10,10 @@ using System.Globalization;
 
 using NORTENO.MenuManager;
 using NORTENO.Classes;
-using NORTENO.Classes.Base;
 using NORTENO.Dialogs;
-using NORTENO.Dialogs.Administration;
-using NORTENO.Dialogs.Customers;
-using NORTENO.Dialogs.Lookup;
-using NORTENO.Dialogs.Miscellaneous;
-using NORTENO.Dialogs.Products;
-using NORTENO.UserControls.Administration;
-using NORTENO.UserControls.Analysis;
 using NORTENO.UserControls.Base;
-using NORTENO.NortenoDDL.NORTENOTableAdapters;
-using NORTENO.UserControls.Customers;
-using NORTENO.UserControls.Esteticians;
-using NORTENO.UserControls.Icons.ToolStrip.MenuMain;
-using NORTENO.UserControls.MiniCalendars;
-using NORTENO.UserControls.Products;
-using NORTENO.NortenoDDL;
 using DevExpress.XtraSplashScreen;
 using System.Management;
-using NORTENO.UserControls.Base.GoogleCalendar;
 using DevExpress.XtraPrinting;
 
 namespace NORTENO

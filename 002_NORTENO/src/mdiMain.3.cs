@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using NORTENO.Classes;
-using NORTENO.Controls;
 using System.Diagnostics;
 using VELDERIA.Classes;
 using VELDERIA.DataSets;

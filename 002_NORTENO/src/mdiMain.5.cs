@@ -26,11 +26,8 @@ using LorleRen.Tools;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
-using VELDERIA.DataSets.dsCustomerTableAdapters;
-using NORTENO.Customer;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
-using NORTENO.Forms.Base.Auction;
 
 namespace NORTENO {
   /// <summary>

@@ -8,30 +8,12 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using NORTENO.UserControls;
 using NORTENO.MenuManager;
-using NORTENO.Reporting;
 using DevExpress.XtraPrinting;
 
 using VELDERIA.DataSets;
 
 using VELDERIA.DataSets.dsProductTableAdapters;
-using NORTENO.Utility;
-using NORTENO.Forms.Administration;
 
-using NORTENO.Forms.Build_Business;
-using NORTENO.Forms.BusinessTracking;
-using NORTENO.Forms.Charts_Graphs;
-using NORTENO.Forms.DetailForms;
-using NORTENO.Forms.FindForms;
-using NORTENO.Forms.Miscellaneous;
-using NORTENO.Forms.Miscellaneous.PrintForms;
-using NORTENO.Forms.ProductHistory;
-using NORTENO.Forms.Products;
-using NORTENO.Forms.Reader;
-using NORTENO.Forms.SalesEvents;
-using NORTENO.Forms.Tickler;
-using NORTENO.Forms.Tools;
-using NORTENO.Forms.Unit;
-using NORTENOVer11.frmProductUpdater;
 using LorleRen;
 using LorleRen.Tools;
 

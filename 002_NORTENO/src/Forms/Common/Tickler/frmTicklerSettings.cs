@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
 using NORTENO.Properties;
 using NORTENO.Classes;
+using NORTENO.Dialogs;
 using VELDERIA.Classes;
 
 namespace NORTENO.Forms.Common.Tickler
