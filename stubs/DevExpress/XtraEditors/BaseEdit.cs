@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
     {
         private object _editValue;
         private bool _updating;
+        private bool _entered;
 
         public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
@@ -148,6 +149,21 @@ namespace DevExpress.XtraEditors
                 if (control != inner && control.Dock == DockStyle.Right) bounds.Width -= control.Width;
             }
             inner.Bounds = bounds;
+        }
+
+        /// <summary>Enter and Leave once per visit, though focus passes on to the inner control.</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (_entered) return;
+            _entered = true;
+            base.OnEnter(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!_entered) return;
+            _entered = false;
+            base.OnLeave(e);
         }
 
         protected override void OnGotFocus(EventArgs e)
