@@ -20,6 +20,17 @@ namespace NortenoDDL
         }
 
         /// <summary>
+        /// The cascade options of a relation by its kind: rows on the many side of a one-to-many
+        /// relation (products of a category) outlive their parent; the other relations carry
+        /// updates and deletes of the parent to its rows.
+        /// </summary>
+        public struct ForeignKeyRelation
+        {
+            public const int OneToMany = 0;
+            public const int ManyToMany = CascadeOptions.Update | CascadeOptions.Delete;
+        }
+
+        /// <summary>
         /// Every primary key is created under this one name, and the existence check in
         /// CreatePrimaryKey looks only for this name.
         /// </summary>
@@ -134,6 +145,11 @@ namespace NortenoDDL
             return false;
         }
         
+        public void CreatePrimaryKey(List<string> ddls, string tablename, string field1)
+        {
+            CreatePrimaryKey(ddls, tablename, field1, string.Empty, string.Empty);
+        }
+
         /// <summary>
         /// Pass an empty string for field2 to get a one-column key; null would throw on the Length
         /// check.
@@ -167,6 +183,11 @@ namespace NortenoDDL
                 sql += string.Format(",[{0}]", field3);
             sql += ")";
             ddls.Add(sql);
+        }
+
+        public void CreateIndex(List<string> ddls, string tablename, string indexname, string field1)
+        {
+            CreateIndex(ddls, tablename, indexname, field1, string.Empty);
         }
 
         /// <summary>
@@ -217,9 +238,9 @@ namespace NortenoDDL
 
         /// <summary>
         /// Engine Type 5 makes a Jet 4.0 file; the catalog used here is separate from the one this
-        /// helper holds.
+        /// helper holds, so it is called before any helper exists for the new file.
         /// </summary>
-        public void CreateBlankDatabase(string pFilePath)
+        public static void CreateBlankDatabase(string pFilePath)
         {
             ADOX.CatalogClass catalog = new ADOX.CatalogClass();
             catalog.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pFilePath + ";Jet OLEDB:Engine Type=5");

@@ -223,17 +223,7 @@ namespace NortenoDDL
                     {
                         command.ExecuteNonQuery();
                     }
-                    AddInvoiceDiscountType(1, "(none)", conn, transaction);
-                    AddInvoiceDiscountType(2, "Standard Discount", conn, transaction);
-                    // The comparison ignores case, so "Canada" or "canada" in setting 164 also
-                    // gets "Own Use".
-                    if (string.Compare(strCountry, "CANADA", true) == 0)
-                        AddInvoiceDiscountType(3, "Own Use", conn, transaction);
-                    else
-                        AddInvoiceDiscountType(3, "Personal Use", conn, transaction);
-                    AddInvoiceDiscountType(4, "Native Indian", conn, transaction);
-                    AddInvoiceDiscountType(5, "Hostess Credit", conn, transaction);
-                    AddInvoiceDiscountType(6, "Birthday/Anniversary", conn, transaction);
+                    AddInvoiceDiscountTypes(strCountry, conn, transaction);
                 }
 
                 // Seasonal choices are copied into customer_profiles and then dropped from
@@ -285,6 +275,24 @@ namespace NortenoDDL
                 // tagged with the version number.
                 throw new ConvertException("The data file conversion failed.{Version.186}. You should call Harborlight Apps for assistance");
             }
+        }
+
+        /// <summary>
+        /// The six discount types a data file starts with; a new data file gets them too.
+        /// </summary>
+        internal static void AddInvoiceDiscountTypes(string strCountry, OleDbConnection conn, OleDbTransaction transaction)
+        {
+                    AddInvoiceDiscountType(1, "(none)", conn, transaction);
+                    AddInvoiceDiscountType(2, "Standard Discount", conn, transaction);
+                    // The comparison ignores case, so "Canada" or "canada" in setting 164 also
+                    // gets "Own Use".
+                    if (string.Compare(strCountry, "CANADA", true) == 0)
+                        AddInvoiceDiscountType(3, "Own Use", conn, transaction);
+                    else
+                        AddInvoiceDiscountType(3, "Personal Use", conn, transaction);
+                    AddInvoiceDiscountType(4, "Native Indian", conn, transaction);
+                    AddInvoiceDiscountType(5, "Hostess Credit", conn, transaction);
+                    AddInvoiceDiscountType(6, "Birthday/Anniversary", conn, transaction);
         }
 
         /// <summary>

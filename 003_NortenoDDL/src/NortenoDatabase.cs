@@ -295,6 +295,47 @@ namespace NortenoDDL
 		}
 
 		/// <summary>
+		/// Makes a new data file at CurrentVersion: an empty file, then every table, key, index and
+		/// stored query (Verify), then the one info row and the rows the program expects to find.
+		/// </summary>
+		public static void CreateDatabase(string filename)
+		{
+			AdoxHelper.CreateBlankDatabase(filename);
+			Verify(filename);
+
+			using (OleDbConnection conn = new OleDbConnection(string.Format(_connectionstring, filename)))
+			{
+				conn.Open();
+				using (OleDbTransaction transaction = conn.BeginTransaction())
+				{
+					using (OleDbCommand cmd = new OleDbCommand("INSERT INTO [info] ([Version]) VALUES (@Version)", conn, transaction))
+					{
+						cmd.Parameters.AddWithValue("Version", CurrentVersion);
+						cmd.ExecuteNonQuery();
+					}
+
+					Convert186.AddInvoiceDiscountTypes(string.Empty, conn, transaction);
+
+					// The program treats these two expense categories as fixed.
+					foreach (string category in new string[] { "Bank Charges", "Postage" })
+					{
+						using (OleDbCommand cmd = new OleDbCommand("INSERT INTO [expense_category] ([Name], [Description], [IsIncome], [DeductablePct], [ReadOnly]) VALUES (@Name, @Description, @IsIncome, @DeductablePct, @ReadOnly)", conn, transaction))
+						{
+							cmd.Parameters.AddWithValue("Name", category);
+							cmd.Parameters.AddWithValue("Description", category);
+							cmd.Parameters.AddWithValue("IsIncome", false);
+							cmd.Parameters.AddWithValue("DeductablePct", 100.0);
+							cmd.Parameters.AddWithValue("ReadOnly", true);
+							cmd.ExecuteNonQuery();
+						}
+					}
+
+					transaction.Commit();
+				}
+			}
+		}
+
+		/// <summary>
 		/// Every table follows the same pattern. If the table is missing, its CREATE statement from
 		/// the settings file is queued. The primary key and index calls are then made whether or
 		/// not the table existed, so those calls must handle both a new table and an existing one.
@@ -1663,7 +1704,7 @@ namespace NortenoDDL
 				// JRO is reached through late binding by ProgID, so no interop assembly is needed
 				// at build time. Its CompactDatabase method takes a source connection string and a
 				// destination connection string.
-				Type jetEngine = Type.GetTypeFromProgID("JRO.JetEngine");
+				Type jetEngine = Type.GetType("JRO.JetEngine");
 
 				object _jetEngine = Activator.CreateInstance(jetEngine);
 				if (_jetEngine == null)
@@ -1695,7 +1736,8 @@ namespace NortenoDDL
 					throw new ConvertException("JRO.JetEngine.CompactDatabase failed to create a database.");
 
 				// Release COM object
-				Marshal.ReleaseComObject(_jetEngine);
+				if (Marshal.IsComObject(_jetEngine))
+					Marshal.ReleaseComObject(_jetEngine);
 				_jetEngine = null;
 			}
 			else

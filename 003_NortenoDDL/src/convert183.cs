@@ -1,6 +1,4 @@
 using System;
-using Pelravel.Win32.Ado.Windows;
-using Pelravel.Win32.Ado;
 using System.Data.OleDb;
 
 namespace NortenoDDL

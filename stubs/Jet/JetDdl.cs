@@ -111,7 +111,16 @@ namespace System.Data.OleDb
                         throw new InvalidOperationException("Table '" + table + "' already has a primary key.");
                     }
                 }
-                Rebuild(conn, table, items => items.Add(JetSql.Text(constraint)));
+                if (primary >= 0)
+                    Rebuild(conn, table, items => items.Add(JetSql.Text(constraint)));
+                else
+                {
+                    // A relation changes no stored row, so the definition alone changes; as on
+                    // Jet, rows that break it stop it.
+                    Redefine(conn, table, items => items.Add(JetSql.Text(constraint)));
+                    if (Table(conn, "PRAGMA foreign_key_check([" + table + "])").Rows.Count > 0)
+                        throw new InvalidOperationException("Data in table '" + table + "' violates referential integrity rules.");
+                }
                 return;
             }
             if (rest[0].Is("ADD"))
@@ -138,7 +147,7 @@ namespace System.Data.OleDb
             {
                 List<JetToken> item = rest.GetRange(rest[1].Is("COLUMN") ? 2 : 1, rest.Count - (rest[1].Is("COLUMN") ? 2 : 1));
                 string def = Column(item);
-                Rebuild(conn, table, items =>
+                Redefine(conn, table, items =>
                 {
                     int i = items.FindIndex(x => string.Compare(ColumnName(x), item[0].Identifier, true) == 0);
                     if (i < 0) throw new InvalidOperationException("Field '" + item[0].Identifier + "' does not exist.");
@@ -165,19 +174,48 @@ namespace System.Data.OleDb
             return new List<string>(keyed.Values);
         }
 
+        /// <summary>The table's name as stored and the items (columns, constraints) of its definition.</summary>
+        static List<string> Definition(SqliteConnection conn, ref string table)
+        {
+            DataTable found = Table(conn, "SELECT name, sql FROM sqlite_master WHERE type = 'table' AND name = @p1 COLLATE NOCASE", table);
+            if (found.Rows.Count == 0)
+                throw new InvalidOperationException("Cannot find table '" + table + "'.");
+            table = (string)found.Rows[0][0];
+            List<JetToken> t = JetSql.Significant((string)found.Rows[0][1]);
+            int open = t.FindIndex(x => x.Is("("));
+            return JetSql.SplitTopLevel(t, open + 1, JetSql.Closing(t, open)).ConvertAll(JetSql.Text);
+        }
+
+        /// <summary>
+        /// Changes a table's definition where no stored row changes with it (a relation, a column's
+        /// type or default), without moving its rows, which would set off the relations of other
+        /// tables.
+        /// </summary>
+        static void Redefine(SqliteConnection conn, string table, Action<List<string>> change)
+        {
+            List<string> items = Definition(conn, ref table);
+            change(items);
+            long version = Convert.ToInt64(Scalar(conn, "PRAGMA schema_version"));
+            Run(conn, "PRAGMA writable_schema = ON");
+            try
+            {
+                Run(conn, "UPDATE sqlite_master SET sql = @p1 WHERE type = 'table' AND name = @p2",
+                    "CREATE TABLE [" + table + "] (" + string.Join(", ", items) + ")", table);
+                Run(conn, "PRAGMA schema_version = " + (version + 1));
+            }
+            finally
+            {
+                Run(conn, "PRAGMA writable_schema = OFF");
+            }
+        }
+
         /// <summary>
         /// Makes the table again from its own definition changed by change, keeps its rows and
-        /// indexes: SQLite can add neither a constraint nor a key column to a table in place.
+        /// indexes: SQLite can add neither a primary key nor an autonumber column in place.
         /// </summary>
         static void Rebuild(SqliteConnection conn, string table, Action<List<string>> change)
         {
-            object sql = Scalar(conn, "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @p1 COLLATE NOCASE", table);
-            if (sql == null || sql is DBNull)
-                throw new InvalidOperationException("Cannot find table '" + table + "'.");
-            List<JetToken> t = JetSql.Significant((string)sql);
-            table = t[2].Identifier;
-            int open = t.FindIndex(x => x.Is("("));
-            var items = JetSql.SplitTopLevel(t, open + 1, JetSql.Closing(t, open)).ConvertAll(JetSql.Text);
+            List<string> items = Definition(conn, ref table);
             var old = items.ConvertAll(ColumnName).FindAll(x => x != null);
             change(items);
             var kept = items.ConvertAll(ColumnName).FindAll(x => x != null && old.Exists(o => string.Compare(o, x, true) == 0));
@@ -187,6 +225,9 @@ namespace System.Data.OleDb
             foreach (DataRow r in Table(conn, "SELECT sql FROM sqlite_master WHERE type = 'index' AND tbl_name = '" + table.Replace("'", "''") + "' AND sql IS NOT NULL").Rows)
                 indexes.Add((string)r[0]);
 
+            // Outside a transaction this keeps the relations of other tables from cascading when the
+            // old table goes; inside one SQLite ignores it.
+            Run(conn, "PRAGMA foreign_keys = OFF");
             Run(conn, "PRAGMA legacy_alter_table = ON");
             try
             {
@@ -201,6 +242,7 @@ namespace System.Data.OleDb
             finally
             {
                 Run(conn, "PRAGMA legacy_alter_table = OFF");
+                Run(conn, "PRAGMA foreign_keys = ON");
             }
         }
         #endregion

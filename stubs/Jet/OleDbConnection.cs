@@ -27,6 +27,8 @@ namespace System.Data.OleDb
             JetFunctions.Register();
             Connection = new SqliteConnection("Data Source=" + path + ";Version=3;");
             Connection.Open();
+            // Relations hold, and cascade, as on Jet.
+            Run("PRAGMA foreign_keys = ON");
         }
 
         public static JetFile Acquire(string path)

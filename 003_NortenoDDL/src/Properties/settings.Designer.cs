@@ -402,8 +402,8 @@ Response Text(50), AccountNumber Text(50))")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("CREATE TABLE [appointment] ([Id] AUTOINCREMENT,[IdRepeat] INT,[Description] TEXT(75" +
-            "),[Date] DATETIME,[Start] SMALLINT,[End] SMALLINT,[Note] MEMO,[New] BIT, [IdGoogle" +
-            "Calendar] INT)\r\n")]
+            "),[StartTime] DATETIME,[EndTime] DATETIME,[AllDay] BIT,[Location] TEXT(100),[Note] MEMO,[New] BIT, [IdGoogle" +
+            "Calendar] INT,[ModifiedDate] DATETIME,[Privacy] INT,[RecurrenceInfo] MEMO,[Sync] BIT,[SyncId] TEXT(50),[Type] INT)\r\n")]
         public string tblAppointment {
             get {
                 return ((string)(this["tblAppointment"]));
@@ -602,7 +602,7 @@ Response Text(50), AccountNumber Text(50))")]
             "STonGST_Pct] DOUBLE,[sumGST] CURRENCY,[PrevBalance] CURRENCY,[Shipping] CURRENCY,[" +
             "sumDovetail] CURRENCY,[ClaimType] INT DEFAULT 1,[ClaimedNR] BIT,[TaxBeforeDisc] BI" +
             "T,[CheckNo] TEXT(6),[IdAuditAcct] INT,[CreditCardExp] TEXT(5),[Cvv2] TEXT(5),[Need" +
-            "sProcess] SMALLINT,[ShipTo] MEMO,[MaskedCreditCard] TEXT(30))\r\n")]
+            "sProcess] SMALLINT,[ShipTo] MEMO,[MaskedCreditCard] TEXT(30),[TaxShipping] BIT)\r\n")]
         public string tblInvoice {
             get {
                 return ((string)(this["tblInvoice"]));
@@ -841,7 +841,7 @@ Response Text(50), AccountNumber Text(50))")]
             "0 bit, IntQ18 bit, AgeRange SMALLINT, FndAgeFighting bit, \r\nFndOilControl bit, FndM" +
             "inerals bit, FndSunscreen bit, FndMoisturization bit, HairColor Text(25), EyeColor" +
             " Text(25), LipShape SMALLINT, EyeShape SMALLINT, FaceShape SMALLINT, MelaCep bit, " +
-            "VoluFirm BIT)\r\n")]
+            "VoluFirm BIT, Botanical bit, IntQ19 bit, IntQ20 bit, IntQ21 bit)\r\n")]
         public string tblSkinCareProfiles {
             get {
                 return ((string)(this["tblSkinCareProfiles"]));
