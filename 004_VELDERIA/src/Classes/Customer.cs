@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Text;
 using System.Text.RegularExpressions;
+using VELDERIA.Helper;
 
 namespace VELDERIA.Classes
 {

@@ -8,6 +8,7 @@ using dsProductTableAdapters = VELDERIA.DataSets.dsProductTableAdapters;
 using LorleRen;
 using LorleRen.Tools;
 using Tools = LorleRen.Tools;
+using VELDERIA.Helper;
 
 namespace VELDERIA.Classes
 {

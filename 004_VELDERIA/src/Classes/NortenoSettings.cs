@@ -12,6 +12,7 @@ using LorleRen.Tools;
 using System.Globalization;
 using LorleRen.Connection;
 using System.Drawing;
+using VELDERIA.Helper;
 
 namespace VELDERIA.Classes
 {

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using VELDERIA.Helper;
 
 namespace VELDERIA.Classes
 {

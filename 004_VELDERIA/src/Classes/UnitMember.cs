@@ -8,6 +8,7 @@ using System.Globalization;
 using static VELDERIA.DataSets.dsCustomers;
 using static VELDERIA.DataSets.dsUnit;
 using VELDERIA.DataSets.dsUnitTableAdapters;
+using VELDERIA.Helper;
 
 #endregion
 
