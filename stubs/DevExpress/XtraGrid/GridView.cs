@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -114,6 +115,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int gridRow = GridRowOf(value);
                 if (gridRow < 0 || gridRow >= _grid.RowCount) return;
                 CloseEditor();
+                if (_activeEditor != null) return;
                 int column = _grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex;
                 SetCurrentCell(column, gridRow);
             }
@@ -131,6 +133,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 int index = GridColumnIndex(value);
                 if (index < 0 || _grid.CurrentCell == null) return;
                 CloseEditor();
+                if (_activeEditor != null) return;
                 SetCurrentCell(index, _grid.CurrentCell.RowIndex);
             }
         }
@@ -167,6 +170,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
         public event CancelEventHandler ShowingEditor;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
         public event EventHandler EndGrouping;
@@ -312,7 +316,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ShowEditor()
         {
             CloseEditor();
-            if (_grid == null || _grid.CurrentCell == null) return;
+            if (_activeEditor != null || _grid == null || _grid.CurrentCell == null) return;
             int rowHandle = HandleAt(_grid.CurrentCell.RowIndex);
             GridColumn column = FocusedColumn;
             if (rowHandle < 0 || !CanEdit(column)) return;
@@ -345,12 +349,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool PostEditor()
         {
             if (_activeEditor == null) return false;
-            object value;
-            if (!GridEditors.TryConvert(_activeEditor.EditValue, FieldType(_editingColumn), out value))
+            object value = _activeEditor.EditValue;
+            if (ValidatingEditor != null)
             {
-                SystemSounds();
-                return false;
+                BaseContainerValidateEditorEventArgs validate = new BaseContainerValidateEditorEventArgs(value);
+                ValidatingEditor(this, validate);
+                if (!validate.Valid) return EditorError(validate.ErrorText);
+                value = validate.Value;
             }
+            if (!GridEditors.TryConvert(value, FieldType(_editingColumn), out value)) return EditorError(null);
             // The row may have moved since the editor opened; the value goes to the row it was opened on.
             int rowHandle = FindHandle(_editingRow);
             if (rowHandle < 0) return false;
@@ -363,7 +370,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CloseEditor()
         {
             if (_activeEditor == null) return;
-            if (PostEditor() || _activeEditor != null) HideEditor();
+            if (!PostEditor() && _activeEditor != null && FindHandle(_editingRow) >= 0)
+            {
+                // A refused value keeps the editor open for correction.
+                _activeEditor.Focus();
+                return;
+            }
+            HideEditor();
+        }
+
+        private bool EditorError(string errorText)
+        {
+            MessageBox.Show(GridControl.FindForm(), string.IsNullOrEmpty(errorText) ? "Invalid value" : errorText, "Error",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
 
         /// <summary>Closes the editor without posting its value.</summary>
@@ -378,13 +398,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             _editingColumn = null;
             bool hadFocus = editor.ContainsFocus;
             editor.Visible = false;
-            if (GridControl != null && GridControl.IsHandleCreated)
-                GridControl.BeginInvoke((Action)(() => { GridControl.Controls.Remove(editor); editor.Dispose(); }));
-            else
-            {
-                GridControl?.Controls.Remove(editor);
-                editor.Dispose();
-            }
+            // The editor is only taken off the grid: disposing it here would also dispose its drop-down, which the
+            // message loop may still be using.
+            if (GridControl != null && GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => GridControl.Controls.Remove(editor)));
+            else GridControl?.Controls.Remove(editor);
             if (hadFocus) _grid.Focus();
             InvalidateRows();
         }
@@ -920,7 +937,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (_activeEditor != null)
             {
-                PostEditor();
+                if (!PostEditor() && _activeEditor != null && FindHandle(_editingRow) >= 0) return StayOnRow(row);
                 HideEditor();
             }
             if (FindHandle(row) < 0 || CommitRow(row)) return true;
@@ -938,13 +955,26 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _columnErrors.Clear();
                 return true;
             }
+            return StayOnRow(row);
+        }
+
+        /// <summary>Puts the focus back on a row that may not be left yet.</summary>
+        private bool StayOnRow(object row)
+        {
             _revertPending = true;
             _suppressFocus++;
             try
             {
                 int back = GridRowOf(FindHandle(row));
                 int column = _grid.CurrentCell == null ? FirstFocusableColumn() : _grid.CurrentCell.ColumnIndex;
-                if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => { SetCurrentCell(column, GridRowOf(FindHandle(row))); _revertPending = false; InvalidateRows(); }));
+                if (GridControl.IsHandleCreated)
+                    GridControl.BeginInvoke((Action)(() =>
+                    {
+                        SetCurrentCell(column, GridRowOf(FindHandle(row)));
+                        _revertPending = false;
+                        if (_activeEditor != null) _activeEditor.Focus();
+                        InvalidateRows();
+                    }));
                 else
                 {
                     SetCurrentCell(column, back);
@@ -1364,11 +1394,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (a == null) a = DBNull.Value;
             if (b == null) b = DBNull.Value;
             return a.Equals(b);
-        }
-
-        private static void SystemSounds()
-        {
-            System.Media.SystemSounds.Beep.Play();
         }
 
         protected virtual GridColumnCollection CreateColumnCollection()
