@@ -1298,7 +1298,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void Grid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0 || e.Button != MouseButtons.Left || _revertPending) return;
+            // The second click of a double click is the double click's (Grid_CellMouseDoubleClick).
+            if (e.RowIndex < 0 || e.Button != MouseButtons.Left || e.Clicks > 1 || _revertPending) return;
             int rowHandle = HandleAt(e.RowIndex);
             GridColumn column = e.ColumnIndex >= 0 ? _grid.Columns[e.ColumnIndex].Tag as GridColumn : null;
             bool dataRow = rowHandle >= 0 && rowHandle < _rows.Count;
