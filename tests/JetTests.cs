@@ -95,11 +95,12 @@ namespace Tests
             Assert.Equal(1, adapter.Update(table));
             Assert.Equal(99.95, Convert.ToDouble(Scalar("SELECT ClassDollars FROM summary WHERE Description = 'CLASS CHANGED'")));
 
-            // Untyped, as code that unboxes (int) reads it.
+            // Untyped, as code that unboxes (int) reads it; a sum is whole in one row and not in the next.
             var untyped = new DataTable();
-            new OleDbDataAdapter("SELECT Id, COUNT(*) AS N FROM summary GROUP BY Id", _conn).Fill(untyped);
+            new OleDbDataAdapter("SELECT Id, COUNT(*) AS N, SUM(ClassDollars) AS S FROM summary GROUP BY Id ORDER BY Id DESC", _conn).Fill(untyped);
             Assert.Equal(1, (int)untyped.Rows[1]["N"]);
-            Assert.Equal(2, (int)untyped.Rows[1]["Id"]);
+            Assert.Equal(1, (int)untyped.Rows[1]["Id"]);
+            Assert.Equal(99.95, Convert.ToDouble(untyped.Rows[1]["S"]));
         }
 
         [Fact]

@@ -293,6 +293,7 @@ namespace System.Data.OleDb
             }
 
             Top(t);
+            OrderBeforeUnion(t);
             t = UpdateJoin(t);
             result.Sql = Text(t);
             return result;
@@ -350,6 +351,27 @@ namespace System.Data.OleDb
                     else if (t[j].Is(")") && --depth < 0) { end = j; break; }
                 }
                 t.Insert(end, new JetToken(JetTokenKind.Word, "LIMIT " + n));
+            }
+        }
+
+        /// <summary>
+        /// Jet takes an ORDER BY in a select that UNION follows; SQLite only at the end, where the
+        /// names of the first select may differ. A UNION sorts its rows anyway, so it goes.
+        /// </summary>
+        static void OrderBeforeUnion(List<JetToken> t)
+        {
+            int depth = 0, order = -1;
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].Is("(")) depth++;
+                else if (t[i].Is(")")) depth--;
+                else if (depth == 0 && t[i].Is("ORDER") && i + 1 < t.Count && t[i + 1].Is("BY")) order = i;
+                else if (depth == 0 && t[i].Is("UNION") && order >= 0)
+                {
+                    t.RemoveRange(order, i - order);
+                    i = order;
+                    order = -1;
+                }
             }
         }
 

@@ -141,9 +141,7 @@ namespace System.Data.OleDb
 
         public new OleDbDataReader ExecuteReader(CommandBehavior behavior)
         {
-            SqliteCommand cmd = Build(Physical());
-            return new OleDbDataReader(cmd, cmd.ExecuteReader(behavior & ~CommandBehavior.CloseConnection),
-                (behavior & CommandBehavior.CloseConnection) != 0 ? _connection : null);
+            return new OleDbDataReader(Build(Physical()), behavior, (behavior & CommandBehavior.CloseConnection) != 0 ? _connection : null);
         }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
