@@ -992,7 +992,12 @@ namespace NORTENO
                     adapter.Connection = conn;
                     dsTickler.TaskDataTable tasks = new dsTickler.TaskDataTable();
                     adapter.Fill(tasks);
-                    dsTickler.TaskRow task = tasks.FindById(row.ActionItemId);
+                    dsTickler.TaskRow task = null;
+                    foreach (dsTickler.TaskRow candidate in tasks)
+                    {
+                        if (candidate.Id == row.ActionItemId)
+                            task = candidate;
+                    }
                     if (task == null)
                         return;
                     task.IsComplete = true;
