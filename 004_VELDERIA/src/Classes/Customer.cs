@@ -7,6 +7,7 @@ using System.Data.OleDb;
 using System.Text;
 using System.Text.RegularExpressions;
 using VELDERIA.Helper;
+using dsCustomersTableAdapters = VELDERIA.DataSets.dsCustomersTableAdapters;
 
 namespace VELDERIA.Classes
 {
