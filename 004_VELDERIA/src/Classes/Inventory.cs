@@ -136,7 +136,7 @@ namespace VELDERIA.Classes
                 // Rows marked deleted are skipped since they will not exist after the update; null
                 // quantities count as 0. The short sum can overflow on very large totals.
                 if (dr.RowState == DataRowState.Deleted) continue;
-                onHand += (dr.IsQuantityNull() ? 0 : dr.Quantity);
+                onHand += (dr.IsQuantityNull() ? (short)0 : dr.Quantity);
             }
 
             // We want to delete and insert with a single transaction
@@ -307,7 +307,7 @@ namespace VELDERIA.Classes
                         // Remove lowers on hand by the quantity; Add and AddInventoryOnly raise
                         // it.
                         if (rp.AdjustInventory == ReturnedProduct.AdjustInventoryAction.Remove) adjustVal *= -1;
-                        transaction.ChangeInventoryOnHand(rp.ProductId, adjustVal, rp.Date, -1, eAuditTransactionType.AuditTranactionReplacement, String.Empty);
+                        transaction.ChangeInventoryOnHand(rp.ProductId, adjustVal, rp.Date, -1, eAuditTransactionType.AuditTranactionReplacement, String.Empty, null);
                     }
                 }
 
