@@ -30,8 +30,10 @@ namespace NORTENO
                     return;
                 }
 
-                if (!OpenDatabase(GetDatabasePath()))
+                string path = GetDatabasePath();
+                if (!OpenDatabase(path))
                     return;
+                RegistrySettings.SaveLastDatabasePath("Last", path);
 
                 Application.Run(new mdiMain());
             }

@@ -124,7 +124,6 @@ namespace NORTENO.Classes
 
             if (isStartUp || LastInvoiceDate == null)
                 LastInvoiceDate = DateTime.Today;
-            RegistrySettings.SaveLastDatabasePath("Last", dbPath);
         }
 
         #endregion
