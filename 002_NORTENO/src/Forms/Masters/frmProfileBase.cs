@@ -30,12 +30,6 @@ namespace NORTENO.Forms.Masters
 
         #region Main
 
-        /// <summary>Only for the designer.</summary>
-        public frmProfileBase()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// customerId -1 starts a new person of the given type ("C" customer, "R" recruit, "P"
         /// contact); it is added to the main window's table when it is first saved.
@@ -288,8 +282,6 @@ namespace NORTENO.Forms.Masters
             {
                 rptCalls rpt = new rptCalls();
                 rpt.FillByCustomerId(_customerId);
-                if (NortenoApp.PrinterSetting != null)
-                    rpt.PrinterName = NortenoApp.PrinterSetting.PrinterName;
                 rpt.ShowPreview();
             }
             catch (Exception ex)
