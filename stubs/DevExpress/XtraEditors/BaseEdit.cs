@@ -172,12 +172,6 @@ namespace DevExpress.XtraEditors
             if (InnerControl != null && InnerControl.CanFocus) InnerControl.Focus();
         }
 
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            Invalidate();
-        }
-
         protected override Size DefaultSize
         {
             get { return new Size(100, 20); }

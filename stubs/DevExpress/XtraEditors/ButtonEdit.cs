@@ -14,8 +14,6 @@ namespace DevExpress.XtraEditors
     {
         private readonly Panel _buttonPanel = new Panel { Dock = DockStyle.Right, Width = 0 };
 
-        public event ButtonPressedEventHandler ButtonClick;
-
         public ButtonEdit() : this(new RepositoryItemButtonEdit())
         {
         }
@@ -71,7 +69,6 @@ namespace DevExpress.XtraEditors
             int width = 0;
             foreach (EditorButton editorButton in ShownButtons)
             {
-                if (!editorButton.Visible) continue;
                 EditorButton current = editorButton;
                 Button button = new Button
                 {
@@ -91,7 +88,6 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnButtonClick(EditorButton button)
         {
-            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
         }
     }
 
@@ -154,7 +150,6 @@ namespace DevExpress.XtraEditors
         protected override void OnButtonClick(EditorButton button)
         {
             OnSpin(button.Kind == ButtonPredefines.SpinUp);
-            base.OnButtonClick(button);
         }
 
         protected override bool OnSpin(bool isSpinUp)

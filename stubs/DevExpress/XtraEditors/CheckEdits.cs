@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors
         private ButtonBase _box;
 
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
 
         public CheckEdit() : this(new RepositoryItemCheckEdit())
         {
@@ -73,7 +72,6 @@ namespace DevExpress.XtraEditors
             }
             base.OnEditValueChanged();
             CheckedChanged?.Invoke(this, EventArgs.Empty);
-            CheckStateChanged?.Invoke(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this);
         }
 
@@ -150,7 +148,7 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 RadioGroupItem item = Properties.Items[i];
-                RadioButton button = new RadioButton { Text = item.Description, AutoSize = true, Enabled = item.Enabled && !Properties.ReadOnly, AutoCheck = false };
+                RadioButton button = new RadioButton { Text = item.Description, AutoSize = true, Enabled = !Properties.ReadOnly, AutoCheck = false };
                 button.Click += delegate { EditValue = item.Value; };
                 Properties.Appearance.ApplyTo(button);
                 _panel.Controls.Add(button);
@@ -186,8 +184,6 @@ namespace DevExpress.XtraEditors
         private bool _filling;
         private BorderStyles _borderStyle;
 
-        public event ItemCheckEventHandler ItemCheck;
-
         public CheckedListBoxControl()
         {
             _list.ItemCheck += List_ItemCheck;
@@ -219,12 +215,6 @@ namespace DevExpress.XtraEditors
         public CheckedItemCollection CheckedItems
         {
             get { return new CheckedItemCollection(Items); }
-        }
-
-        public int SelectedIndex
-        {
-            get { return _list.SelectedIndex; }
-            set { _list.SelectedIndex = value; }
         }
 
         public void CheckAll()
@@ -267,7 +257,6 @@ namespace DevExpress.XtraEditors
         private void List_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             if (_filling) return;
-            ItemCheck?.Invoke(this, e);
             _filling = true;
             try
             {
@@ -325,7 +314,6 @@ namespace DevExpress.XtraEditors
 
         protected override void OnButtonClick(EditorButton button)
         {
-            base.OnButtonClick(button);
             PickColor();
         }
 

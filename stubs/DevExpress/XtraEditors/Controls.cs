@@ -30,13 +30,10 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = string.Empty;
-        public bool Visible { get; set; } = true;
 
         /// <summary>The text the button shows.</summary>
         public string GetText()
         {
-            if (!string.IsNullOrEmpty(Caption)) return Caption;
             switch (Kind)
             {
                 case ButtonPredefines.Combo:
@@ -89,18 +86,6 @@ namespace DevExpress.XtraEditors.Controls
             CollectionChanged?.Invoke(this, EventArgs.Empty);
         }
     }
-
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button)
-        {
-            Button = button;
-        }
-
-        public EditorButton Button { get; }
-    }
-
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
     /// <summary>Items of a list that raise a change when they are added or removed.</summary>
     public abstract class ItemCollectionBase : CollectionBase
@@ -197,10 +182,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() : this(null, string.Empty)
-        {
-        }
-
         public RadioGroupItem(object value, string description)
         {
             Value = value;
@@ -209,7 +190,6 @@ namespace DevExpress.XtraEditors.Controls
 
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
     }
 
     public class RadioGroupItemCollection : ItemCollectionBase
@@ -242,10 +222,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() : this(string.Empty, string.Empty)
-        {
-        }
-
         public LookUpColumnInfo(string fieldName, string caption)
         {
             FieldName = fieldName;
@@ -317,7 +293,6 @@ namespace DevExpress.XtraEditors.Controls
 
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
 
         public CheckState CheckState
         {

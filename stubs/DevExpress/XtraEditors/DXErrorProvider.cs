@@ -1,6 +1,5 @@
 // Stands in for DevExpress (DevExpress.XtraEditors.DXErrorProvider): the error provider (the WinForms one, with
 // error kinds) and the validation provider.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -12,8 +11,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
     public class DXErrorProvider : ErrorProvider
     {
-        private readonly Dictionary<Control, ErrorType> _errorTypes = new Dictionary<Control, ErrorType>();
-
         public DXErrorProvider()
         {
         }
@@ -32,23 +29,15 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             SetError(control, errorText);
         }
 
+        /// <summary>The kind of an error; the WinForms provider shows one icon for every kind.</summary>
         public void SetErrorType(Control control, ErrorType errorType)
         {
-            _errorTypes[control] = errorType;
-        }
-
-        public ErrorType GetErrorType(Control control)
-        {
-            ErrorType errorType;
-            return _errorTypes.TryGetValue(control, out errorType) ? errorType : ErrorType.Default;
         }
     }
 
-    /// <summary>Keeps validation settings per control; the program sets no rules on it.</summary>
+    /// <summary>The validation provider: the program sets no validation rules on it, so it validates nothing.</summary>
     public class DXValidationProvider : Component, ISupportInitialize
     {
-        private readonly Dictionary<Control, ErrorIconAlignment> _iconAlignments = new Dictionary<Control, ErrorIconAlignment>();
-
         public DXValidationProvider()
         {
         }
@@ -62,7 +51,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         public void SetIconAlignment(Control control, ErrorIconAlignment alignment)
         {
-            _iconAlignments[control] = alignment;
         }
 
         public void BeginInit()

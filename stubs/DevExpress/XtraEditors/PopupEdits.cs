@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors
         private ToolStripDropDown _dropDown;
 
         public event CloseUpEventHandler CloseUp;
-        public event EventHandler Popup;
 
         protected PopupBaseEdit(RepositoryItemButtonEdit properties) : base(properties)
         {
@@ -55,7 +54,6 @@ namespace DevExpress.XtraEditors
             _dropDown = dropDown;
             _dropDown.Show(this, new Point(0, Height));
             content.Focus();
-            Popup?.Invoke(this, EventArgs.Empty);
         }
 
         public void ClosePopup()
@@ -94,7 +92,6 @@ namespace DevExpress.XtraEditors
 
         protected override void OnButtonClick(EditorButton button)
         {
-            base.OnButtonClick(button);
             if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) ShowPopup();
         }
 
@@ -134,7 +131,6 @@ namespace DevExpress.XtraEditors
         private int _lastIndex = -1;
 
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
 
         public ComboBoxEdit() : this(new RepositoryItemComboBox())
         {
@@ -191,7 +187,6 @@ namespace DevExpress.XtraEditors
             if (index == _lastIndex) return;
             _lastIndex = index;
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Typed text counts as the item that shows it.</summary>
@@ -309,12 +304,6 @@ namespace DevExpress.XtraEditors
         protected override string GetEditText(object value)
         {
             return Properties.GetDisplayText(value);
-        }
-
-        /// <summary>The data row (or list object) whose value member holds the edit value.</summary>
-        public object GetSelectedDataRow()
-        {
-            return Properties.GetRowByValue(EditValue);
         }
 
         protected override Control CreatePopupContent()
