@@ -991,7 +991,7 @@ namespace NORTENO
                     conn.Open();
                     adapter.Connection = conn;
                     dsTickler.TaskDataTable tasks = new dsTickler.TaskDataTable();
-                    adapter.Fill(tasks);
+                    adapter.FillUncompletedByDateBringForward(tasks, DateTime.Today.AddDays(1));
                     dsTickler.TaskRow task = null;
                     foreach (dsTickler.TaskRow candidate in tasks)
                     {
