@@ -114,6 +114,8 @@ namespace Tests
                 + " AND [Date] < " + Utility.GetQueryDate(new DateTime(2023, 3, 5));
             Assert.Equal(2, Scalar(sql));
             Assert.Equal("Day 5", Scalar("SELECT TOP 1 Description FROM summary ORDER BY [Date] DESC"));
+            Run("INSERT INTO summary ([Date], Description) VALUES ('3/31/2023 9:30:00 PM', 'Day 31')");
+            Assert.Equal(new DateTime(2023, 3, 31, 21, 30, 0), Scalar("SELECT MAX([Date]) FROM summary"));
             Assert.Equal(2, Scalar("SELECT COUNT(*) FROM summary WHERE Id IN (SELECT TOP 2 B.Id FROM summary B ORDER BY B.[Date])"));
         }
 
@@ -158,6 +160,9 @@ namespace Tests
             Assert.Equal(true, table.Rows[0][0]);
             Assert.Equal(2, Scalar("SELECT COUNT(*) FROM summary WHERE PersonalUse = True"));
             Assert.Equal("no", Scalar("SELECT Description FROM summary WHERE PersonalUse = False"));
+            // Text written into a Yes/No field, as the handheld synchronisation writes every value.
+            Run("UPDATE summary SET Description = 'text', PersonalUse = 'True' WHERE Description = 'no'");
+            Assert.Equal(3, Scalar("SELECT COUNT(*) FROM summary WHERE PersonalUse = True"));
             Assert.Equal(-1, Scalar("SELECT IIf(PersonalUse, True, False) FROM summary WHERE Description = 'one'"));
         }
 

@@ -226,7 +226,16 @@ namespace System.Data.OleDb
         /// </summary>
         public static JetStatement Translate(string sql, IList<string> declaredParameters)
         {
+            return Translate(sql, declaredParameters, null);
+        }
+
+        /// <param name="columnType">Gives the declared type of a table's column, for the text
+        /// values written into it (see Assigned).</param>
+        public static JetStatement Translate(string sql, IList<string> declaredParameters, Func<string, string, string> columnType)
+        {
             List<JetToken> t = Significant(sql);
+            if (columnType != null)
+                Assigned(t, columnType);
             var result = new JetStatement();
             var names = new List<string>();
             bool inSet = false;
@@ -297,6 +306,62 @@ namespace System.Data.OleDb
             t = UpdateJoin(t);
             result.Sql = Text(t);
             return result;
+        }
+
+        /// <summary>
+        /// Jet converts a text written into a Yes/No or date column to the column's type; SQLite
+        /// keeps the text. So text values that UPDATE ... SET or INSERT ... VALUES write into such a
+        /// column are converted here: 'True' to -1, '3/15/2023 9:30:00 AM' to the stored date form.
+        /// </summary>
+        static void Assigned(List<JetToken> t, Func<string, string, string> columnType)
+        {
+            if (t.Count < 4) return;
+            var pairs = new List<KeyValuePair<string, int>>();
+            string table = null;
+            if (t[0].Is("UPDATE") && t[2].Is("SET"))
+            {
+                table = t[1].Identifier;
+                int depth = 0;
+                for (int i = 3; i + 2 < t.Count; i++)
+                {
+                    if (t[i].Is("(")) depth++;
+                    else if (t[i].Is(")")) depth--;
+                    else if (depth == 0 && t[i].Is("WHERE")) break;
+                    else if (depth == 0 && t[i + 1].Is("=") && t[i + 2].Kind == JetTokenKind.Text && (t[i - 1].Is("SET") || t[i - 1].Is(",")))
+                        pairs.Add(new KeyValuePair<string, int>(t[i].Identifier, i + 2));
+                }
+            }
+            else if (t[0].Is("INSERT") && t[1].Is("INTO") && t.Count > 3 && t[3].Is("("))
+            {
+                table = t[2].Identifier;
+                int close = Closing(t, 3);
+                int values = close + 1 < t.Count && t[close + 1].Is("VALUES") ? close + 2 : -1;
+                if (values < 0 || !t[values].Is("(")) return;
+                List<List<JetToken>> columns = SplitTopLevel(t, 4, close);
+                int position = values + 1, n = 0;
+                foreach (List<JetToken> value in SplitTopLevel(t, values + 1, Closing(t, values)))
+                {
+                    if (n < columns.Count && value.Count == 1 && value[0].Kind == JetTokenKind.Text)
+                        pairs.Add(new KeyValuePair<string, int>(columns[n][0].Identifier, position));
+                    position += value.Count + 1;
+                    n++;
+                }
+            }
+            foreach (KeyValuePair<string, int> pair in pairs)
+            {
+                string type = (columnType(table, pair.Key) ?? string.Empty).ToUpperInvariant();
+                string text = t[pair.Value].Value.Substring(1, t[pair.Value].Value.Length - 2).Replace("''", "'").Trim();
+                DateTime date;
+                if (type.StartsWith("BIT") || type.StartsWith("YESNO"))
+                {
+                    if (Array.Exists(new[] { "true", "yes", "on", "-1", "1" }, x => string.Compare(x, text, true) == 0))
+                        t[pair.Value] = new JetToken(JetTokenKind.Number, "-1");
+                    else if (Array.Exists(new[] { "false", "no", "off", "0" }, x => string.Compare(x, text, true) == 0))
+                        t[pair.Value] = new JetToken(JetTokenKind.Number, "0");
+                }
+                else if (type.StartsWith("DATE") && (TryParseDate(text, out date) || DateTime.TryParse(text, CultureInfo.GetCultureInfo("en-US"), DateTimeStyles.None, out date)))
+                    t[pair.Value] = new JetToken(JetTokenKind.Text, Quote(FormatDate(date)));
+            }
         }
 
         static int IndexOf(IList<string> names, string name)

@@ -168,7 +168,7 @@ namespace System.Data.OleDb
                 types = declared.ConvertAll(p => p[1]).ToArray();
             }
             else
-                statement = JetSql.Translate(_commandText, null);
+                statement = JetSql.Translate(_commandText, null, (table, column) => ColumnType(conn, table, column));
 
             var cmd = new SqliteCommand(statement.Sql, conn);
             for (int i = 0; i < statement.Slots.Count; i++)
@@ -183,6 +183,14 @@ namespace System.Data.OleDb
                 cmd.Parameters.Add(new SqliteParameter("@p" + (i + 1), Value(p.Value, p.OleDbType, types != null ? types[slot] : null)));
             }
             return cmd;
+        }
+
+        static string ColumnType(SqliteConnection conn, string table, string column)
+        {
+            foreach (DataRow r in JetDdl.Table(conn, "PRAGMA table_info([" + table + "])").Rows)
+                if (string.Compare((string)r["name"], column, true) == 0)
+                    return Convert.ToString(r["type"]);
+            return null;
         }
 
         /// <summary>A value as Jet keeps it: True as -1, dates as text that sorts, numbers in the declared type.</summary>
