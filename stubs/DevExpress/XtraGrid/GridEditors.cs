@@ -72,6 +72,16 @@ namespace DevExpress.XtraGrid
             if (item != null) item.RaiseCheckedChanged(sender);
         }
 
+        /// <summary>The image an image combo column shows for a value, from its SmallImages.</summary>
+        public static System.Drawing.Image CellImage(GridColumn column, object value)
+        {
+            RepositoryItemImageComboBox item = column == null ? null : column.ColumnEdit as RepositoryItemImageComboBox;
+            ImageList images = item == null ? null : item.SmallImages as ImageList;
+            if (images == null) return null;
+            DevExpress.XtraEditors.Controls.ImageComboBoxItem entry = item.Items.GetItem(value);
+            return entry != null && entry.ImageIndex >= 0 && entry.ImageIndex < images.Images.Count ? images.Images[entry.ImageIndex] : null;
+        }
+
         /// <summary>The text of a value as the column shows it: the column's display format, else its editor's text.</summary>
         public static string FormatValue(GridColumn column, object value)
         {

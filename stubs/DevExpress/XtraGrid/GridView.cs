@@ -580,6 +580,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
             _grid.Scroll += Grid_Scroll;
             _grid.RowPostPaint += Grid_RowPostPaint;
+            _grid.CellPainting += Grid_CellPainting;
             _grid.ColumnWidthChanged += (s, e) => GridControl.Footer.Invalidate();
             DataSourceChanged();
         }
@@ -1368,6 +1369,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 draw.Cache.Dispose();
             }
+        }
+
+        /// <summary>A cell of an image combo column shows its item's image.</summary>
+        private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            Image image = GridEditors.CellImage(_grid.Columns[e.ColumnIndex].Tag as GridColumn, e.Value);
+            if (image == null) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+            Rectangle cell = e.CellBounds;
+            e.Graphics.DrawImage(image, cell.X + (cell.Width - image.Width) / 2, cell.Y + (cell.Height - image.Height) / 2, image.Width, image.Height);
+            e.Handled = true;
         }
 
         private void Grid_Scroll(object sender, ScrollEventArgs e)
