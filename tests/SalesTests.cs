@@ -185,6 +185,35 @@ namespace Tests
         }
 
         [Fact]
+        public void CanadaRebateForAPeriodComesFromItsInvoicesAndMarksThemClaimed()
+        {
+            using (var shop = new Shop("CANADA", s => { s.CanadaPctGST = 5; s.CanadaPctPST = 7; }))
+            {
+                foreach (var sale in new[] { (500, new DateTime(2024, 3, 4)), (501, new DateTime(2024, 3, 28)), (502, new DateTime(2024, 4, 2)) })
+                {
+                    Invoice invoice = NewInvoice(shop, sale.Item1);
+                    invoice.Date = sale.Item2;
+                    invoice.UseDiscountAmt = true;
+                    invoice.DiscountAmt = 10m;
+                    Save(shop, invoice);
+                }
+                var march = new dsSales.InvoiceDataTable();
+                var adapter = new VELDERIA.DataSets.dsSalesTableAdapters.InvoiceTableAdapter();
+                adapter.FillByDateRange(march, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                decimal discounts = 0;
+                foreach (dsSales.InvoiceRow row in march.Rows) discounts -= row.DiscountTotal;
+                var tax = new CanadaSalesTax(shop.Settings);
+                Assert.Equal(20m, discounts);
+                Assert.Equal(1.00m, tax.CalcGST_Amt(discounts));
+                Assert.Equal(1.40m, tax.CalcPST_Amt(discounts, 0));
+
+                Sales.MarkClaimedCanadaTaxRebateForm(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                adapter.Fill(march);
+                foreach (dsSales.InvoiceRow row in march.Rows) Assert.Equal(row.Id != 502, row.ClaimedNR);
+            }
+        }
+
+        [Fact]
         public void ProcessedInvoiceTakesStockAndAReversalPutsItBack()
         {
             using (var shop = new Shop("UNITED_STATES"))

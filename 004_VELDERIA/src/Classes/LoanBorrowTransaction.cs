@@ -138,8 +138,9 @@ namespace VELDERIA.Classes
 
             _tblLoanBorrow.Rows.Add(dr);
 
-            // If the item is out we have to add it to inventory
-            int qty = item.Qty;
+            // A loan takes the items out of stock and a borrow brings them in; their return
+            // (the loan and borrow window) does the opposite.
+            int qty = item.Qty * -1;
             eAuditTransactionType auditType = eAuditTransactionType.AuditTranactionLoan;
             if (item.Action == eAction.Borrow)
             {
