@@ -155,8 +155,13 @@ namespace Tests
                 Assert.False(editLast.Enabled);
                 NortenoApp.EnableDisableMenus("EditLastInvoice", "name", "EditLastInvoice", true);
                 Assert.True(editLast.Enabled);
+                ToolStripMenuItem lookup = Command(main, "SProductLookup");
+                Assert.False(lookup.Enabled);
+                NortenoApp.EnableDisableMenus("NewInvoice", "name", "NewInvoice", true);
+                Assert.True(lookup.Enabled);
                 NortenoApp.EnableDisableMenus("NewInvoice", "name", "NewInvoice", false);
-                Assert.False(Command(main, "SNewInvoice").Enabled);
+                Assert.False(lookup.Enabled);
+                Assert.True(Command(main, "SNewInvoice").Enabled);
                 Assert.True(editLast.Enabled);
 
                 ToolStripMenuItem history = Command(main, "CInvoiceHistory");

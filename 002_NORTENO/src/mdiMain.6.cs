@@ -588,6 +588,14 @@ namespace NORTENO
             OpenInvoice();
         }
 
+        /// <summary>
+        /// The active invoice takes the products chosen in the lookup panel.
+        /// </summary>
+        private void MenuItemOnClick_SProductLookup(object sender, EventArgs e)
+        {
+            ShowProductLookup(ShowProductLookupOptions.CustomerProfileAddlProducts);
+        }
+
         private void MenuItemOnClick_SEditLastInvoice(object sender, EventArgs e)
         {
             dsCustomers.CustomerRow customer = this.Customers.FindById(NortenoApp.LastCustInvId);

@@ -78,13 +78,14 @@ namespace NORTENO.MenuManager
         }
 
         /// <summary>
-        /// Enables or disables the command with this key, or whose attribute has this value.
+        /// Enables or disables the commands whose attribute has this value (the callers name the
+        /// item by its name attribute, and pass the same name as the key).
         /// </summary>
         public void EnableDisableMenus(string key, string attribute, string value, bool enabled)
         {
             foreach (ToolStripMenuItem item in _commands)
             {
-                if (GetAttribute(item, "key") == key || GetAttribute(item, attribute) == value)
+                if (GetAttribute(item, attribute) == value)
                     item.Enabled = enabled;
             }
         }
