@@ -78,9 +78,19 @@ namespace Tests
             throw new MissingFieldException(name);
         }
 
+        /// <summary>Runs a button's click handler (a window not shown takes no PerformClick).</summary>
         static void Click(object form, string button)
         {
-            Field<Button>(form, button).PerformClick();
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (m != null)
+                {
+                    m.Invoke(form, new object[] { null, EventArgs.Empty });
+                    return;
+                }
+            }
+            throw new MissingMethodException(button + "_Click");
         }
 
         static string Rendered(DevExpress.XtraReports.UI.XtraReport report)
@@ -124,6 +134,8 @@ namespace Tests
             }
 
             frmContainer list = new frmContainer(eContainerTypeForm.CustomerList);
+            list.Show();
+            Application.DoEvents();
             Field<Control>(list, "txtFind").Text = "bak";
             Assert.Equal(customer.CustomerID, list.CustomerID());
             Field<Control>(list, "txtFind").Text = "Cole";
@@ -269,6 +281,8 @@ namespace Tests
             _main.Customers.FindById(id).AccountBalance = 10m;
             NORTENO.Properties.Settings.Default.AddressListIsColorCodingEnabled = true;
             frmContainer list = new frmContainer(eContainerTypeForm.AddressList);
+            list.Show();
+            Application.DoEvents();
             var appearance = new DevExpress.Utils.AppearanceObject();
             Invoke(list, "gridView1_RowStyle", list.gridView1, new DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs(list.gridView1.FocusedRowHandle, appearance));
             Assert.Equal(System.Drawing.Color.Red, appearance.ForeColor);
@@ -280,6 +294,8 @@ namespace Tests
             AddPerson(eContainerTypeForm.CustomerList, "Ann", "Baker", "1 Elm St");
             AddPerson(eContainerTypeForm.UnitList, "Rita", "Cole", "2 Oak St");
             frmListBuilder builder = new frmListBuilder();
+            builder.Show();
+            Application.DoEvents();
             typeof(frmListBuilder).GetField("_condition", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(builder, "LastName LIKE '%ake%'");
             Invoke(builder, "BuildList");
             Assert.Equal(_main.Customers.Select("LastName = 'Baker'").Cast<dsCustomers.CustomerRow>().Single().Id, builder.CustomerID());
