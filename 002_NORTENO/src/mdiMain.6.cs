@@ -247,13 +247,15 @@ namespace NORTENO
 
         /// <summary>
         /// Fills the reminder panel with today's appointments, action items, birthdays and
-        /// anniversaries, and follow-ups.
+        /// anniversaries (of the kinds chosen in the tickler settings), and follow-ups, coloured
+        /// as the tickler settings say.
         /// </summary>
         public void LoadReminderData()
         {
+            NortenoSettings settings = NortenoApp.DbSettings;
             dsTickler.TicklerDataTable tickler = new dsTickler.TicklerDataTable();
             Tickler.FillTicklerData(tickler, DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1),
-                this.Customers, this.UnitMembers, NortenoApp.DbSettings);
+                this.Customers, this.UnitMembers, settings);
 
             TreeNode appointments = tvReminder.Nodes[0];
             TreeNode actionItems = tvReminder.Nodes[1];
@@ -268,43 +270,76 @@ namespace NORTENO
 
             foreach (dsTickler.TicklerRow row in tickler.Rows)
             {
-                TreeNode parent;
-                switch ((eResourcetypes)row.ResourceType)
+                bool late = !row.IsNull("Due") && row.Due.Date < DateTime.Today;
+                if ((eResourcetypes)row.ResourceType == eResourcetypes.Appointments)
+                    AddReminder(appointments, row.IsSubjectNull() ? string.Empty : row.Subject, row, Color.Empty);
+                else if ((eResourcetypes)row.ResourceType == eResourcetypes.CFollowUp)
                 {
-                    case eResourcetypes.Appointments:
-                        parent = appointments;
-                        break;
-                    case eResourcetypes.CFollowUp:
-                        parent = followUps.Nodes[0];
-                        break;
-                    case eResourcetypes.RFollowUp:
-                        parent = followUps.Nodes[1];
-                        break;
-                    case eResourcetypes.PFollowUp:
-                        parent = followUps.Nodes[2];
-                        break;
-                    case eResourcetypes.CBirthday:
-                    case eResourcetypes.RBirthday:
-                    case eResourcetypes.PBirthday:
-                    case eResourcetypes.CSpouseBirthday:
-                    case eResourcetypes.RSpouseBirthday:
-                    case eResourcetypes.PSpouseBirthday:
-                    case eResourcetypes.CAnniversary:
-                    case eResourcetypes.RAnniversary:
-                    case eResourcetypes.PAnniversary:
-                    case eResourcetypes.RMKAnniversary:
-                        parent = birthdays;
-                        break;
-                    default:
-                        parent = actionItems;
-                        break;
+                    string type = row.IsNull("CustType") ? string.Empty : row.CustType;
+                    Color color = type == "R" ? (late ? Settings.Default.TicklerLateRecruitFollowUp : Settings.Default.TicklerRecruitFollowUp)
+                        : (late ? Settings.Default.TicklerLateCustomerFollowUp : Settings.Default.TicklercustomerFollowup);
+                    AddReminder(followUps.Nodes[type == "C" ? 0 : type == "R" ? 1 : 2], row.IsSubjectNull() ? string.Empty : row.Subject, row, color);
                 }
-                TreeNode item = new TreeNode(row.IsSubjectNull() ? string.Empty : row.Subject);
-                item.ImageIndex = item.SelectedImageIndex = (int)eViewReminders.ActionItems;
-                item.Tag = row;
-                parent.Nodes.Add(item);
+                else
+                    AddReminder(actionItems, row.IsSubjectNull() ? string.Empty : row.Subject, row,
+                        late ? Settings.Default.TicklerLateActionItem : Settings.Default.TicklerActionItem);
+            }
+
+            foreach (dsCustomers.CustomerRow customer in this.Customers)
+            {
+                if (customer.RowState == DataRowState.Deleted || (customer.Inactive && !settings.TicklerCustomerinactive))
+                    continue;
+                string type = customer.IsTypeNull() ? string.Empty : customer.Type;
+                bool isCustomer = type == "C", isRecruit = type == "R";
+                Color color = isCustomer ? Settings.Default.TicklerCustomerBirthDayAnniversary
+                    : isRecruit ? Settings.Default.TicklerRecruitBirthDayAnniversary : Settings.Default.TicklerAddressBirthDayAnniversary;
+                string name = Customer.GetFullName(customer, false);
+                if ((isCustomer ? settings.TicklerCustomerBirthdays : isRecruit ? settings.TicklerRecruitBirthdays : settings.TicklerAddressBirthdays)
+                    && !customer.IsBirthdayNull() && IsToday(customer.Birthday))
+                    AddReminder(birthdays, name + " - Birthday", customer, color);
+                if ((isCustomer ? settings.TicklerCustomerAnniversaries : isRecruit ? settings.TicklerRecruitAnniversaries : settings.TicklerAddressAnniversaries)
+                    && !customer.IsAnniversaryNull() && IsToday(customer.Anniversary))
+                    AddReminder(birthdays, name + " - Anniversary", customer, color);
+                if ((isCustomer ? settings.TicklerCustomerSpouseBirthdays : isRecruit ? settings.TicklerRecruitSpouseBirthdays : settings.TicklerAddressSpouseBirthdays)
+                    && !customer.IsSpouseBirthdayNull() && IsToday(customer.SpouseBirthday))
+                    AddReminder(birthdays, name + " - Spouse's birthday", customer, color);
             }
             tvReminder.EndUpdate();
+        }
+
+        private static bool IsToday(DateTime date)
+        {
+            return date.Month == DateTime.Today.Month && date.Day == DateTime.Today.Day;
+        }
+
+        private void AddReminder(TreeNode parent, string text, object reminder, Color color)
+        {
+            TreeNode item = new TreeNode(text);
+            item.ImageIndex = item.SelectedImageIndex = (int)eViewReminders.ActionItems;
+            item.Tag = reminder;
+            if (Settings.Default.IsTicklerColorCodingEnabled && !color.IsEmpty)
+                item.ForeColor = color;
+            parent.Nodes.Add(item);
+        }
+
+        /// <summary>
+        /// The person a reminder is about: its id and type, or 0 when it is about no one.
+        /// </summary>
+        private int GetReminderPerson(object reminder, out string type)
+        {
+            type = string.Empty;
+            dsCustomers.CustomerRow customer = reminder as dsCustomers.CustomerRow;
+            if (customer != null)
+            {
+                type = customer.IsTypeNull() ? string.Empty : customer.Type;
+                return customer.Id;
+            }
+            dsTickler.TicklerRow row = reminder as dsTickler.TicklerRow;
+            if (row == null || row.IsIdCustomerNull() || row.IdCustomer <= 0)
+                return 0;
+            if (!row.IsNull("CustType"))
+                type = row.CustType;
+            return row.IdCustomer;
         }
 
         #endregion
@@ -947,22 +982,22 @@ namespace NORTENO
         private void tvReminder_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             tvReminder.SelectedNode = e.Node;
-            dsTickler.TicklerRow row = e.Node.Tag as dsTickler.TicklerRow;
-            _objReminder = row;
-            bool isItem = row != null;
-            bool isPerson = isItem && row.IdCustomer > 0;
-            if (isItem)
+            _objReminder = e.Node.Tag;
+            dsTickler.TicklerRow row = _objReminder as dsTickler.TicklerRow;
+            string type;
+            if (row != null)
                 _eResourcetypesReminder = (eResourcetypes)row.ResourceType;
-            mnuRMarkComplete.Enabled = isItem && row.ActionItemId > 0;
-            mnuRViewProfile.Visible = isPerson;
+            mnuRMarkComplete.Enabled = row != null && row.ActionItemId > 0;
+            mnuRViewProfile.Visible = GetReminderPerson(_objReminder, out type) > 0;
         }
 
         private void tvReminder_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            dsTickler.TicklerRow row = e.Node.Tag as dsTickler.TicklerRow;
-            if (row == null)
+            string type;
+            _objReminder = e.Node.Tag;
+            if (_objReminder == null)
                 return;
-            if (row.IdCustomer > 0)
+            if (GetReminderPerson(_objReminder, out type) > 0)
                 mnuRViewProfile_Click(sender, e);
             else
                 MenuItemOnClick_BTickler(sender, e);
@@ -1036,12 +1071,22 @@ namespace NORTENO
             MenuItemOnClick_BTickler(sender, e);
         }
 
+        /// <summary>
+        /// Opens the profile of the person the reminder is about.
+        /// </summary>
         private void mnuRViewProfile_Click(object sender, EventArgs e)
         {
-            dsTickler.TicklerRow row = _objReminder as dsTickler.TicklerRow;
-            if (row == null || row.IdCustomer <= 0)
+            string type;
+            int id = GetReminderPerson(_objReminder, out type);
+            if (id <= 0)
                 return;
-            frmCustomer profile = new frmCustomer(row.IdCustomer, ActiveMdiChild as frmInvoice);
+            Form profile;
+            if (type == "C")
+                profile = new frmCustomer(id, ActiveMdiChild as frmInvoice);
+            else if (type == "R")
+                profile = new frmRecruitProfile(id, ActiveMdiChild as frmInvoice);
+            else
+                profile = new frmContactProfile(id, ActiveMdiChild as frmInvoice);
             profile.MdiParent = this;
             profile.Show();
         }
