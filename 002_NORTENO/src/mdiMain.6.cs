@@ -974,9 +974,12 @@ namespace NORTENO
                 LoadReminderData();
         }
 
+        /// <summary>
+        /// The tab manager shows a new child window's tab itself; the window that opens brings its
+        /// own status message.
+        /// </summary>
         private void NortenoTabbedMdiManager_PageAdded(object sender, DevExpress.XtraTabbedMdi.MdiTabPageEventArgs e)
         {
-            statusStrip1.Visible = false;
         }
 
         private void tvReminder_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
