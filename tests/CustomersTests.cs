@@ -263,6 +263,20 @@ namespace Tests
         }
 
         [Fact]
+        public void EnvelopeAndBeautyProfileRefuseAnEmptyEntry()
+        {
+            new frmEnvelopePrint(1).OnPrintEnvelope();
+            Assert.Single(_messages);                         // no address, nothing printed
+            frmBeautyProfile entry = new frmBeautyProfile();
+            Click(entry, "btnOK");
+            Assert.Equal(2, _messages.Count);                 // an entry needs a title
+            Assert.NotEqual(DialogResult.OK, entry.DialogResult);
+            entry.Title = "Skin type";
+            Click(entry, "btnOK");
+            Assert.Equal(DialogResult.OK, entry.DialogResult);
+        }
+
+        [Fact]
         public void RecruitProfileReportShowsThePerson()
         {
             int id = AddPerson(eContainerTypeForm.UnitList, "Rita", "Cole", "2 Oak St").CustomerID;
