@@ -104,8 +104,8 @@ namespace Tests
             Run("INSERT INTO appointment (Description, [Date], Start, [End]) VALUES ('class', #3/15/2023#, 930, 1045)");
             Run("INSERT INTO appointment (Description, [Date], Start, [End]) VALUES ('day', #3/16/2023#, 0, 2359)");
             long empty = new FileInfo(_file).Length;
-            for (int i = 0; i < 500; i++)
-                Run("INSERT INTO customer_calls (Memo) VALUES ('" + new string('x', 500) + "')");
+            for (int i = 0; i < 50; i++)
+                Run("INSERT INTO customer_calls (Memo) VALUES ('" + new string('x', 5000) + "')");
             Run("DELETE FROM customer_calls");
             Run("UPDATE [info] SET [version] = 186");
 

@@ -117,6 +117,7 @@ namespace Tests
             Run("INSERT INTO summary ([Date], Description) VALUES ('3/31/2023 9:30:00 PM', 'Day 31')");
             Assert.Equal(new DateTime(2023, 3, 31, 21, 30, 0), Scalar("SELECT MAX([Date]) FROM summary"));
             Assert.Equal(2, Scalar("SELECT COUNT(*) FROM summary WHERE Id IN (SELECT TOP 2 B.Id FROM summary B ORDER BY B.[Date])"));
+            Assert.Equal(1.5, Scalar("SELECT MAX(Id) / 4 FROM summary"));
         }
 
         [Fact]

@@ -295,7 +295,10 @@ namespace System.Data.OleDb
                         break;
 
                     case JetTokenKind.Symbol:
-                        if (tok.Is("&") || tok.Is("+") && ((prev != null && prev.Kind == JetTokenKind.Text) || (next != null && next.Kind == JetTokenKind.Text)))
+                        // Jet divides in floating point, SQLite whole numbers as whole numbers.
+                        if (tok.Is("/"))
+                            t[i] = new JetToken(JetTokenKind.Symbol, "* 1.0 /");
+                        else if (tok.Is("&") || tok.Is("+") && ((prev != null && prev.Kind == JetTokenKind.Text) || (next != null && next.Kind == JetTokenKind.Text)))
                             t[i] = new JetToken(JetTokenKind.Symbol, "||");
                         break;
                 }
