@@ -99,6 +99,14 @@ namespace DevExpress.XtraGrid
             if (_initCount == 0) (_mainView as GridView)?.LayoutChanged();
         }
 
+        // Enter and Escape in an open cell editor close it; they do not reach the form's accept and cancel buttons.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            GridView view = _mainView as GridView;
+            if (view != null && view.ProcessEditorKey(keyData)) return true;
+            return base.ProcessDialogKey(keyData);
+        }
+
         protected override void OnContextMenuStripChanged(EventArgs e)
         {
             Grid.ContextMenuStrip = ContextMenuStrip;

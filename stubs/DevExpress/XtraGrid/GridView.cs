@@ -370,6 +370,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CloseEditor()
         {
             if (_activeEditor == null) return;
+            // Moving the focus off the editor makes it read its text into EditValue first.
+            if (_activeEditor.ContainsFocus) _grid.Focus();
+            if (_activeEditor == null) return;
             if (!PostEditor() && _activeEditor != null && FindHandle(_editingRow) >= 0)
             {
                 // A refused value keeps the editor open for correction.
@@ -510,6 +513,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_activeEditor != sender) return;
             if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => { if (_activeEditor == sender) CloseEditor(); }));
             else CloseEditor();
+        }
+
+        internal bool ProcessEditorKey(Keys keyData)
+        {
+            if (_activeEditor == null || !_activeEditor.ContainsFocus) return false;
+            if (keyData == Keys.Enter) CloseEditor();
+            else if (keyData == Keys.Escape) HideEditor();
+            else return false;
+            return true;
         }
 
         /// <summary>Keys on the grid while no editor is open: Enter and F2 open one, Escape drops an unsaved new row, Space ticks a check cell.</summary>
