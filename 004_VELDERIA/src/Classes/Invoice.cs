@@ -152,7 +152,7 @@ namespace VELDERIA.Classes
             get { return UseDiscountPct ? _drInvoice.Discount : 0d; }
             set
             {
-                if (value != _drInvoice.Discount || !UseDiscountPct)
+                if (value != _drInvoice.Discount)
                 {
                     _drInvoice.Discount = value;
                     OnPropertyChanged("DiscountPct");
