@@ -220,9 +220,10 @@ namespace System.Data.OleDb
         {
             if (_registered) return;
             _registered = true;
-            foreach (Type type in typeof(JetFunction).Assembly.GetTypes())
-                if (type.IsSubclassOf(typeof(JetFunction)) && !type.IsAbstract)
-                    SqliteFunction.RegisterFunction(type);
+            foreach (Type type in new[] { typeof(JetIsNull), typeof(JetYear), typeof(JetMonth), typeof(JetDay), typeof(JetHour),
+                typeof(JetMinute), typeof(JetDateSerial), typeof(JetDateAdd), typeof(JetFormat), typeof(JetLen), typeof(JetMid),
+                typeof(JetLeft), typeof(JetRight), typeof(JetVal), typeof(JetCInt), typeof(JetCDbl), typeof(JetCCur), typeof(JetNow) })
+                SqliteFunction.RegisterFunction(type);
         }
     }
 }

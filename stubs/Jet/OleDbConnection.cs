@@ -27,8 +27,9 @@ namespace System.Data.OleDb
             JetFunctions.Register();
             Connection = new SqliteConnection("Data Source=" + path + ";Version=3;");
             Connection.Open();
-            // Relations hold, and cascade, as on Jet.
+            // Relations hold, and cascade, as on Jet; another program writing the file is waited for.
             Run("PRAGMA foreign_keys = ON");
+            Run("PRAGMA busy_timeout = 5000");
         }
 
         public static JetFile Acquire(string path)
