@@ -165,6 +165,7 @@ namespace Tests
             Run("UPDATE summary SET Description = 'text', PersonalUse = 'True' WHERE Description = 'no'");
             Assert.Equal(3, Scalar("SELECT COUNT(*) FROM summary WHERE PersonalUse = True"));
             Assert.Equal(-1, Scalar("SELECT IIf(PersonalUse, True, False) FROM summary WHERE Description = 'one'"));
+            Assert.Equal(3, Scalar("SELECT COUNT(*) FROM summary WHERE PersonalUse = -1"));
         }
 
         [Fact]

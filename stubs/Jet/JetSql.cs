@@ -314,7 +314,7 @@ namespace System.Data.OleDb
         /// <summary>
         /// Jet converts a text written into a Yes/No or date column to the column's type; SQLite
         /// keeps the text. So text values that UPDATE ... SET or INSERT ... VALUES write into such a
-        /// column are converted here: 'True' to -1, '3/15/2023 9:30:00 AM' to the stored date form.
+        /// column are converted here: 'True' or 1 to -1, '3/15/2023 9:30:00 AM' to the stored date form.
         /// </summary>
         static void Assigned(List<JetToken> t, Func<string, string, string> columnType)
         {
@@ -330,7 +330,7 @@ namespace System.Data.OleDb
                     if (t[i].Is("(")) depth++;
                     else if (t[i].Is(")")) depth--;
                     else if (depth == 0 && t[i].Is("WHERE")) break;
-                    else if (depth == 0 && t[i + 1].Is("=") && t[i + 2].Kind == JetTokenKind.Text && (t[i - 1].Is("SET") || t[i - 1].Is(",")))
+                    else if (depth == 0 && t[i + 1].Is("=") && Literal(t[i + 2]) && (t[i - 1].Is("SET") || t[i - 1].Is(",")))
                         pairs.Add(new KeyValuePair<string, int>(t[i].Identifier, i + 2));
                 }
             }
@@ -344,7 +344,7 @@ namespace System.Data.OleDb
                 int position = values + 1, n = 0;
                 foreach (List<JetToken> value in SplitTopLevel(t, values + 1, Closing(t, values)))
                 {
-                    if (n < columns.Count && value.Count == 1 && value[0].Kind == JetTokenKind.Text)
+                    if (n < columns.Count && value.Count == 1 && Literal(value[0]))
                         pairs.Add(new KeyValuePair<string, int>(columns[n][0].Identifier, position));
                     position += value.Count + 1;
                     n++;
@@ -353,7 +353,8 @@ namespace System.Data.OleDb
             foreach (KeyValuePair<string, int> pair in pairs)
             {
                 string type = (columnType(table, pair.Key) ?? string.Empty).ToUpperInvariant();
-                string text = t[pair.Value].Value.Substring(1, t[pair.Value].Value.Length - 2).Replace("''", "'").Trim();
+                JetToken literal = t[pair.Value];
+                string text = literal.Kind == JetTokenKind.Number ? literal.Value : literal.Value.Substring(1, literal.Value.Length - 2).Replace("''", "'").Trim();
                 DateTime date;
                 if (type.StartsWith("BIT") || type.StartsWith("YESNO"))
                 {
@@ -362,9 +363,14 @@ namespace System.Data.OleDb
                     else if (Array.Exists(new[] { "false", "no", "off", "0" }, x => string.Compare(x, text, true) == 0))
                         t[pair.Value] = new JetToken(JetTokenKind.Number, "0");
                 }
-                else if (type.StartsWith("DATE") && (TryParseDate(text, out date) || DateTime.TryParse(text, CultureInfo.GetCultureInfo("en-US"), DateTimeStyles.None, out date)))
+                else if (type.StartsWith("DATE") && literal.Kind == JetTokenKind.Text && (TryParseDate(text, out date) || DateTime.TryParse(text, CultureInfo.GetCultureInfo("en-US"), DateTimeStyles.None, out date)))
                     t[pair.Value] = new JetToken(JetTokenKind.Text, Quote(FormatDate(date)));
             }
+        }
+
+        static bool Literal(JetToken token)
+        {
+            return token.Kind == JetTokenKind.Text || token.Kind == JetTokenKind.Number;
         }
 
         static int IndexOf(IList<string> names, string name)

@@ -221,6 +221,8 @@ namespace System.Data.OleDb
             if (value is decimal || value is float) return Convert.ToDouble(value, CultureInfo.InvariantCulture);
             if (value is Enum) return Convert.ToInt64(value, CultureInfo.InvariantCulture);
             if (value is char || value is Guid) return value.ToString();
+            // A date passed as text is kept in the stored form: a Date parameter, or text in the
+            // "2023-03-15 09:30 PM" form in which the handheld synchronisation passes its dates.
             string text = value as string;
             if (text != null && (type == OleDbType.Date || type == OleDbType.DBDate || type == OleDbType.DBTimeStamp || text.EndsWith("M"))
                 && JetSql.TryParseDate(text, out date))
