@@ -1209,16 +1209,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableOrderImport.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableOrderImport.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableOrderImport.DescriptionColumn);
             }
@@ -1251,11 +1241,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdBTRNull() {
                 return this.IsNull(this.tableOrderImport.IdBTRColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdNull() {
-                return this.IsNull(this.tableOrderImport.IdColumn);
             }
         }
         
@@ -1378,16 +1363,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableExpenseImport.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableExpenseImport.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCategoryNull() {
                 return this.IsNull(this.tableExpenseImport.CategoryColumn);
             }
@@ -1405,11 +1380,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdBTRNull() {
                 return this.IsNull(this.tableExpenseImport.IdBTRColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdNull() {
-                return this.IsNull(this.tableExpenseImport.IdColumn);
             }
         }
         
@@ -1514,16 +1484,6 @@ namespace VELDERIA.DataSets {
                 set {
                     this[this.tableDepositImport.IdDepositColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableDepositImport.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableDepositImport.DateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1746,11 +1706,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableBusinessTracking.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull() {
                 this[this.tableBusinessTracking.DateColumn] = global::System.Convert.DBNull;
             }
@@ -1766,11 +1721,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSalesTaxNull() {
-                this[this.tableBusinessTracking.SalesTaxColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSalesToolsNull() {
                 return this.IsNull(this.tableBusinessTracking.SalesToolsColumn);
             }
@@ -1781,18 +1731,8 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser1Null() {
-                this[this.tableBusinessTracking.User1Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser2Null() {
                 return this.IsNull(this.tableBusinessTracking.User2Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser2Null() {
-                this[this.tableBusinessTracking.User2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1801,28 +1741,13 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser3Null() {
-                this[this.tableBusinessTracking.User3Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser4Null() {
                 return this.IsNull(this.tableBusinessTracking.User4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser4Null() {
-                this[this.tableBusinessTracking.User4Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser5Null() {
                 return this.IsNull(this.tableBusinessTracking.User5Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser5Null() {
-                this[this.tableBusinessTracking.User5Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2010,11 +1935,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSalesTaxNull() {
-                this[this.tableBusinessTrackingSummary.SalesTaxColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInventoryNull() {
                 return this.IsNull(this.tableBusinessTrackingSummary.InventoryColumn);
             }
@@ -2035,18 +1955,8 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser1Null() {
-                this[this.tableBusinessTrackingSummary.User1Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser2Null() {
                 return this.IsNull(this.tableBusinessTrackingSummary.User2Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser2Null() {
-                this[this.tableBusinessTrackingSummary.User2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2055,28 +1965,13 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser3Null() {
-                this[this.tableBusinessTrackingSummary.User3Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser4Null() {
                 return this.IsNull(this.tableBusinessTrackingSummary.User4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser4Null() {
-                this[this.tableBusinessTrackingSummary.User4Column] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUser5Null() {
                 return this.IsNull(this.tableBusinessTrackingSummary.User5Column);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetUser5Null() {
-                this[this.tableBusinessTrackingSummary.User5Column] = global::System.Convert.DBNull;
             }
         }
     }

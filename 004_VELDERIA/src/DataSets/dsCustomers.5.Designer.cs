@@ -9,7 +9,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class CustomerFavoritesRow : global::System.Data.DataRow {
+        public class CustomerFavoritesRow : global::System.Data.DataRow {
             
             private CustomerFavoritesDataTable tableCustomerFavorites;
 
@@ -94,7 +94,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class RecruitProspectsRow : global::System.Data.DataRow {
+        public class RecruitProspectsRow : global::System.Data.DataRow {
             
             private RecruitProspectsDataTable tableRecruitProspects;
 
@@ -149,7 +149,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class CreditReceivablesFormRow : global::System.Data.DataRow {
+        public class CreditReceivablesFormRow : global::System.Data.DataRow {
             
             private CreditReceivablesFormDataTable tableCreditReceivablesForm;
 

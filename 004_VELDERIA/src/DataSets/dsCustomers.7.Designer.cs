@@ -3732,17 +3732,6 @@ namespace VELDERIA.DataSets {
                     this[this.tableSkinCareProfiles.IntQ03Column] = value;
                 }
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableSkinCareProfiles.IdCustomerColumn);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class AccountRow {
         }
         
         /// <summary>
@@ -4447,71 +4436,6 @@ namespace VELDERIA.DataSets {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class CustomerExtrasRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableCustomerExtras.IdCustomerColumn);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class CustomerFavoritesRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class RecruitProspectsRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableRecruitProspects.IdCustomerColumn);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class CreditReceivablesFormRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class PeopleRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetSpouseEmailNull() {
-                this[this.tablePeople.SpouseEmailColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetOtherPhoneTypeNull() {
-                this[this.tablePeople.OtherPhoneTypeColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetInterviewedNull() {
-                this[this.tablePeople.InterviewedColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDirectorEmailNull() {
-                this[this.tablePeople.DirectorEmailColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetClientASOFNull() {
-                this[this.tablePeople.ClientASOFColumn] = global::System.Convert.DBNull;
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         public partial class CustomerProfilesRow : global::System.Data.DataRow {
             
             private CustomerProfilesDataTable tableCustomerProfiles;
@@ -4915,21 +4839,6 @@ namespace VELDERIA.DataSets {
                     this[this.tableCustomerCalls.IdCustomerColumn] = value;
                 }
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableCustomerCalls.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableCustomerCalls.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableCustomerCalls.IdCustomerColumn);
-            }
         }
         
         /// <summary>
@@ -5019,21 +4928,6 @@ namespace VELDERIA.DataSets {
             public bool IsDescriptionNull() {
                 return this.IsNull(this.tableCustomerBeautyProfile.DescriptionColumn);
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableCustomerBeautyProfile.IdCustomerColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableCustomerBeautyProfile.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableCustomerBeautyProfile.DateColumn] = global::System.Convert.DBNull;
-            }
         }
         
         /// <summary>
@@ -5092,21 +4986,6 @@ namespace VELDERIA.DataSets {
                 set {
                     this[this.tableCustomerChecklist.DateColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableCustomerChecklist.IdCustomerColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableCustomerChecklist.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableCustomerChecklist.DateColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -2294,12 +2294,6 @@ namespace VELDERIA.DataSets {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        public partial class DepositDetailsDataTable {
-        }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class ExpenseDetailDataTable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2560,87 +2554,6 @@ namespace VELDERIA.DataSets {
                     this[this.tableTripLog.IdColumn] = value;
                 }
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableTripLog.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableTripLog.DateColumn] = global::System.Convert.DBNull;
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TripSegmentRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TripLogFormRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class DepositHistoryFormRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class DepostPaymentsFormRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ProfitAntLossExpensesRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableProfitAntLossExpenses.NameColumn);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ExpensesRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ExpenseDetailExportRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class ExpenseDrillDownRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TripLogMemorizedRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TripSegmentMemorizedRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TripLogReportRow {
         }
         
         /// <summary>
@@ -2759,21 +2672,6 @@ namespace VELDERIA.DataSets {
                 set {
                     this[this.tableExpenseCategory.ReadOnlyColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsNameNull() {
-                return this.IsNull(this.tableExpenseCategory.NameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tableExpenseCategory.DescriptionColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsBtrCategoryNull() {
-                return this.IsNull(this.tableExpenseCategory.BtrCategoryColumn);
             }
         }
         
@@ -2903,21 +2801,6 @@ namespace VELDERIA.DataSets {
                 set {
                     this[this.tableDepositDetails.IdColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAmountNull() {
-                return this.IsNull(this.tableDepositDetails.AmountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsReferenceNull() {
-                return this.IsNull(this.tableDepositDetails.ReferenceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tableDepositDetails.DescriptionColumn);
             }
         }
         
@@ -3063,21 +2946,6 @@ namespace VELDERIA.DataSets {
                     this[this.tableExpenseDetail.IdColumn] = value;
                 }
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsCategoryNull() {
-                return this.IsNull(this.tableExpenseDetail.CategoryColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsAmountNull() {
-                return this.IsNull(this.tableExpenseDetail.AmountColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdBTRNull() {
-                return this.IsNull(this.tableExpenseDetail.IdBTRColumn);
-            }
         }
         
         /// <summary>
@@ -3131,21 +2999,6 @@ namespace VELDERIA.DataSets {
                 set {
                     this[this.tableDepositHistory.IdBTRColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDateNull() {
-                return this.IsNull(this.tableDepositHistory.DateColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void SetDateNull() {
-                this[this.tableDepositHistory.DateColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdBTRNull() {
-                return this.IsNull(this.tableDepositHistory.IdBTRColumn);
             }
         }
         

@@ -87,7 +87,7 @@ namespace VELDERIA.DataSets
         [Serializable]
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [XmlSchemaProvider("GetTypedTableSchema")]
-        public partial class DepositDetailsDataTable : TypedTableBase<dsExpenses.DepositDetailsRow>
+        public class DepositDetailsDataTable : TypedTableBase<dsExpenses.DepositDetailsRow>
         {
             private DataColumn columnIdDeposit;
             private DataColumn columnSequence;

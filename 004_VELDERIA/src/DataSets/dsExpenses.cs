@@ -227,7 +227,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class ExpenseDetailExportRow : global::System.Data.DataRow {
+        public class ExpenseDetailExportRow : global::System.Data.DataRow {
             /// <summary>
             /// Typed row for one exported expense detail line. It has no relation members, and
             /// every column can be DBNull and has its own null check and clear.
@@ -360,7 +360,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class ExpenseDrillDownRow : global::System.Data.DataRow {
+        public class ExpenseDrillDownRow : global::System.Data.DataRow {
             /// <summary>
             /// Typed row for one drill-down line. It has no key column and no relations, and each
             /// of its five columns can be DBNull.
@@ -494,7 +494,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class TripLogMemorizedRow : global::System.Data.DataRow {
+        public class TripLogMemorizedRow : global::System.Data.DataRow {
             /// <summary>
             /// Typed row for a memorized trip. It is the parent side of
             /// FK_TripLogMemToTripSegmantMem; its segments come from GetTripSegmentMemorizedRows.
@@ -614,7 +614,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class TripSegmentMemorizedRow : global::System.Data.DataRow {
+        public class TripSegmentMemorizedRow : global::System.Data.DataRow {
             /// <summary>
             /// Typed row for one segment of a memorized trip. IdSegment is read unguarded; IdTrip
             /// and the other columns may be DBNull.

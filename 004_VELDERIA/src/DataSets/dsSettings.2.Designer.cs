@@ -461,7 +461,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class ChartSettingsRow : global::System.Data.DataRow {
+        public class ChartSettingsRow : global::System.Data.DataRow {
             
             private ChartSettingsDataTable tableChartSettings;
 
@@ -671,7 +671,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class ChartSeriesSettingsRow : global::System.Data.DataRow {
+        public class ChartSeriesSettingsRow : global::System.Data.DataRow {
             
             private ChartSeriesSettingsDataTable tableChartSeriesSettings;
 
@@ -741,7 +741,7 @@ namespace VELDERIA.DataSets {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class BTRSettingsRow : global::System.Data.DataRow {
+        public class BTRSettingsRow : global::System.Data.DataRow {
             
             private BTRSettingsDataTable tableBTRSettings;
 

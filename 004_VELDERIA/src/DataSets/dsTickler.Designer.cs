@@ -1390,11 +1390,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdInvoiceNull() {
-                return this.IsNull(this.tableTask.IdInvoiceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIdCustomerNull() {
                 return this.IsNull(this.tableTask.IdCustomerColumn);
             }
@@ -1731,11 +1726,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsRecurrenceInfoNull() {
                 return this.IsNull(this.tableTickler.RecurrenceInfoColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsSubjectNull() {
-                return this.IsNull(this.tableTickler.SubjectColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1776,11 +1776,6 @@ namespace VELDERIA.DataSets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDirectorNameNull() {
-                return this.IsNull(this.tableUnitMembers.DirectorNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDirectorNameNull() {
                 this[this.tableUnitMembers.DirectorNameColumn] = global::System.Convert.DBNull;
             }
@@ -1813,73 +1808,6 @@ namespace VELDERIA.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDirectorEmailNull() {
                 this[this.tableUnitMembers.DirectorEmailColumn] = global::System.Convert.DBNull;
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class WeeklyRecapRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class UnitChecklistRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class UnitMemberChecklistRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableUnitMemberChecklist.IdCustomerColumn);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class UnitOrdersRow {
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class UnitGoalsRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tableUnitGoals.TypeColumn);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class UnitMemberGoalsRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdCustomerNull() {
-                return this.IsNull(this.tableUnitMemberGoals.IdCustomerColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTypeNull() {
-                return this.IsNull(this.tableUnitMemberGoals.TypeColumn);
-            }
-        }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        public partial class TopRecruitsQueryRow {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsTitleNull() {
-                return this.IsNull(this.tableTopRecruitsQuery.TitleColumn);
             }
         }
         

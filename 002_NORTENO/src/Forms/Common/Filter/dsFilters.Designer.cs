@@ -203,16 +203,6 @@ namespace NORTENO.Forms.Common.Filter {
                     this[this.tableFilters.DescriptionColumn] = value;
                 }
             }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsIdNull() {
-                return this.IsNull(this.tableFilters.IdColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsDescriptionNull() {
-                return this.IsNull(this.tableFilters.DescriptionColumn);
-            }
         }
     }
 }
