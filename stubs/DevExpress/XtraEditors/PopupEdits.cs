@@ -45,6 +45,9 @@ namespace DevExpress.XtraEditors
             dropDown.Items.Add(host);
             dropDown.Closed += delegate(object sender, ToolStripDropDownClosedEventArgs e)
             {
+                // Mono's Close leaves the drop-down holding the keyboard capture; released here, a later key or click
+                // does not reach the disposed drop-down.
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dropDown, false, null);
                 // Disposed here, on this thread: left to the finalizer, the host's disposal fails under Mono.
                 if (IsHandleCreated) BeginInvoke((MethodInvoker)dropDown.Dispose);
                 else dropDown.Dispose();
