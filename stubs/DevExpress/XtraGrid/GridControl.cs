@@ -117,6 +117,7 @@ namespace DevExpress.XtraGrid
         internal void RaiseDoubleClick(EventArgs e) { OnDoubleClick(e); }
         internal void RaiseMouseDown(MouseEventArgs e) { OnMouseDown(e); }
         internal void RaiseMouseUp(MouseEventArgs e) { OnMouseUp(e); }
+        internal void RaiseMouseMove(MouseEventArgs e) { OnMouseMove(e); }
         internal void RaiseKeyDown(KeyEventArgs e) { OnKeyDown(e); }
         internal void RaiseDragEnter(DragEventArgs e) { OnDragEnter(e); }
         internal void RaiseDragOver(DragEventArgs e) { OnDragOver(e); }
@@ -213,6 +214,12 @@ namespace DevExpress.XtraGrid
             base.OnMouseUp(e);
             _owner.RaiseMouseUp(e);
             if (View != null && e.Button == MouseButtons.Right) View.RaisePopupMenuShowing(e.Location);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            _owner.RaiseMouseMove(e);
         }
 
         protected override void OnDragEnter(DragEventArgs e) { _owner.RaiseDragEnter(e); }

@@ -11,8 +11,10 @@ using NORTENO.Classes;
 using VELDERIA.DataSets;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using NORTENO.DirectReports;
 using System.Text.RegularExpressions;
+using System.Collections.Generic;
+using System.Linq;
+using HtmlAgilityPack;
 
 namespace NORTENO.Forms.Common
 {
@@ -22,9 +24,9 @@ namespace NORTENO.Forms.Common
 
         private void btnPaste_Click(object sender, EventArgs e)
         {
-            // Clipboard HTML is loaded into an off-screen WebBrowser so its DOM can be walked by
-            // table and cell instead of by text.
-            HtmlDocument hdoc = null;
+            // Clipboard HTML is parsed into a document so it can be walked by table and cell
+            // instead of by text.
+            HtmlAgilityPack.HtmlDocument hdoc = null;
             string sProdNumber = string.Empty;
             StringBuilder sb = new StringBuilder();
             StringBuilder sbNotProcessed = new StringBuilder();
@@ -43,12 +45,6 @@ namespace NORTENO.Forms.Common
                 {
                     Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                     btnPaste.Enabled = false;
-
-                    // set up the web browser to do the HTML filtering
-                    _wb = new System.Windows.Forms.WebBrowser();
-                    // Setting DocumentText first gives the browser a document object, which the
-                    // Write call below needs.
-                    _wb.DocumentText = "<html><body></body></html>";
 
                     // pull in the clipboard
                     string strClip = Clipboard.GetText(TextDataFormat.Html);
@@ -78,38 +74,36 @@ namespace NORTENO.Forms.Common
                     // Remove images
                     strClip = System.Text.RegularExpressions.Regex.Replace(strClip, @"<IMG.*?>", "", System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-                    // write out the document
-                    _wb.Document.Write(strClip);
-
                     // Everything below reads from this document; the tables come from the cleaned
-                    // markup written just above.
-                    hdoc = _wb.Document;
+                    // markup parsed here.
+                    hdoc = new HtmlAgilityPack.HtmlDocument();
+                    hdoc.LoadHtml(strClip);
 
                     // get a list of all the tables in the document
-                    HtmlElementCollection elcTables = hdoc.GetElementsByTagName("table");
+                    IEnumerable<HtmlNode> elcTables = hdoc.DocumentNode.Descendants("table");
 
                     int iItem = 1;
 
                     if (elcTables != null)
                     {
-                        foreach (HtmlElement elTable in elcTables)
+                        foreach (HtmlNode elTable in elcTables)
                         {
                             // In the Canadian region only the five-column layout is read; the
                             // six-column branch runs only outside Canada.
                             if (Utility.GetMyRegion() == eRegion.CANADA)
                             {
                                 // 5 columns, part number in the first one
-                                if (elTable.FirstChild.FirstChild.Children.Count == 5 && elTable.FirstChild.FirstChild.Children[0].InnerText.Trim() == "Part Number")
+                                if (Children(FirstChild(TableBody(elTable))).Count == 5 && NodeText(Children(FirstChild(TableBody(elTable)))[0]).Trim() == "Part Number")
                                 {
-                                    foreach (HtmlElement elRow in elTable.FirstChild.Children)
+                                    foreach (HtmlNode elRow in Children(TableBody(elTable)))
                                     {
                                         // Header rows are skipped by text, and only rows of
                                         // exactly five cells with a code of at most 8 characters
                                         // count as order lines, so stray layout rows inside the
                                         // table are ignored.
-                                        if (!elRow.Children[0].InnerText.Contains("Part Number ") && elRow.Children[0].InnerText.Trim().Length <= 8 && elRow.Children.Count == 5)
+                                        if (!NodeText(Children(elRow)[0]).Contains("Part Number ") && NodeText(Children(elRow)[0]).Trim().Length <= 8 && Children(elRow).Count == 5)
                                         {
-                                            sProdNumber = elRow.Children[0].InnerText.Trim();
+                                            sProdNumber = NodeText(Children(elRow)[0]).Trim();
                                             // Codes longer than six characters keep only their
                                             // last six before lookup; a 7- or 8-character code is
                                             // matched on its right-hand six.
@@ -123,7 +117,7 @@ namespace NORTENO.Forms.Common
                                             if (pr != null)
                                                 AddProductToGrid(pr, GetQuantity(hdoc, iItem));
                                             else
-                                                sbNotProcessed.AppendLine("Item not found: " + elRow.Children[iQtyColumn].InnerText + " " + Utility.RemoveSpecialCharacters(elRow.Children[2].InnerText));
+                                                sbNotProcessed.AppendLine("Item not found: " + NodeText(Children(elRow)[iQtyColumn]) + " " + Utility.RemoveSpecialCharacters(NodeText(Children(elRow)[2])));
 
                                             // iItem counts only rows taken as order lines, found
                                             // or not, because GetQuantity reads the quantity by
@@ -135,21 +129,21 @@ namespace NORTENO.Forms.Common
                                     }
                                 }
                             }
-                            else if (elTable.FirstChild.FirstChild.Children.Count == 6 && elTable.FirstChild.FirstChild.Children[1].InnerText == "Part Number")
+                            else if (Children(FirstChild(TableBody(elTable))).Count == 6 && NodeText(Children(FirstChild(TableBody(elTable)))[1]) == "Part Number")
                             {
                                 // 6 columns, part number in the second one
-                                foreach (HtmlElement elRow in elTable.FirstChild.Children)
+                                foreach (HtmlNode elRow in Children(TableBody(elTable)))
                                 {
                                     // Unlike the five-column branch, the part number here is
                                     // matched untrimmed and not cut down to six characters.
-                                    if (!elRow.Children[1].InnerText.Contains("Part Number") && elRow.Children[1].InnerText.Length <= 8 && elRow.Children.Count == 6)
+                                    if (!NodeText(Children(elRow)[1]).Contains("Part Number") && NodeText(Children(elRow)[1]).Length <= 8 && Children(elRow).Count == 6)
                                     {
-                                        dsProduct.ProductRow pr = Product.FindByPartNumber(NortenoApp.frmMain.Products, elRow.Children[1].InnerText);
+                                        dsProduct.ProductRow pr = Product.FindByPartNumber(NortenoApp.frmMain.Products, NodeText(Children(elRow)[1]));
 
                                         if (pr != null)
                                             AddProductToGrid(pr, GetQuantity(hdoc, iItem));
                                         else
-                                            sbNotProcessed.AppendLine("Item not found: " + elRow.Children[iQtyColumn].InnerText + " " + Utility.RemoveSpecialCharacters(elRow.Children[2].InnerText));
+                                            sbNotProcessed.AppendLine("Item not found: " + NodeText(Children(elRow)[iQtyColumn]) + " " + Utility.RemoveSpecialCharacters(NodeText(Children(elRow)[2])));
 
                                         iItem++;
                                     }
@@ -187,6 +181,83 @@ namespace NORTENO.Forms.Common
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, "frmInvoice", "btnPaste_Click");
+            }
+        }
+
+        /// <summary>
+        /// A table's row group: its tbody, or the table itself when its rows stand directly in it.
+        /// </summary>
+        private static HtmlNode TableBody(HtmlNode table)
+        {
+            HtmlNode first = FirstChild(table);
+            return first != null && first.Name == "tr" ? table : first;
+        }
+
+        private static HtmlNode FirstChild(HtmlNode node)
+        {
+            return Children(node).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The element children of a node, without the text between them.
+        /// </summary>
+        private static List<HtmlNode> Children(HtmlNode node)
+        {
+            return node.ChildNodes.Where(n => n.NodeType == HtmlNodeType.Element).ToList();
+        }
+
+        /// <summary>
+        /// The text of a node, with its entities (such as &amp;nbsp;) decoded.
+        /// </summary>
+        private static string NodeText(HtmlNode node)
+        {
+            return HtmlEntity.DeEntitize(node.InnerText);
+        }
+
+        #endregion
+
+        #region Invoice events
+
+        /// <summary>
+        /// Whatever the payments leave unpaid goes on the customer's account, and the status bar
+        /// shows the balance the account will have.
+        /// </summary>
+        private void _Invoice_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            try
+            {
+                if (e.PropertyName == "InvoiceTotal" || e.PropertyName == "CashAmt" || e.PropertyName == "CreditAmt")
+                    _Invoice.AccountAmt = _Invoice.InvoiceTotal - _Invoice.CashAmt - _Invoice.CreditAmt;
+
+                lblNewAcctBalance.Text = String.Format("New Balance: {0:c}", _Invoice.PrevBalance + _Invoice.AccountAmt);
+            }
+            catch (Exception ex)
+            {
+                ShowInvoiceError(ex, "_Invoice_PropertyChanged");
+            }
+        }
+
+        /// <summary>
+        /// Delivery freight can be edited only on Direct Ship invoices, as when the form binds.
+        /// </summary>
+        private void edtInvoiceType_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (edtInvoiceType.EditValue == null || Convert.IsDBNull(edtInvoiceType.EditValue))
+                    return;
+
+                _Invoice.InvoiceType = Convert.ToInt16(edtInvoiceType.EditValue);
+                dxErrorProvider.SetError(edtInvoiceType, string.Empty);
+
+                bool canEdit = _Invoice.InvoiceType == Convert.ToInt16(LorleRen.Tools.eTypes.Direct_Ship);
+                chkDeliveryAddFreight.Enabled = canEdit;
+                lblDeliveryFreight.Enabled = canEdit;
+                edtDeliveryFreight.Enabled = canEdit && _Invoice.AddDeliveryFreight;
+            }
+            catch (Exception ex)
+            {
+                ShowInvoiceError(ex, "edtInvoiceType_EditValueChanged");
             }
         }
 
@@ -696,6 +767,28 @@ namespace NORTENO.Forms.Common
         #endregion
 
         #region Private subs
+
+        private enum ValidateItemsResults
+        {
+            NoErrors,
+            CollectionError,
+            Section1GiftError
+        }
+
+        /// <summary>
+        /// Puts a product loaned to or borrowed from the customer on the invoice, with the
+        /// transaction's quantity and day code.
+        /// </summary>
+        public void AddItem(dsProductTrades.LoanBorrowRow row)
+        {
+            dsProduct.ProductRow drProduct = row.IsIdProductNull() ? null : NortenoApp.frmMain.Products.FindById(row.IdProduct);
+            if (drProduct == null)
+                return;
+
+            dsSales.InvoiceItemRow drItem = AddProductToGrid(drProduct, row.IsQuantityNull() ? 1 : row.Quantity);
+            if (!row.IsNull("DayCode"))
+                drItem.DayCode = row["DayCode"].ToString();
+        }
 
         private void AddItem(NORTENO.Forms.DataSets.dsInvoiceForm.InvoiceTypesDataTable table, short type, string description)
         {

@@ -559,10 +559,10 @@ namespace NORTENO.Forms.Common {
 		/// <summary>
 		/// Reads the quantity of the order item at the given position on the web page.
 		/// </summary>
-		private short GetQuantity(HtmlDocument phtmlDoc,long pCount) {
+		private short GetQuantity(HtmlAgilityPack.HtmlDocument phtmlDoc,long pCount) {
 			var RetVal = Convert.ToInt16(1);
 			var numberStr = "";
-			HtmlElement tmpWebElement=null;
+			HtmlAgilityPack.HtmlNode tmpWebElement=null;
 			if (phtmlDoc!=null)
 			{
 				// Element ids carry the row position as two digits, so pCount 3 becomes "03" and
@@ -573,21 +573,21 @@ namespace NORTENO.Forms.Common {
 					// Four id patterns are tried in turn, the plain and "Alt" quantity boxes under
 					// two page layouts; the first one found wins.
 					string tmpElementQuantityItem = "ctl00_ctl00_ContentPlaceHolder1_cphMain_products_rptOrderItems_ctl@Count_txtQuantityItem".Replace("@Count",currCount);
-					tmpWebElement = phtmlDoc.GetElementById(tmpElementQuantityItem);
+					tmpWebElement = phtmlDoc.GetElementbyId(tmpElementQuantityItem);
 					if (tmpWebElement==null)
 					{
 						tmpElementQuantityItem = "ctl00_ctl00_ContentPlaceHolder1_cphMain_products_rptOrderItems_ctl@Count_txtQuantityAltItem".Replace("@Count", currCount);
-						tmpWebElement = phtmlDoc.GetElementById(tmpElementQuantityItem);
+						tmpWebElement = phtmlDoc.GetElementbyId(tmpElementQuantityItem);
 					}
 					
 					if (tmpWebElement==null)
 					{
 						tmpElementQuantityItem = "ctl00_ctl00_ctl00_ContentPlaceHolder1_ContentPlaceHolder1_cphMain_products_rptOrderItems_ctl@Count_txtQuantityItem".Replace("@Count",currCount);
-						tmpWebElement = phtmlDoc.GetElementById(tmpElementQuantityItem);
+						tmpWebElement = phtmlDoc.GetElementbyId(tmpElementQuantityItem);
 					}
 					if (tmpWebElement == null) {
 						tmpElementQuantityItem = "ctl00_ctl00_ctl00_ContentPlaceHolder1_ContentPlaceHolder1_cphMain_products_rptOrderItems_ctl@Count_txtQuantityAltItem".Replace("@Count", currCount);
-						tmpWebElement = phtmlDoc.GetElementById(tmpElementQuantityItem);
+						tmpWebElement = phtmlDoc.GetElementbyId(tmpElementQuantityItem);
 					}
 					if (tmpWebElement != null) {
 						var quantity = tmpWebElement.OuterHtml.ToUpper();

@@ -17,11 +17,8 @@ using VELDERIA.DataSets;
 using VELDERIA.Classes;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using iPhoneSyncSoapclient.iPhoneSoapDataSync;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using NORTENO.Data.Domain;
-using NORTENO.Data.Service.BirthdayAnniversary;
 
 namespace NORTENO.Forms.Common
 {
@@ -34,8 +31,6 @@ namespace NORTENO.Forms.Common
         }
 
 		#region Data Members
-
-		private System.Windows.Forms.WebBrowser _wb;
 
 		private bool _IsNew;
 		private VELDERIA.Classes.Invoice _Invoice;
@@ -189,6 +184,14 @@ namespace NORTENO.Forms.Common
         private string _ReverseLog = string.Empty;
 
         #region Constructor / Form Open Code
+
+        /// <summary>
+        /// Opens a new invoice for the customer.
+        /// </summary>
+        public frmInvoice(VELDERIA.DataSets.dsCustomers.CustomerRow drCustomer)
+            : this(drCustomer, false)
+        {
+        }
 
         public frmInvoice(VELDERIA.DataSets.dsCustomers.CustomerRow drCustomer, bool pisHistoaricalInvoice )
         {
@@ -368,6 +371,19 @@ namespace NORTENO.Forms.Common
 		private void frmProductLookup_ProductAdd(object sender, frmProductLookup.ProductAddEventArgs e)
 		{
 			AddProductToGrid(e.Row, 1);
+		}
+
+		/// <summary>
+		/// The lookup dialog of the Lookup button and of the product history command hands its
+		/// products to this invoice.
+		/// </summary>
+		protected override frmProductLookup CreateProductLookup(bool showPurchaseHistory)
+		{
+			frmProductLookup frm = new frmProductLookup();
+			if (showPurchaseHistory)
+				frm.ShowPurchaseHistory(_drCustomer.Id);
+			frm.ProductAdd += new frmProductLookup.ProductAddHandler(frmProductLookup_ProductAdd);
+			return frm;
 		}
 
         public int CustomerID

@@ -287,43 +287,43 @@ namespace NORTENO.UserControls.Base
                 {
                     switch (row.Type)
                     {
-                        case (short)InvoiceType.CLASS:
+                        case (short)eTypes.Class:
                             e.Value = "Class";
                             break;
-                        case (short)InvoiceType.DOUBLE_FACIAL:
+                        case (short)eTypes.Double_Facial:
                             e.Value = "Double Facial";
                             break;
-                        case (short)InvoiceType.FACIAL:
+                        case (short)eTypes.Facial:
                             e.Value = "Facial";
                             break;
-                        case (short)InvoiceType.MISC:
+                        case (short)eTypes.Misc:
                             e.Value = "Misc.";
                             break;
-                        case (short)InvoiceType.ON_THE_GO:
+                        case (short)eTypes.On_The_Go:
                             e.Value = "On The Go";
                             break;
-                        case (short)InvoiceType.PC_PROGRAM:
+                        case (short)eTypes.PC_Program:
                             e.Value = "PC Program";
                             break;
-                        case (short)InvoiceType.REORDER:
+                        case (short)eTypes.Reorder:
                             e.Value = "Reorder";
                             break;
-                        case (short)InvoiceType.SEASONAL:
+                        case (short)eTypes.Seasonal:
                             e.Value = "Seasonal";
                             break;
-                        case (short)InvoiceType.SHOWS:
+                        case (short)eTypes.Shows:
                             e.Value = "Shows";
                             break;
-                        case (short)InvoiceType.WEB:
+                        case (short)eTypes.Web:
                             e.Value = "Web";
                             break;
-                        case (short)InvoiceType.BillTo:
+                        case (short)eTypes.Bill_To:
                             e.Value = "Bill To";
                             break;
-                        case (short)InvoiceType.PERSONAL_USE:
+                        case (short)eTypes.Personal_Use:
                             e.Value = "Personal Use";
                             break;
-                        case (short)InvoiceType.DIRECT_SHIP:
+                        case (short)eTypes.Direct_Ship:
                             e.Value = "Direct Ship";
                             break;
                         default:
@@ -372,7 +372,7 @@ namespace NORTENO.UserControls.Base
                 if (row != null)
                 {
                    
-                    if ((false == row.IsTypeNull()) && (row.Type == (short)InvoiceType.DIRECT_SHIP))
+                    if ((false == row.IsTypeNull()) && (row.Type == (short)eTypes.Direct_Ship))
                     {
                         MessageBox.Show("This invoice is a Customer Delivery Service. These types of invoices cannot be edited. If you need to make a change to this invoice, you will need to Reverse and re-enter the information.", "Boulevard", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
@@ -453,7 +453,7 @@ namespace NORTENO.UserControls.Base
                     {
                         message = "This invoice has an approval code from ProPay and should not be reversed.\n\nIf you need to make changes to the invoice, we suggest creating a new invoice.\n\nDo you wish to reverse invoice" + row.Id.ToString() + ". (Reversing the invoice will return product to your inventory.)";
                     }
-                    else if (row.Type == (short)InvoiceType.DIRECT_SHIP)
+                    else if (row.Type == (short)eTypes.Direct_Ship)
                     {
                         message = "Confirm reversal of #" + row.Id.ToString() + ".";
                     }
@@ -483,7 +483,7 @@ namespace NORTENO.UserControls.Base
                         NortenoApp.frmMain.Document.SetInvoiceChanged();
 
                         //direct ship invoices also change product orders
-                        if (invoiceType == (int)InvoiceType.DIRECT_SHIP)
+                        if (invoiceType == (int)eTypes.Direct_Ship)
                         {
                             NortenoApp.frmMain.Document.SetProductOrderChanged();
                         }
