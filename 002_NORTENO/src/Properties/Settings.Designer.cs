@@ -388,6 +388,22 @@ namespace NORTENO.Properties {
             }
         }
         
+        /// <summary>
+        /// Where the product-update services answer (the update list and the login check); on this machine
+        /// the stand-in of stubs/UpdateService.
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8731/")]
+        public string ProductUpdateServiceUrl {
+            get {
+                return ((string)(this["ProductUpdateServiceUrl"]));
+            }
+            set {
+                this["ProductUpdateServiceUrl"] = value;
+            }
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]

@@ -1,0 +1,455 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using LorleRen.Tools;
+using NORTENO.Forms.Common.PUS;
+using VELDERIA.Classes;
+using VELDERIA.DataSets;
+using VELDERIA.DataSets.dsProductTableAdapters;
+
+namespace NORTENO.Classes
+{
+    /// <summary>
+    /// Checks and loads one product update (PUS) file: its categories, groups and products go into the
+    /// database, and the update is recorded in the update history. A file on the web is downloaded first.
+    /// </summary>
+    public class ProductUpdateImport
+    {
+        public enum ValidateResults
+        {
+            OK,
+            MissingId,
+            Exists,
+            CountryMismatch,
+            UnknownError
+        }
+
+        #region Fields
+
+        private readonly dsProductUpdate _pus = new dsProductUpdate();
+        private bool _isPremium;
+        private bool _doNotChgCloseoutPrices;
+        private bool _clearCloseoutIdeals;
+        private frmProgressMultistep _progress;
+
+        #endregion
+
+        #region Constructor
+
+        public ProductUpdateImport(string filename)
+        {
+            if (filename.StartsWith("http:", StringComparison.OrdinalIgnoreCase) || filename.StartsWith("https:", StringComparison.OrdinalIgnoreCase))
+            {
+                using (Stream web = Utility.GetBytesFromUrl(filename))
+                {
+                    _pus.ReadXml(web);
+                }
+            }
+            else
+                _pus.Open(filename);
+        }
+
+        #endregion
+
+        #region Properties
+
+        public bool IsPremium
+        {
+            get { return _isPremium; }
+            set { _isPremium = value; }
+        }
+
+        public bool DoNotChgCloseoutPrices
+        {
+            get { return _doNotChgCloseoutPrices; }
+            set { _doNotChgCloseoutPrices = value; }
+        }
+
+        public bool ClearCloseoutIdeals
+        {
+            get { return _clearCloseoutIdeals; }
+            set { _clearCloseoutIdeals = value; }
+        }
+
+        public frmProgressMultistep Progress
+        {
+            get { return _progress; }
+            set { _progress = value; }
+        }
+
+        public string Title
+        {
+            get { return _pus.Title; }
+        }
+
+        public string CountryCode
+        {
+            get { return _pus.CountryCode; }
+        }
+
+        public string NewsletterURL
+        {
+            get { return _pus.NewsletterURL; }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Returns the message to show when this update expects another update to be loaded before it, or an
+        /// empty string when the last loaded update is the one it expects (or it expects none).
+        /// </summary>
+        public string ExpectingCodeCheck(string lastCode)
+        {
+            string expecting = _pus.PusExpectingCode;
+            if (expecting.Length == 0 || string.Compare(expecting, lastCode ?? string.Empty, true) == 0)
+                return string.Empty;
+
+            if (_pus.PusCodeMsg.Length > 0)
+                return _pus.PusCodeMsg;
+            return string.Format("{0}\n\nThis product update is meant to be loaded after the update '{1}', which has not been loaded.\n\nDo you want to load it anyway?", _pus.Title, expecting);
+        }
+
+        /// <summary>
+        /// Checks the file before it is loaded: it must name itself, be meant for this country, and it may
+        /// already be in the update history.
+        /// </summary>
+        public ValidateResults Validate(NortenoDbConnection conn)
+        {
+            try
+            {
+                string titleId = _pus.TitleId;
+                if (titleId.Length == 0)
+                    return ValidateResults.MissingId;
+
+                if (_pus.CountryCode.Length > 0 && !IsCountryOf(_pus.CountryCode, NortenoApp.DbSettings.Region))
+                    return ValidateResults.CountryMismatch;
+
+                using (dsProduct.PusHistoryDataTable tblHistory = new dsProduct.PusHistoryDataTable())
+                {
+                    using (PusHistoryTableAdapter ta = new PusHistoryTableAdapter())
+                    {
+                        ta.Connection = conn;
+                        ta.Fill(tblHistory);
+                    }
+                    foreach (dsProduct.PusHistoryRow row in tblHistory.Rows)
+                    {
+                        if (row.Installed && string.Compare(row.Id, titleId, true) == 0)
+                            return ValidateResults.Exists;
+                    }
+                }
+                return ValidateResults.OK;
+            }
+            catch (Exception)
+            {
+                return ValidateResults.UnknownError;
+            }
+        }
+
+        /// <summary>
+        /// Loads the update and returns what it changed, one line a change.
+        /// </summary>
+        public List<string> Import(NortenoDbConnection conn)
+        {
+            List<string> changes = new List<string>();
+            dsProduct ds = new dsProduct();
+            using (CategoryTableAdapter ta = new CategoryTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Fill(ds.Category);
+            }
+            using (ProductGroupTableAdapter ta = new ProductGroupTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Fill(ds.ProductGroup);
+            }
+            using (ProductTableAdapter ta = new ProductTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Fill(ds.Product);
+            }
+
+            ImportCategories(ds.Category, changes);
+            ImportGroups(ds.ProductGroup, changes);
+            ImportProducts(ds, changes);
+
+            using (CategoryTableAdapter ta = new CategoryTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Update(ds.Category);
+            }
+            using (ProductGroupTableAdapter ta = new ProductGroupTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Update(ds.ProductGroup);
+            }
+            using (ProductTableAdapter ta = new ProductTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Update(ds.Product);
+            }
+
+            // Record the update in the history and remember its code for the next one.
+            using (dsProduct.PusHistoryDataTable tblHistory = new dsProduct.PusHistoryDataTable())
+            {
+                dsProduct.PusHistoryRow history = tblHistory.NewPusHistoryRow();
+                history.Id = _pus.TitleId;
+                history.Date = DateTime.Now;
+                history.Description = _pus.Title.Length > tblHistory.DescriptionColumn.MaxLength && tblHistory.DescriptionColumn.MaxLength > 0
+                    ? _pus.Title.Substring(0, tblHistory.DescriptionColumn.MaxLength) : _pus.Title;
+                history.Installed = true;
+                history.Newsletter = _pus.NewsletterURL;
+                tblHistory.Rows.Add(history);
+                using (PusHistoryTableAdapter ta = new PusHistoryTableAdapter())
+                {
+                    ta.Connection = conn;
+                    ta.Update(tblHistory);
+                }
+            }
+
+            NortenoSettings settings = NortenoApp.DbSettings;
+            if (_pus.PusCode.Length > 0)
+                settings.LastPusCode = _pus.PusCode;
+            settings.Save(conn);
+
+            return changes;
+        }
+
+        #endregion
+
+        #region Private Methods
+
+        /// <summary>
+        /// The country codes a file may carry for each region.
+        /// </summary>
+        private static bool IsCountryOf(string code, eRegion region)
+        {
+            switch (region)
+            {
+                case eRegion.US: return string.Compare(code, "US", true) == 0 || string.Compare(code, "USA", true) == 0;
+                case eRegion.CANADA: return string.Compare(code, "CA", true) == 0 || string.Compare(code, "CAN", true) == 0;
+                case eRegion.UK: return string.Compare(code, "UK", true) == 0 || string.Compare(code, "GB", true) == 0;
+                case eRegion.AUSTRALIA: return string.Compare(code, "AU", true) == 0 || string.Compare(code, "AUS", true) == 0;
+                case eRegion.NZ: return string.Compare(code, "NZ", true) == 0;
+                default: return false;
+            }
+        }
+
+        private void BeginStep(string step, DataTable dt)
+        {
+            if (_progress != null)
+                _progress.Begin(step, dt == null ? 0 : dt.Rows.Count);
+        }
+
+        private void StepDone()
+        {
+            if (_progress != null)
+                _progress.Step();
+        }
+
+        private static string Text(DataRow row, string column)
+        {
+            if (!row.Table.Columns.Contains(column) || row.IsNull(column))
+                return string.Empty;
+            return row[column].ToString().Trim();
+        }
+
+        private static bool Flag(DataRow row, string column)
+        {
+            string value = Text(row, column);
+            return value.Length > 0 && (value.StartsWith("t", StringComparison.OrdinalIgnoreCase) || value == "1");
+        }
+
+        private static string Cut(string value, DataColumn column)
+        {
+            return column.MaxLength > 0 && value.Length > column.MaxLength ? value.Substring(0, column.MaxLength) : value;
+        }
+
+        private void ImportCategories(dsProduct.CategoryDataTable tblCategory, List<string> changes)
+        {
+            DataTable dt = _pus.GetTable(dsProductUpdate.TableNames.Category);
+            BeginStep("Updating categories", dt);
+            if (dt == null)
+                return;
+            foreach (DataRow row in dt.Rows)
+            {
+                int id = Convert.ToInt32(Text(row, dsProductUpdate.CategoriesColumns.Id));
+                string name = Cut(Text(row, dsProductUpdate.CategoriesColumns.Name), tblCategory.NameColumn);
+                dsProduct.CategoryRow category = tblCategory.FindById(id);
+                if (category == null)
+                {
+                    category = tblCategory.NewCategoryRow();
+                    category.Id = id;
+                    category.Name = name;
+                    category.Section = Text(row, dsProductUpdate.CategoriesColumns.Section).Length > 0 ? Convert.ToInt16(Text(row, dsProductUpdate.CategoriesColumns.Section)) : (short)1;
+                    category.TrackBackorder = Flag(row, dsProductUpdate.CategoriesColumns.TrackBackorder);
+                    tblCategory.Rows.Add(category);
+                    changes.Add(string.Format("New category: {0}", name));
+                }
+                else
+                {
+                    if (Flag(row, dsProductUpdate.CategoriesColumns.ForceNameChg) && name.Length > 0 && category.Name != name)
+                    {
+                        changes.Add(string.Format("Category renamed: {0} to {1}", category.Name, name));
+                        category.Name = name;
+                    }
+                    if (Text(row, dsProductUpdate.CategoriesColumns.Section).Length > 0)
+                        category.Section = Convert.ToInt16(Text(row, dsProductUpdate.CategoriesColumns.Section));
+                    if (Text(row, dsProductUpdate.CategoriesColumns.TrackBackorder).Length > 0)
+                        category.TrackBackorder = Flag(row, dsProductUpdate.CategoriesColumns.TrackBackorder);
+                }
+                StepDone();
+            }
+        }
+
+        private void ImportGroups(dsProduct.ProductGroupDataTable tblGroup, List<string> changes)
+        {
+            DataTable dt = _pus.GetTable(dsProductUpdate.TableNames.Group);
+            BeginStep("Updating groups", dt);
+            if (dt == null)
+                return;
+            foreach (DataRow row in dt.Rows)
+            {
+                int id = Convert.ToInt32(Text(row, dsProductUpdate.GroupsColumns.Id));
+                string name = Cut(Text(row, dsProductUpdate.GroupsColumns.Name), tblGroup.NameColumn);
+                dsProduct.ProductGroupRow group = tblGroup.FindById(id);
+                if (group == null)
+                {
+                    group = tblGroup.NewProductGroupRow();
+                    group.Id = id;
+                    group.Name = name;
+                    tblGroup.Rows.Add(group);
+                    changes.Add(string.Format("New group: {0}", name));
+                }
+                else if (Flag(row, dsProductUpdate.GroupsColumns.ForceNameChg) && name.Length > 0 && group.Name != name)
+                {
+                    changes.Add(string.Format("Group renamed: {0} to {1}", group.Name, name));
+                    group.Name = name;
+                }
+                StepDone();
+            }
+        }
+
+        /// <summary>
+        /// Adds the new products and brings the others up to date; new prices of products already held are
+        /// taken only by a subscriber of the premium service. A product moved into the closeout category
+        /// keeps its price when closeout prices are not to be changed, and loses its ideal quantity when
+        /// closeout ideals are to be cleared.
+        /// </summary>
+        private void ImportProducts(dsProduct ds, List<string> changes)
+        {
+            DataTable dt = _pus.GetTable(dsProductUpdate.TableNames.Product);
+            BeginStep("Updating products", dt);
+            if (dt == null)
+                return;
+            dsProduct.ProductDataTable tblProduct = ds.Product;
+            int closeoutId = _pus.CloseoutCategoryId;
+            foreach (DataRow row in dt.Rows)
+            {
+                string part = Text(row, dsProductUpdate.ProductColumns.PartNo);
+                string newPart = Cut(Text(row, dsProductUpdate.ProductColumns.NewPartNo), tblProduct.PartNumberColumn);
+                string description = Cut(Text(row, dsProductUpdate.ProductColumns.Description), tblProduct.DescriptionColumn);
+                string price = Text(row, dsProductUpdate.ProductColumns.Price);
+                string category = Text(row, dsProductUpdate.ProductColumns.CategoryId);
+                string group = Text(row, dsProductUpdate.ProductColumns.GroupId);
+                string lotSize = Text(row, dsProductUpdate.ProductColumns.LotSize);
+                string points = Text(row, dsProductUpdate.ProductColumns.Points);
+                string discountable = Text(row, dsProductUpdate.ProductColumns.Discountable);
+
+                dsProduct.ProductRow product = part.Length > 0 ? Product.FindByPartNumber(tblProduct, part) : null;
+                if (product == null)
+                {
+                    product = tblProduct.NewProductRow();
+                    product.PartNumber = newPart.Length > 0 ? newPart : Cut(part, tblProduct.PartNumberColumn);
+                    product.Description = description;
+                    product.IdCategory = category.Length > 0 ? Convert.ToInt32(category) : 0;
+                    product.IdGroup = group.Length > 0 ? Convert.ToInt32(group) : 0;
+                    product.LotSize = lotSize.Length > 0 ? Convert.ToInt16(lotSize) : (short)1;
+                    product.RetailPrice = price.Length > 0 ? Convert.ToDecimal(price, System.Globalization.CultureInfo.InvariantCulture) : 0;
+                    product.ListPrice = product.RetailPrice;
+                    product.Points = points.Length > 0 ? Convert.ToInt16(points) : (short)0;
+                    product.Discountable = discountable.Length == 0 || Flag(row, dsProductUpdate.ProductColumns.Discountable);
+                    product.Taxable = true;
+                    product.Ideal = 0;
+                    product.TotalOnHand = 0;
+                    product.TotalOnOrder = 0;
+                    product.IsPrepack = false;
+                    product.NoInventory = false;
+                    product.IsCollection = false;
+                    product.IsVitamin = false;
+                    product.PctDiscount = 0;
+                    product.PusChange = 1;
+                    tblProduct.Rows.Add(product);
+                    changes.Add(string.Format("New product: {0} {1}", product.PartNumber, description));
+                    StepDone();
+                    continue;
+                }
+
+                string name = string.Format("{0} {1}", product.PartNumber, product.IsDescriptionNull() ? string.Empty : product.Description);
+                bool changed = false;
+                if (newPart.Length > 0 && newPart != product.PartNumber)
+                {
+                    changes.Add(string.Format("Part number changed: {0} to {1}", name, newPart));
+                    product.PartNumber = newPart;
+                    changed = true;
+                }
+                if (description.Length > 0 && (product.IsDescriptionNull() || Flag(row, dsProductUpdate.ProductColumns.ForceNameChg)) && (product.IsDescriptionNull() || product.Description != description))
+                {
+                    product.Description = description;
+                    changed = true;
+                }
+                if (category.Length > 0 && product.IdCategory != Convert.ToInt32(category))
+                {
+                    product.IdCategory = Convert.ToInt32(category);
+                    if (closeoutId > 0 && product.IdCategory == closeoutId)
+                    {
+                        product.MovedToCloseout = DateTime.Today;
+                        if (_clearCloseoutIdeals)
+                            product.Ideal = 0;
+                        changes.Add(string.Format("Moved to closeout: {0}", name));
+                    }
+                    changed = true;
+                }
+                // Prices of products already held are kept current by the premium service only.
+                bool keepPrice = !_isPremium || (_doNotChgCloseoutPrices && closeoutId > 0 && product.IdCategory == closeoutId);
+                if (price.Length > 0 && !keepPrice)
+                {
+                    decimal newPrice = Convert.ToDecimal(price, System.Globalization.CultureInfo.InvariantCulture);
+                    if (product.IsRetailPriceNull() || product.RetailPrice != newPrice)
+                    {
+                        changes.Add(string.Format("Price changed: {0} {1:0.00} to {2:0.00}", name, product.IsRetailPriceNull() ? 0 : product.RetailPrice, newPrice));
+                        product.RetailPrice = newPrice;
+                        changed = true;
+                    }
+                }
+                if (group.Length > 0 && (product.IsIdGroupNull() || product.IdGroup != Convert.ToInt32(group)))
+                {
+                    product.IdGroup = Convert.ToInt32(group);
+                    changed = true;
+                }
+                if (lotSize.Length > 0 && (product.IsLotSizeNull() || product.LotSize != Convert.ToInt16(lotSize)))
+                {
+                    product.LotSize = Convert.ToInt16(lotSize);
+                    changed = true;
+                }
+                if (points.Length > 0 && (product.IsPointsNull() || product.Points != Convert.ToInt16(points)))
+                {
+                    product.Points = Convert.ToInt16(points);
+                    changed = true;
+                }
+                if (discountable.Length > 0 && product.Discountable != Flag(row, dsProductUpdate.ProductColumns.Discountable))
+                {
+                    product.Discountable = Flag(row, dsProductUpdate.ProductColumns.Discountable);
+                    changed = true;
+                }
+                if (changed)
+                    product.PusChange = 1;
+                StepDone();
+            }
+        }
+
+        #endregion
+    }
+}
