@@ -12,11 +12,23 @@ using VELDERIA.Classes;
 namespace NORTENO
 {
     /// <summary>
-    /// Product updates: the login check and the list of updates from the product-update services, whose
+    /// Products: a product opened from the list, and product updates: the login check and the list of updates from the product-update services, whose
     /// address is the setting ProductUpdateServiceUrl.
     /// </summary>
     public partial class mdiMain
     {
+        /// <summary>
+        /// Shows the product in its window, opening one unless it is open already.
+        /// </summary>
+        public void OpenProduct(int productId)
+        {
+            if (IsAlreadyProductFormOpened(productId))
+                return;
+            Forms.Masters.frmProduct form = new Forms.Masters.frmProduct(productId);
+            form.MdiParent = this;
+            form.Show();
+        }
+
         /// <summary>
         /// Asks the services whether the login holds a product-update subscription, and when it is current,
         /// offers the updates not yet loaded.
