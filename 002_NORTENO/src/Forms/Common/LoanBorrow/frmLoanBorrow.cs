@@ -291,7 +291,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
                         // do not modify inventory for collections
                         if (pRow != null && !pRow.IsCollection && qty != 0)
                         {
-                            transactions.ChangeInventoryOnHand(pRow, (action == (int)LorleRen.Tools.eAction.Borrow) ? (qty*-1): qty , DateTime.Today, price, LorleRen.Tools.eAuditTransactionType.AuditTranactionLoanBorrowReturn, who);
+                            transactions.ChangeInventoryOnHand(pRow, (action == (int)LorleRen.Tools.eAction.Borrow) ? (qty*-1): qty , DateTime.Today, price, LorleRen.Tools.eAuditTransactionType.AuditTranactionLoanBorrowReturn, who, null);
                         }
                     }
                     // Stock changes are committed before the returned dates are saved, and the two
