@@ -12,7 +12,7 @@ using VELDERIA.Classes;
 namespace NORTENO
 {
     /// <summary>
-    /// Products: a product opened from the list, and product updates: the login check and the list of updates from the product-update services, whose
+    /// Products: a product opened from the list, the product replacements, and product updates: the login check and the list of updates from the product-update services, whose
     /// address is the setting ProductUpdateServiceUrl.
     /// </summary>
     public partial class mdiMain
@@ -27,6 +27,11 @@ namespace NORTENO
             Forms.Masters.frmProduct form = new Forms.Masters.frmProduct(productId);
             form.MdiParent = this;
             form.Show();
+        }
+
+        private void MenuItemOnClick_PProductReplacement(object sender, EventArgs e)
+        {
+            ShowChild<Forms.Common.frmProductReplacement>(() => new Forms.Common.frmProductReplacement());
         }
 
         /// <summary>
