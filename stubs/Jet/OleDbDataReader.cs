@@ -71,7 +71,10 @@ namespace System.Data.OleDb
             }
         }
 
-        /// <summary>The one type of column i, with every value of the column converted to it.</summary>
+        /// <summary>
+        /// The one type of column i, with every value of the column converted to it; text is taken
+        /// for dates only in a computed column, which has no declared type.
+        /// </summary>
         Type Settle(int i)
         {
             Type found = null;
@@ -90,7 +93,7 @@ namespace System.Data.OleDb
                 type = typeof(double);
             else if (type == typeof(long) && !wide)
                 type = typeof(int);
-            else if (found == typeof(string) && !mixed && dates)
+            else if (found == typeof(string) && !mixed && dates && string.IsNullOrEmpty(_typeNames[i]))
                 type = typeof(DateTime);
             else if (mixed)
                 return typeof(object);
