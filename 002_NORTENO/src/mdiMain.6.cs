@@ -272,16 +272,16 @@ namespace NORTENO
             {
                 bool late = !row.IsNull("Due") && row.Due.Date < DateTime.Today;
                 if ((eResourcetypes)row.ResourceType == eResourcetypes.Appointments)
-                    AddReminder(appointments, row.IsSubjectNull() ? string.Empty : row.Subject, row, Color.Empty);
+                    AddReminder(appointments, row.IsNull("Subject") ? string.Empty : row.Subject, row, Color.Empty);
                 else if ((eResourcetypes)row.ResourceType == eResourcetypes.CFollowUp)
                 {
                     string type = row.IsNull("CustType") ? string.Empty : row.CustType;
                     Color color = type == "R" ? (late ? Settings.Default.TicklerLateRecruitFollowUp : Settings.Default.TicklerRecruitFollowUp)
                         : (late ? Settings.Default.TicklerLateCustomerFollowUp : Settings.Default.TicklercustomerFollowup);
-                    AddReminder(followUps.Nodes[type == "C" ? 0 : type == "R" ? 1 : 2], row.IsSubjectNull() ? string.Empty : row.Subject, row, color);
+                    AddReminder(followUps.Nodes[type == "C" ? 0 : type == "R" ? 1 : 2], row.IsNull("Subject") ? string.Empty : row.Subject, row, color);
                 }
                 else
-                    AddReminder(actionItems, row.IsSubjectNull() ? string.Empty : row.Subject, row,
+                    AddReminder(actionItems, row.IsNull("Subject") ? string.Empty : row.Subject, row,
                         late ? Settings.Default.TicklerLateActionItem : Settings.Default.TicklerActionItem);
             }
 
@@ -335,7 +335,7 @@ namespace NORTENO
                 return customer.Id;
             }
             dsTickler.TicklerRow row = reminder as dsTickler.TicklerRow;
-            if (row == null || row.IsIdCustomerNull() || row.IdCustomer <= 0)
+            if (row == null || row.IsNull("IdCustomer") || row.IdCustomer <= 0)
                 return 0;
             if (!row.IsNull("CustType"))
                 type = row.CustType;
