@@ -833,7 +833,6 @@ namespace NORTENO.Forms.Common
 			// 
 			// gcItems
 			// 
-			this.gcItems.ContextMenuStrip = this.ctGridMenu;
 			this.gcItems.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.gcItems.MainView = this.gvItems;
 			this.gcItems.Name = "gcItems";

@@ -1,0 +1,263 @@
+extern alias norteno;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LorleRen.Tools;
+using NORTENO;
+using NORTENO.Classes;
+using NORTENO.Forms.Common;
+using NORTENO.Forms.Common.ProductOrders;
+using NORTENO.Forms.Masters;
+using NORTENO.Forms.Reports;
+using NORTENO.UserControls.Base;
+using VELDERIA.Classes;
+using VELDERIA.DataSets;
+using Xunit;
+using OleDbCommand = norteno::System.Data.OleDb.OleDbCommand;
+using OleDbConnection = norteno::System.Data.OleDb.OleDbConnection;
+
+namespace Tests
+{
+    /// <summary>
+    /// Invoices from the main window: a new invoice for a customer, its items, discount, tax and
+    /// payment, saved and processed; edited again, reversed from the invoice history, printed;
+    /// an order pasted from the clipboard.
+    /// </summary>
+    public class InvoiceTests : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "inv-" + Guid.NewGuid().ToString("N"));
+        readonly mdiMain _main;
+        readonly List<string> _messages = new List<string>();
+        readonly List<string> _logs = new List<string>();
+        readonly Timer _closer = new Timer();
+        DialogResult _answer = DialogResult.Yes;
+        int _customerId;
+
+        public InvoiceTests()
+        {
+            Directory.CreateDirectory(_dir);
+            Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")));
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                NortenoApp.DbSettings.RegionString = "UNITED_STATES";
+                NortenoApp.DbSettings.TaxBeforeDiscount = false;
+                NortenoApp.DbSettings.GiftWithPurchaseOption = 0;
+                NortenoApp.DbSettings.Save(conn);
+            }
+            AddShop();
+            _main = new mdiMain();
+            Invoke(_main, "LoadCustomerAndUnitLists");
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                _main.ForceProductsReload(conn);
+            }
+            // Answers every message box and notes it; closes the paste log and notes its text.
+            _closer.Interval = 50;
+            _closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.Modal && f.GetType().Name.Contains("MessageBox"))
+                    {
+                        _messages.Add(f.Text);
+                        f.DialogResult = _answer;
+                        f.Close();
+                    }
+                    else if (f is frmOrderImportLog log)
+                    {
+                        _logs.Add(log.LogText);
+                        log.Close();
+                    }
+                }
+            };
+            _closer.Start();
+        }
+
+        public void Dispose()
+        {
+            _closer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            Directory.Delete(_dir, true);
+        }
+
+        /// <summary>A category, three products with 10 in stock each, and a customer.</summary>
+        void AddShop()
+        {
+            var ds = new dsProduct();
+            var category = ds.Category.NewCategoryRow();
+            category.Id = 1; category.Name = "Skin care"; category.Section = 2; category.TrackBackorder = false;
+            ds.Category.Rows.Add(category);
+            new VELDERIA.DataSets.dsProductTableAdapters.CategoryTableAdapter().Update(ds.Category);
+            foreach (var p in new[] { ("C1", "Cleanser", 18m), ("M1", "Mask", 20m), ("L1", "Lotion", 12.50m) })
+            {
+                var product = ds.Product.NewProductRow();
+                product.PartNumber = p.Item1; product.Description = p.Item2; product.IdCategory = 1;
+                product.RetailPrice = p.Item3; product.ListPrice = p.Item3; product.Taxable = true; product.Discountable = true;
+                product.IsPrepack = false; product.IsCollection = false; product.NoInventory = false; product.IsVitamin = false;
+                product.LotSize = 1; product.TotalOnHand = 10; product.TotalOnOrder = 0;
+                ds.Product.Rows.Add(product);
+            }
+            new VELDERIA.DataSets.dsProductTableAdapters.ProductTableAdapter().Update(ds.Product);
+
+            var customers = new dsCustomers.CustomerDataTable();
+            var customer = customers.NewCustomerRow();
+            customer.LastName = "Doe"; customer.FirstName = "Jane"; customer.Type = "C";
+            customer.OverrideTax = false; customer.UsesBasic = false; customer.Preferred = false; customer.PotentialRecruit = false;
+            customer.Inactive = false; customer.IsIntl = false; customer.ListMark = false; customer.AccountBalance = 0;
+            customers.Rows.Add(customer);
+            var ta = new VELDERIA.DataSets.dsCustomersTableAdapters.CustomerTableAdapter();
+            ta.Update(customers);
+            ta.Fill(customers);
+            _customerId = customers[0].Id;
+        }
+
+        static object Invoke(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null)
+                    return m.Invoke(target, args);
+            }
+            throw new MissingMethodException(method);
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(target);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        static void Click(object form, string button)
+        {
+            Invoke(form, button + "_Click", null, EventArgs.Empty);
+        }
+
+        static string Rendered(DevExpress.XtraReports.UI.XtraReport report)
+        {
+            report.CreateDocument();
+            var pages = (List<List<string>>)typeof(DevExpress.XtraReports.UI.XtraReport)
+                .GetField("_pages", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report);
+            return string.Join("\n", pages.SelectMany(p => p));
+        }
+
+        object Scalar(string sql)
+        {
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                return new OleDbCommand(sql, (OleDbConnection)conn).ExecuteScalar();
+            }
+        }
+
+        /// <summary>Opens the customer's profile and starts a new invoice from the toolbar.</summary>
+        frmInvoice NewInvoiceFromToolbar()
+        {
+            _main.Show();
+            var profile = new frmCustomer(_customerId, null);
+            profile.MdiParent = _main;
+            profile.Show();
+            profile.Activate();
+            Application.DoEvents();
+            Invoke(_main, "tsNewInvoice_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            return Application.OpenForms.OfType<frmInvoice>().Last();
+        }
+
+        /// <summary>Adds a product as the product lookup panel hands it to the active invoice.</summary>
+        void AddFromLookup(frmInvoice invoice, string partNumber)
+        {
+            var row = Product.FindByPartNumber(_main.Products, partNumber);
+            Invoke(invoice, "usrProductLookup1_ProductAdd", _main.usrProductLookup1, new usrProductLookup.ProductAddEventArgs(row));
+        }
+
+        [Fact]
+        public void NewInvoiceIsSavedProcessedEditedPrintedAndReversed()
+        {
+            frmInvoice form = NewInvoiceFromToolbar();
+            Invoice invoice = Field<Invoice>(form, "_Invoice");
+            int id = invoice.Id;
+            Assert.True(id > 0);
+
+            AddFromLookup(form, "C1");
+            AddFromLookup(form, "M1");
+            invoice.UseDiscountPct = true;
+            invoice.DiscountPct = 10;
+            invoice.SalesTaxPct = 8;
+            invoice.CashAmt = 20m;
+            // 38.00 less 10% is 34.20, with 8% tax 36.94; what the cash leaves goes on account.
+            Assert.Equal(36.94m, invoice.InvoiceTotal);
+            Assert.Equal(16.94m, invoice.AccountAmt);
+
+            Click(form, "btnOK");
+            Assert.Empty(_messages);
+            Assert.Equal(36.94m, Convert.ToDecimal(Scalar("SELECT Total FROM invoice WHERE Id = " + id)));
+            Assert.Equal(9, Convert.ToInt32(Scalar("SELECT TotalOnHand FROM product WHERE PartNumber = 'C1'")));
+            Assert.Equal(id, NortenoApp.LastInvId);
+
+            Invoke(_main, "MenuItemOnClick_SEditLastInvoice", null, EventArgs.Empty);
+            frmInvoice again = Application.OpenForms.OfType<frmInvoice>().Last();
+            Assert.Equal(2, Field<Invoice>(again, "_Invoice").Details.Count);
+            again.Close();
+
+            var report = new rptInvoiceWithBalance();
+            report.FillByInvoiceId(id);
+            string text = Rendered(report);
+            Assert.Contains("Cleanser", text);
+            Assert.Contains(36.94m.ToString("c"), text);
+
+            var history = new usrInvoices();
+            history.Initialise(_customerId);
+            Assert.Single(Field<dsSales.InvoiceDataTable>(history, "_tblInvoices"));
+            Click(history, "btnReverse");
+            Assert.Equal(10, Convert.ToInt32(Scalar("SELECT TotalOnHand FROM product WHERE PartNumber = 'C1'")));
+        }
+
+        [Fact]
+        public void PastedOrderAddsTheKnownItemsAndLogsTheUnknownOne()
+        {
+            frmInvoice form = NewInvoiceFromToolbar();
+            string qty = "ctl00_ctl00_ContentPlaceHolder1_cphMain_products_rptOrderItems_ctl{0:00}_txtQuantityItem";
+            Clipboard.SetText("Version:0.9\r\n<html><body><table>\r\n"
+                + "<tr><td>Qty</td><td>Part Number</td><td>Description</td><td>Price</td><td>Total</td><td></td></tr>\r\n"
+                + "<tr><td><input id=\"" + string.Format(qty, 1) + "\" value=3></td><td>L1</td><td>Lotion</td><td>12.50</td><td>37.50</td><td></td></tr>\r\n"
+                + "<tr><td><input id=\"" + string.Format(qty, 2) + "\" value=1></td><td>ZZ9</td><td>Gone&nbsp;away</td><td>1</td><td>1</td><td></td></tr>\r\n"
+                + "</table></body></html>", TextDataFormat.Html);
+
+            Click(form, "btnPaste");
+
+            var items = Field<Invoice>(form, "_Invoice").Details;
+            Assert.Single(items);
+            Assert.Equal(Product.FindByPartNumber(_main.Products, "L1").Id, items[0].IdProduct);
+            Assert.Equal(3, items[0].Quanitiy);
+            Assert.Single(_logs);
+            Assert.Contains("Item not found", _logs[0]);
+            Assert.Contains("Gone away", _logs[0]);
+        }
+
+        [Fact]
+        public void InvoiceWithoutItemsIsNotSavedWhenTheUserSaysNo()
+        {
+            frmInvoice form = NewInvoiceFromToolbar();
+            int id = Field<Invoice>(form, "_Invoice").Id;
+            _answer = DialogResult.No;
+
+            Click(form, "btnOK");
+
+            Assert.Single(_messages);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM invoice WHERE Id = " + id)));
+            Assert.False(form.IsDisposed);
+        }
+    }
+}
