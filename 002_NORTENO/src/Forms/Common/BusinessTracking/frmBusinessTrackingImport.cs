@@ -15,7 +15,6 @@ using VELDERIA.Classes;
 using VELDERIA.DataSets.dsBtrTableAdapters;
 using LorleRen.Tools;
 using System.Collections.Generic;
-using VELDERIA.DataClasses;
 
 namespace NORTENO.Forms.Common.BusinessTracking
 {

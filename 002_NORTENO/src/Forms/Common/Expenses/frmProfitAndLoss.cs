@@ -23,7 +23,7 @@ using ProfitAndLossSummaryRow = VELDERIA.DataSets.dsSales.ProfitAndLossSummaryRo
 using ProfitAntLossExpensesRow = VELDERIA.DataSets.dsExpenses.ProfitAntLossExpensesRow;
 using ProfitAndLossOrdersRow = VELDERIA.DataSets.dsProductOrders.ProfitAndLossOrdersRow;
 
-using ProductOrders = VELDERIA.DataSets.dsProductOrders.ProfitAndLossOrdersDataTable;
+using ProfitAndLossOrders = VELDERIA.DataSets.dsProductOrders.ProfitAndLossOrdersDataTable;
 
 using AcquireOrders = VELDERIA.DataSets.dsExpenses.ProfitAntLossExpensesDataTable;
 
@@ -217,7 +217,7 @@ namespace NORTENO.Forms.Common.Expenses
                             }
                         }
 
-                        using (ProductOrders dtOrders = new ProductOrders())
+                        using (ProfitAndLossOrders dtOrders = new ProfitAndLossOrders())
                         {
                             using (VELDERIA.DataSets.dsProductOrdersTableAdapters.
                                 ProfitAndLossOrdersTableAdapter ta = new VELDERIA.DataSets.dsProductOrdersTableAdapters.
