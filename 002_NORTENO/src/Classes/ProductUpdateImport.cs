@@ -136,7 +136,7 @@ namespace NORTENO.Classes
                     }
                     foreach (dsProduct.PusHistoryRow row in tblHistory.Rows)
                     {
-                        if (row.Installed && string.Compare(row.Id, titleId, true) == 0)
+                        if (!row.IsNull(tblHistory.InstalledColumn) && row.Installed && !row.IsNull(tblHistory.IdColumn) && string.Compare(row.Id, titleId, true) == 0)
                             return ValidateResults.Exists;
                     }
                 }
