@@ -99,6 +99,12 @@ namespace DevExpress.XtraGrid
             if (_initCount == 0) (_mainView as GridView)?.LayoutChanged();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) (_mainView as GridView)?.Detach();
+            base.Dispose(disposing);
+        }
+
         // Enter and Escape in an open cell editor close it; they do not reach the form's accept and cancel buttons.
         protected override bool ProcessDialogKey(Keys keyData)
         {

@@ -661,8 +661,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             return next;
         }
 
+        /// <summary>Lets go of the data source when the grid control is disposed.</summary>
+        internal void Detach()
+        {
+            if (_bindingList != null) _bindingList.ListChanged -= List_ListChanged;
+            _bindingList = null;
+            _list = null;
+            _rowsDirty = true;
+        }
+
         private void List_ListChanged(object sender, ListChangedEventArgs e)
         {
+            if (GridControl == null || GridControl.IsDisposed)
+            {
+                Detach();
+                return;
+            }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             {
@@ -897,7 +911,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Brings the DataGridView's row count in line with the rows, keeping the focus on the same data row.</summary>
         private void SyncRows()
         {
-            if (_grid == null) return;
+            if (_grid == null || _grid.IsDisposed) return;
             if (_layoutDirty)
             {
                 LayoutChanged();
@@ -1036,7 +1050,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void InvalidateRows()
         {
-            if (_grid == null) return;
+            if (_grid == null || _grid.IsDisposed) return;
             _grid.Invalidate();
             GridControl.Footer.Invalidate();
         }
