@@ -206,20 +206,25 @@ namespace NORTENO.Forms.Common
         {
             try
             {
-                rptDataList rpt = new rptDataList();
-                rpt.AddColumn("Date", "Date", 90F, "{0:d}");
-                rpt.AddColumn("Payee", "Payee", 180F, null);
-                rpt.AddColumn("Category", "Category", 150F, null);
-                rpt.AddColumn("Memo", "Memo", 180F, null);
-                rpt.AddColumn("Amount", "Amount", 100F, "{0:c}");
-                rpt.DisplayName = "Expenses";
-                rpt.SetDatasource("Expenses", dtpFrom.Value.ToShortDateString() + " - " + dtpTo.Value.ToShortDateString(), lblTotal.Text, _lines);
-                rpt.Output(preview);
+                CreateReport().Output(preview);
             }
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, this.Name, "Print");
             }
+        }
+
+        public rptDataList CreateReport()
+        {
+            rptDataList rpt = new rptDataList();
+            rpt.AddColumn("Date", "Date", 90F, "{0:d}");
+            rpt.AddColumn("Payee", "Payee", 180F, null);
+            rpt.AddColumn("Category", "Category", 150F, null);
+            rpt.AddColumn("Memo", "Memo", 180F, null);
+            rpt.AddColumn("Amount", "Amount", 100F, "{0:c}");
+            rpt.DisplayName = "Expenses";
+            rpt.SetDatasource("Expenses", dtpFrom.Value.ToShortDateString() + " - " + dtpTo.Value.ToShortDateString(), lblTotal.Text, _lines);
+            return rpt;
         }
 
         #endregion

@@ -178,38 +178,46 @@ namespace NORTENO.Forms.Common.Expenses
         {
             try
             {
-                DataTable lines = new DataTable("TripLogReport");
-                lines.Columns.Add("Date", typeof(DateTime));
-                lines.Columns.Add("Vehicle", typeof(string));
-                lines.Columns.Add("Distance", typeof(double));
-                lines.Columns.Add("Destination", typeof(string));
-                lines.Columns.Add("Reason", typeof(string));
-                double total = 0;
-                foreach (dsExpenses.TripLogRow trip in _ds.TripLog.Select(string.Empty, "Date"))
-                {
-                    double distance = trip.IsNull("Distance") ? 0 : trip.Distance;
-                    total += distance;
-                    DataRow[] segments = trip.GetChildRows("FK_TripLogToTripSegment");
-                    if (segments.Length == 0)
-                        lines.Rows.Add(trip.Date, trip.IsVehicleNull() ? string.Empty : trip.Vehicle, distance, string.Empty, string.Empty);
-                    for (int i = 0; i < segments.Length; i++)
-                        lines.Rows.Add(i == 0 ? (object)trip.Date : DBNull.Value, i == 0 && !trip.IsVehicleNull() ? trip.Vehicle : string.Empty,
-                            i == 0 ? (object)distance : DBNull.Value, segments[i]["Destination"], segments[i]["Reason"]);
-                }
-                rptDataList rpt = new rptDataList();
-                rpt.AddColumn("Date", "Date", 90F, "{0:d}");
-                rpt.AddColumn("Vehicle", "Vehicle", 120F, null);
-                rpt.AddColumn("Distance", "Distance", 80F, "{0:n1}");
-                rpt.AddColumn("Destination", "Destination", 200F, null);
-                rpt.AddColumn("Reason", "Reason", 200F, null);
-                rpt.DisplayName = "Trip Log";
-                rpt.SetDatasource("Trip Log", string.Empty, string.Format("Total distance: {0:n1}", total), lines);
-                rpt.Output(sendTo != eSendToType.Print);
+                CreateReport().Output(sendTo != eSendToType.Print);
             }
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, this.Name, "ShowReport");
             }
+        }
+
+        /// <summary>
+        /// The trip log, one line a segment under its trip.
+        /// </summary>
+        public rptDataList CreateReport()
+        {
+            DataTable lines = new DataTable("TripLogReport");
+            lines.Columns.Add("Date", typeof(DateTime));
+            lines.Columns.Add("Vehicle", typeof(string));
+            lines.Columns.Add("Distance", typeof(double));
+            lines.Columns.Add("Destination", typeof(string));
+            lines.Columns.Add("Reason", typeof(string));
+            double total = 0;
+            foreach (dsExpenses.TripLogRow trip in _ds.TripLog.Select(string.Empty, "Date"))
+            {
+                double distance = trip.IsNull("Distance") ? 0 : trip.Distance;
+                total += distance;
+                DataRow[] segments = trip.GetChildRows("FK_TripLogToTripSegment");
+                if (segments.Length == 0)
+                    lines.Rows.Add(trip.Date, trip.IsVehicleNull() ? string.Empty : trip.Vehicle, distance, string.Empty, string.Empty);
+                for (int i = 0; i < segments.Length; i++)
+                    lines.Rows.Add(i == 0 ? (object)trip.Date : DBNull.Value, i == 0 && !trip.IsVehicleNull() ? trip.Vehicle : string.Empty,
+                        i == 0 ? (object)distance : DBNull.Value, segments[i]["Destination"], segments[i]["Reason"]);
+            }
+            rptDataList rpt = new rptDataList();
+            rpt.AddColumn("Date", "Date", 90F, "{0:d}");
+            rpt.AddColumn("Vehicle", "Vehicle", 120F, null);
+            rpt.AddColumn("Distance", "Distance", 80F, "{0:n1}");
+            rpt.AddColumn("Destination", "Destination", 200F, null);
+            rpt.AddColumn("Reason", "Reason", 200F, null);
+            rpt.DisplayName = "Trip Log";
+            rpt.SetDatasource("Trip Log", string.Empty, string.Format("Total distance: {0:n1}", total), lines);
+            return rpt;
         }
 
         #endregion

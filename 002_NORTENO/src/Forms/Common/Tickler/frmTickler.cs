@@ -216,19 +216,24 @@ namespace NORTENO.Forms.Common.Tickler
         {
             try
             {
-                rptDataList rpt = new rptDataList();
-                rpt.AddColumn("Date", "Date", 90F, "{0:d}");
-                rpt.AddColumn("Kind", "Kind", 120F, null);
-                rpt.AddColumn("Subject", "Subject", 300F, null);
-                rpt.AddColumn("Action", "Action", 180F, null);
-                rpt.DisplayName = "Tickler";
-                rpt.SetDatasource("Tickler", dtpFrom.Value.ToShortDateString() + " - " + dtpTo.Value.ToShortDateString(), string.Empty, _lines);
-                rpt.Output(preview);
+                CreateReport().Output(preview);
             }
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, this.Name, "Print");
             }
+        }
+
+        public rptDataList CreateReport()
+        {
+            rptDataList rpt = new rptDataList();
+            rpt.AddColumn("Date", "Date", 90F, "{0:d}");
+            rpt.AddColumn("Kind", "Kind", 120F, null);
+            rpt.AddColumn("Subject", "Subject", 300F, null);
+            rpt.AddColumn("Action", "Action", 180F, null);
+            rpt.DisplayName = "Tickler";
+            rpt.SetDatasource("Tickler", dtpFrom.Value.ToShortDateString() + " - " + dtpTo.Value.ToShortDateString(), string.Empty, _lines);
+            return rpt;
         }
 
         #endregion

@@ -1,0 +1,338 @@
+extern alias norteno;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LorleRen.Tools;
+using NORTENO;
+using NORTENO.Classes;
+using NORTENO.Forms.Base;
+using NORTENO.Forms.Common;
+using NORTENO.Forms.Common.BusinessTracking;
+using NORTENO.Forms.Common.Expenses;
+using NORTENO.Forms.Common.Tickler;
+using NORTENO.Forms.Common.UnitProduction;
+using NORTENO.Forms.Reports;
+using NORTENO.Properties;
+using VELDERIA.Classes;
+using VELDERIA.DataSets;
+using Xunit;
+using OleDbCommand = norteno::System.Data.OleDb.OleDbCommand;
+using OleDbConnection = norteno::System.Data.OleDb.OleDbConnection;
+
+namespace Tests
+{
+    /// <summary>
+    /// The business windows: expenses and trips, the profit and loss, business tracking, the
+    /// tickler, unit production and the import of the director's files, on a new database.
+    /// </summary>
+    public class BusinessTests : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "bus-" + Guid.NewGuid().ToString("N"));
+        readonly mdiMain _main;
+        readonly List<string> _messages = new List<string>();
+        readonly Timer _closer = new Timer();
+
+        public BusinessTests()
+        {
+            Directory.CreateDirectory(_dir);
+            Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")));
+            _main = new mdiMain();
+            Invoke(_main, "LoadCustomerAndUnitLists");
+            // Answers every message box and notes that it came.
+            _closer.Interval = 50;
+            _closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.Modal && f.GetType().Name.Contains("MessageBox"))
+                    {
+                        _messages.Add(f.Text);
+                        f.DialogResult = DialogResult.OK;
+                        f.Close();
+                    }
+                }
+            };
+            _closer.Start();
+        }
+
+        public void Dispose()
+        {
+            _closer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            Directory.Delete(_dir, true);
+        }
+
+        static object Invoke(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        static void Click(object form, string button)
+        {
+            form.GetType().GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static string Rendered(DevExpress.XtraReports.UI.XtraReport report)
+        {
+            report.CreateDocument();
+            var pages = (List<List<string>>)typeof(DevExpress.XtraReports.UI.XtraReport)
+                .GetField("_pages", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report);
+            return string.Join("\n", pages.SelectMany(p => p));
+        }
+
+        static void Execute(string sql, params object[] values)
+        {
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                using (OleDbCommand cmd = new OleDbCommand(sql, conn))
+                {
+                    foreach (object value in values)
+                        cmd.Parameters.AddWithValue("@p" + cmd.Parameters.Count, value);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        static void AddCategory(string name, short btrCategory)
+        {
+            Execute("INSERT INTO [expense_category] ([Name], [Description], [IsIncome], [DeductablePct], [BtrCategory], [ReadOnly]) VALUES (?, ?, ?, ?, ?, ?)",
+                name, name, false, 100.0, btrCategory, false);
+        }
+
+        void AddExpense(frmExpenses form, string payee, string category, string amount)
+        {
+            Field<TextBox>(form, "txtPayee").Text = payee;
+            Field<ComboBox>(form, "cboCategory").SelectedItem = category;
+            Field<TextBox>(form, "txtAmount").Text = amount;
+            Click(form, "btnAdd");
+        }
+
+        [Fact]
+        public void ExpensesAndATripShowInTheProfitAndLossWithItsDrillDownAndPrint()
+        {
+            AddCategory("Supplies", 1);
+            AddCategory("Travel", 2);
+            frmExpenses expenses = Show(new frmExpenses());
+            AddExpense(expenses, "Office Store", "Supplies", "25.50");
+            AddExpense(expenses, "Office Store", "Supplies", "4.50");
+            AddExpense(expenses, "Airline", "Travel", "120");
+            // An expense with no amount is refused.
+            AddExpense(expenses, "Nobody", "Travel", "");
+            Assert.Single(_messages);
+            DataTable lines = Field<DataTable>(expenses, "_lines");
+            Assert.Equal(3, lines.Rows.Count);
+            Assert.Contains("Airline", Rendered(expenses.CreateReport()));
+
+            frmTrip trip = Show(new frmTrip());
+            dsExpenses ds = Field<dsExpenses>(trip, "_ds");
+            dsExpenses.TripLogRow log = ds.TripLog.NewTripLogRow();
+            log.Vehicle = "Van";
+            log.BeginOdometer = 1000;
+            log.EndOdometer = 1042;
+            ds.TripLog.Rows.Add(log);
+            foreach (string destination in new[] { "Bank", "Post Office" })
+            {
+                DataRow segment = ds.TripSegment.NewRow();
+                segment["IdTrip"] = log.Id;
+                segment["Destination"] = destination;
+                segment["Reason"] = "Business";
+                ds.TripSegment.Rows.Add(segment);
+            }
+            Assert.True(trip.SaveTrips());
+            Assert.Equal(42, log.Distance);
+            Assert.Contains("Post Office", Rendered(trip.CreateReport()));
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Assert.Equal(2, Convert.ToInt32(new OleDbCommand("SELECT COUNT(*) FROM trip_segment WHERE IdTrip = " + log.Id, conn).ExecuteScalar()));
+                Assert.Equal("Van", TripLog.GetLastUsedVehicle(conn));
+            }
+            // A trip that ends below its start is refused.
+            log.EndOdometer = 900;
+            Assert.False(trip.SaveTrips());
+
+            frmProfitAndLoss pl = Show(new frmProfitAndLoss());
+            DataTable statement = (DataTable)Field<DevExpress.XtraGrid.GridControl>(pl, "gcItems").DataSource;
+            DataRow supplies = statement.Select("Description = 'Supplies'").Single();
+            Assert.Equal(30m, supplies["Expense"]);
+            Assert.Equal(120m, statement.Select("Description = 'Travel'").Single()["Expense"]);
+
+            frmExpenseCategoryDetails details = new frmExpenseCategoryDetails();
+            details.ExpenseCategory = "Supplies";
+            details.From = DateTime.Today.AddDays(-1);
+            details.To = DateTime.Today;
+            Show(details);
+            Assert.Equal(2, Field<DataTable>(details, "_details").Rows.Count);
+
+            rptProfitAndLoss report = new rptProfitAndLoss();
+            report.SetDatasource(statement, "1/1", "12/31");
+            string text = Rendered(report);
+            Assert.Contains("Supplies", text);
+            Assert.Contains("Net Income", text);
+        }
+
+        [Fact]
+        public void ExpensesAreImportedIntoBusinessTrackingAndTheMonthPrintsWithItsBalanceForward()
+        {
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            AddCategory("Supplies", 1);
+            Execute("INSERT INTO [business_tracking] ([Date], [Reason], [Sales]) VALUES (?, ?, ?)", month.AddMonths(-1), "Earlier", 200m);
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Expense.AddExpense(conn, null, month, "Office Store", "Supplies", 40m, Expense.RefType.None, 0, "paper");
+            }
+
+            frmBusinessTracking bt = Show(new frmBusinessTracking());
+            frmBusinessTrackingImport import = new frmBusinessTrackingImport(bt);
+            import.Settings = NortenoApp.DbSettings;
+            Show(import);
+            import.DisplayPage = Pages.Expenses;
+            dsBtr.ExpenseImportDataTable found = Field<dsBtr>(import, "_dsBtr").ExpenseImport;
+            Assert.Single(found.Rows);
+            found[0].Checked = 1;
+            Click(import, "btnOK");
+            Invoke(bt, "FillRegister");
+
+            dsBtr.BusinessTrackingDataTable register = Field<dsBtr>(bt, "_ds").BusinessTracking;
+            Assert.Equal(-40m, register.Single().User1);
+            string text = Rendered(bt.CreateReport());
+            Assert.Contains("Balance Forward", text);
+            Assert.Contains("200", text);
+
+            // A row without a date is not saved.
+            register.AddBusinessTrackingRow(register.NewBusinessTrackingRow());
+            register[1].SetDateNull();
+            Assert.False(bt.SaveRegister());
+            Assert.Single(_messages);
+        }
+
+        [Fact]
+        public void TicklerShowsABirthdayAndAnActionItemAndFollowsItsSettingsAsTheReminderPanelDoes()
+        {
+            Execute("INSERT INTO [customer] ([FirstName], [LastName], [Type], [Inactive], [Birthday]) VALUES (?, ?, ?, ?, ?)",
+                "Bea", "Day", "C", false, DateTime.Today.AddYears(-30));
+            Invoke(_main, "LoadCustomerAndUnitLists");
+            int id = _main.Customers.Single().Id;
+            Execute("INSERT INTO [task] ([StartDate], [Description], [IsComplete], [Action], [Priority], [IdCustomer]) VALUES (?, ?, ?, ?, ?, ?)",
+                DateTime.Today, "Call about order", false, "Call", (short)1, id);
+            NortenoApp.DbSettings.TicklerCustomerBirthdays = true;
+            Settings.Default.IsTicklerColorCodingEnabled = true;
+
+            frmTickler tickler = Show(new frmTickler());
+            DataTable lines = Field<DataTable>(tickler, "_lines");
+            Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Birthday" && (int)r["IdCustomer"] == id);
+            Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Action Item");
+            Assert.Contains("Birthday", Rendered(tickler.CreateReport()));
+
+            frmTicklerSettings settings = new frmTicklerSettings(tickler);
+            Show(settings);
+            settings.MyColors.TicklerActionItem = Color.Red;
+            Field<DevExpress.XtraEditors.CheckedListBoxControl>(settings, "clbCustomerFilters").Items[0].CheckState = CheckState.Unchecked;
+            Click(settings, "btnOK");
+            Assert.False(NortenoApp.DbSettings.TicklerCustomerBirthdays);
+            Assert.DoesNotContain(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Birthday");
+            int item = lines.Rows.IndexOf(lines.Rows.Cast<DataRow>().Single(r => (string)r["Kind"] == "Action Item"));
+            Assert.Equal(Color.Red, Field<List<Color>>(tickler, "_colors")[item]);
+            _main.LoadReminderData();
+            Assert.Empty(Field<TreeView>(_main, "tvReminder").Nodes[2].Nodes);
+            Assert.Equal(Color.Red, Field<TreeView>(_main, "tvReminder").Nodes[1].Nodes[0].ForeColor);
+
+            // A period that ends before it starts is refused.
+            Field<DateTimePicker>(tickler, "dtpTo").Value = DateTime.Today.AddDays(-3);
+            Assert.Contains("Boulevard", _messages);
+        }
+
+        [Fact]
+        public void UnitGoalsOfAYearAreSavedAndProjectedAgainstTheUnitsOrders()
+        {
+            int year = DateTime.Today.Year;
+            Execute("INSERT INTO [unit_orders] ([IdCustomer], [Date], [Sec1Whls], [Sec1Retail]) VALUES (?, ?, ?, ?)", 1, new DateTime(year, 1, 15), 400m, 0m);
+            frmUnitProduction unit = Show(new frmUnitProduction());
+            DataTable goals = Field<DataTable>(unit, "_goals");
+            goals.Rows[0]["Jan"] = 1000;
+            goals.Rows[0]["Feb"] = 500;
+            Assert.True(unit.SaveGoals());
+            unit.FillGoals();
+            Assert.Equal(1000, goals.Rows[0]["Jan"]);
+
+            DataTable projections = Field<DataTable>(unit, "_projections");
+            Assert.Equal(new object[] { "Jan", 1000m, 400m, -600m }, projections.Rows[0].ItemArray);
+            Assert.Equal(1500m, projections.Rows[12]["Goal"]);
+            Assert.Contains("Unit Production Projections", Rendered(unit.CreateProjectionsReport()));
+
+            // A goal below zero is refused.
+            goals.Rows[0]["Mar"] = -5;
+            Assert.False(unit.SaveGoals());
+            Assert.Single(_messages);
+        }
+
+        static void MakeDirectorFile(string path, params string[] statements)
+        {
+            File.WriteAllBytes(path, new byte[0]);
+            using (OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + ";"))
+            {
+                conn.Open();
+                foreach (string sql in statements)
+                    new OleDbCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void DirectorFilesAreImportedIntoTheUnitList()
+        {
+            string folder = Path.Combine(_dir, "director");
+            Directory.CreateDirectory(folder);
+            frmUnitProduction unit = Show(new frmUnitProduction());
+            // A folder without the director's files is refused.
+            Assert.False(unit.ImportDirectorFiles(folder));
+
+            MakeDirectorFile(Path.Combine(folder, DomImport.PrimaryFilename),
+                "CREATE TABLE [New Consultants] (idCons TEXT(10), ConsFirst TEXT(30), ConsLast TEXT(30), ConsAddr TEXT(50), ConsCity TEXT(30), ConsSt TEXT(2), ConsZip TEXT(10), ConsPhone TEXT(20), ConsBirth DATETIME, idRecruiter TEXT(10), StartDate DATETIME)",
+                "INSERT INTO [New Consultants] VALUES ('A100', 'Nora', 'Novak', '1 Main St', 'Austin', 'TX', '78701', '5125550100', #1980-05-02#, 'Z1', #2020-01-15#)",
+                "CREATE TABLE [Consultants Placing Orders] (idCons TEXT(10), LastOrdDateCmplmnt DATETIME, ConsLastOrderAmount CURRENCY)",
+                "INSERT INTO [Consultants Placing Orders] VALUES ('A100', #2024-03-10#, 450)");
+            MakeDirectorFile(Path.Combine(folder, "om_cons.mdb"),
+                "CREATE TABLE [Consultant] (consultant_number TEXT(10), consultant_first_name TEXT(30), consultant_last_name TEXT(30), consultant_address_1 TEXT(50), consultant_address_2 TEXT(50), consultant_city TEXT(30), consultant_state TEXT(2), consultant_zip_code TEXT(10), consultant_day_phone TEXT(20), consultant_night_phone TEXT(20), consultant_unit TEXT(10), consultant_birthday DATETIME, consultant_start_date DATETIME, consultant_type_code TEXT(2), consultant_status TEXT(2))",
+                "INSERT INTO [Consultant] VALUES ('B200', 'Olga', 'Orr', '2 Elm St', '', 'Waco', 'TX', '76701', '2545550100', '', 'U9', NULL, #2019-06-01#, 'TL', 'A')",
+                "INSERT INTO [Consultant] VALUES ('C300', 'Tia', 'Gone', '3 Oak St', '', 'Waco', 'TX', '76701', '', '', 'U9', NULL, NULL, 'C', 'T1')");
+
+            Assert.True(unit.ImportDirectorFiles(folder));
+            Assert.Equal(new[] { "A100", "B200" }, _main.UnitMembers.Select(m => m.ConsultantNo).OrderBy(n => n));
+            dsUnit.UnitMembersRow olga = _main.UnitMembers.Single(m => m.ConsultantNo == "B200");
+            Assert.Equal("Team Leader", olga.CareerAchive);
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Assert.Equal(450m, Convert.ToDecimal(new OleDbCommand("SELECT SUM(Sec1Whls) FROM unit_orders", conn).ExecuteScalar()));
+            }
+
+            frmContainer list = Show(new frmContainer(eContainerTypeForm.UnitList));
+            Field<Control>(list, "txtFind").Text = "Novak";
+            Assert.Equal(_main.UnitMembers.Single(m => m.ConsultantNo == "A100").IdCustomer, list.CustomerID());
+
+            // A second import of the same files adds nothing.
+            Assert.True(unit.ImportDirectorFiles(folder));
+            Assert.Equal(2, _main.UnitMembers.Count);
+        }
+    }
+}
