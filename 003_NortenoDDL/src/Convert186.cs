@@ -282,17 +282,17 @@ namespace NortenoDDL
         /// </summary>
         internal static void AddInvoiceDiscountTypes(string strCountry, OleDbConnection conn, OleDbTransaction transaction)
         {
-                    AddInvoiceDiscountType(1, "(none)", conn, transaction);
-                    AddInvoiceDiscountType(2, "Standard Discount", conn, transaction);
-                    // The comparison ignores case, so "Canada" or "canada" in setting 164 also
-                    // gets "Own Use".
-                    if (string.Compare(strCountry, "CANADA", true) == 0)
-                        AddInvoiceDiscountType(3, "Own Use", conn, transaction);
-                    else
-                        AddInvoiceDiscountType(3, "Personal Use", conn, transaction);
-                    AddInvoiceDiscountType(4, "Native Indian", conn, transaction);
-                    AddInvoiceDiscountType(5, "Hostess Credit", conn, transaction);
-                    AddInvoiceDiscountType(6, "Birthday/Anniversary", conn, transaction);
+            AddInvoiceDiscountType(1, "(none)", conn, transaction);
+            AddInvoiceDiscountType(2, "Standard Discount", conn, transaction);
+            // The comparison ignores case, so "Canada" or "canada" in setting 164 also
+            // gets "Own Use".
+            if (string.Compare(strCountry, "CANADA", true) == 0)
+                AddInvoiceDiscountType(3, "Own Use", conn, transaction);
+            else
+                AddInvoiceDiscountType(3, "Personal Use", conn, transaction);
+            AddInvoiceDiscountType(4, "Native Indian", conn, transaction);
+            AddInvoiceDiscountType(5, "Hostess Credit", conn, transaction);
+            AddInvoiceDiscountType(6, "Birthday/Anniversary", conn, transaction);
         }
 
         /// <summary>

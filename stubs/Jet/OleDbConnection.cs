@@ -182,6 +182,8 @@ namespace System.Data.OleDb
         /// <summary>"Tables": TABLE_NAME and TABLE_TYPE (TABLE, VIEW or SYSTEM TABLE) of every table and saved query.</summary>
         public override DataTable GetSchema(string collectionName, string[] restrictionValues)
         {
+            if (_state != ConnectionState.Open)
+                throw new InvalidOperationException("GetSchema requires an open and available Connection.");
             if (string.Compare(collectionName, "Tables", true) != 0)
                 throw new ArgumentException("The requested collection (" + collectionName + ") is not defined.");
             var table = new DataTable("Tables");
