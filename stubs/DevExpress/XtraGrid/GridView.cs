@@ -1107,7 +1107,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridColumn.HeaderCell.SortGlyphDirection = SortGlyph(column);
                 }
                 _grid.ColumnHeadersVisible = ColumnHeadersShown;
-                if (ColumnPanelRowHeight > 0) _grid.ColumnHeadersHeight = ColumnPanelRowHeight;
+                // The header height never falls below what its text needs.
+                if (ColumnPanelRowHeight > _grid.ColumnHeadersHeight) _grid.ColumnHeadersHeight = ColumnPanelRowHeight;
                 _grid.RowHeadersVisible = OptionsView.ShowIndicator;
                 _grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
                 _grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
