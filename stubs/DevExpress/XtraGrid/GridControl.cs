@@ -150,7 +150,7 @@ namespace DevExpress.XtraGrid
             BorderStyle = BorderStyle.FixedSingle;
             RowHeadersWidth = 20;
             DoubleBuffered = true;
-            StandardTab = true;
+            StandardTab = false;
         }
 
         private GridView View { get { return _owner.MainView as GridView; } }

@@ -520,6 +520,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (_activeEditor == null || !_activeEditor.ContainsFocus) return false;
             if (keyData == Keys.Enter) CloseEditor();
             else if (keyData == Keys.Escape) HideEditor();
+            else if (keyData == Keys.Tab || keyData == (Keys.Tab | Keys.Shift))
+            {
+                // Tab goes on to the next cell of the row, Shift+Tab back.
+                DataGridViewCell cell = _grid.CurrentCell;
+                CloseEditor();
+                if (_activeEditor != null || cell == null) return true;
+                int column = cell.ColumnIndex + (keyData == Keys.Tab ? 1 : -1);
+                if (column >= 0 && column < _grid.ColumnCount) SetCurrentCell(column, cell.RowIndex);
+            }
             else return false;
             return true;
         }
