@@ -42,8 +42,10 @@ namespace Tests
             Directory.CreateDirectory(_dir);
             Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")));
             NortenoApp.DbSettings.RegionString = "UNITED_STATES";
+            Settings.Default.ShowStartupPage = false;
             _main = new mdiMain();
-            Invoke(_main, "LoadCustomerAndUnitLists");
+            _main.Show();
+            Application.DoEvents();
             // Answers the message boxes and the dialogs of a product update, and notes each message.
             _closer.Interval = 50;
             _closer.Tick += (s, e) =>
@@ -54,7 +56,8 @@ namespace Tests
                         continue;
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        _messages.Add(f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        _messages.Add(f.Text + " " + (text == null ? string.Empty : text.GetValue(f)));
                         f.DialogResult = _answer;
                         f.Close();
                     }
