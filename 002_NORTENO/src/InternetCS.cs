@@ -12,6 +12,9 @@ namespace NORTENO
         /// </summary>
         public static bool IsConnectedToInternet()
         {
+            // wininet is Windows only; elsewhere the answer is whether a network interface is up.
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+                return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
             int num1 = 0;
             return InternetGetConnectedState(out num1, 0);
         }

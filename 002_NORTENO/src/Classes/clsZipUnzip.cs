@@ -267,6 +267,20 @@ namespace NORTENO.Classes
             }
             public DialogResult ShowDialog()
             {
+                // comdlg32 is Windows only; elsewhere the plain save dialog asks, without the check box.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    using (SaveFileDialog dlg = new SaveFileDialog())
+                    {
+                        dlg.DefaultExt = m_DefaultExt;
+                        dlg.Filter = m_Filter;
+                        dlg.InitialDirectory = System.IO.Path.GetDirectoryName(m_FileName);
+                        dlg.FileName = System.IO.Path.GetFileName(m_FileName);
+                        DialogResult result = dlg.ShowDialog(NortenoApp.frmMain);
+                        m_FileName = dlg.FileName;
+                        return result;
+                    }
+                }
                 OPENFILENAME ofn = new OPENFILENAME();
                 ofn.lStructSize = Marshal.SizeOf(ofn);
                 // The dialog wants the filter as null-separated pairs. For example, "Backup
@@ -552,7 +566,8 @@ namespace NORTENO.Classes
             try
             {
                 // create a zip file
-                oZippedFilePath = new System.IO.FileInfo(oFilePath).FullName.ToLower().Replace(".tif", ".zip").ToUpper();
+                System.IO.FileInfo oZipInfo = new System.IO.FileInfo(oFilePath);
+                oZippedFilePath = System.IO.Path.Combine(oZipInfo.DirectoryName, oZipInfo.Name.ToLower().Replace(".tif", ".zip").ToUpper());
                 // An existing archive at that path is replaced. The short pause comes after the
                 // delete and before the new file is created.
                 if (System.IO.File.Exists(oZippedFilePath))
@@ -604,7 +619,7 @@ namespace NORTENO.Classes
                     {
                         System.IO.File.Delete(destfileName);
                     }
-                    destfileName = (Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Norteno Backup " + i.ToString() + ".mdb").ToUpper();
+                    destfileName = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ("Norteno Backup " + i.ToString() + ".mdb").ToUpper());
 
                     if (!System.IO.File.Exists(destfileName))
                     {
@@ -709,7 +724,7 @@ namespace NORTENO.Classes
                     _DefString = (_DefString).ToUpper();
                     // The name is rebuilt until no file of that name exists in the database's
                     // folder. It can only change once the clock moves to the next second.
-                    while (System.IO.File.Exists(fInfo.DirectoryName + "\\" + _DefString))
+                    while (System.IO.File.Exists(System.IO.Path.Combine(fInfo.DirectoryName, _DefString)))
                     {
                         _DefString = ("Norteno Backup_" + System.DateTime.Now.Year.ToString() + "-" + Utility.SRight("00" + System.DateTime.Now.Month.ToString(), 2) + "-" + Utility.SRight("00" + System.DateTime.Now.Day.ToString(), 2) + "_" + Utility.SRight("00" + System.DateTime.Now.TimeOfDay.Hours.ToString(), 2) + Utility.SRight("00" + System.DateTime.Now.TimeOfDay.Minutes.ToString(), 2) + Utility.SRight("00" + System.DateTime.Now.TimeOfDay.Seconds.ToString(), 2) + ".ZIP").ToUpper();
                     }
@@ -717,14 +732,14 @@ namespace NORTENO.Classes
                     // dialog. An empty one asks the user for a file.
                     if (pBackuppath != string.Empty)
                     {
-                        oDestPath = pBackuppath + "\\" + _DefString;
+                        oDestPath = System.IO.Path.Combine(pBackuppath, _DefString);
                     }
                     else
                     {
                         sfd =  new SaveFileDialogWithCheckBox();
                         sfd.DefaultExt = "zip";
                         sfd.Filter = "Boulevard Backup File (*.zip)|*.zip";
-                        sfd.FileName = fInfo.DirectoryName + "\\" + _DefString;
+                        sfd.FileName = System.IO.Path.Combine(fInfo.DirectoryName, _DefString);
                         if (sfd.ShowDialog() == DialogResult.OK)
                         {
                             oDestPath = sfd.FileName;
@@ -810,7 +825,7 @@ namespace NORTENO.Classes
                 // Restore works in a NORTENOTemp folder under the roaming AppData path, which is
                 // cleared before use and again in finally.
                 oTempPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                oTempPath += @"\NORTENOTemp";
+                oTempPath = System.IO.Path.Combine(oTempPath, "NORTENOTemp");
                 if (System.IO.Directory.Exists(oTempPath))
                 {
                     FlushFolders(oTempPath);
@@ -841,12 +856,12 @@ namespace NORTENO.Classes
                         {
                             // The older .zdb format is unpacked by the native UnzipFile straight
                             // to NORTENO.MDB in the temp folder.
-                            UnzipFile(ofd.FileName, oTempPath + "\\NORTENO.MDB");
+                            UnzipFile(ofd.FileName, System.IO.Path.Combine(oTempPath, "NORTENO.MDB"));
                         }
                     }
                     // The file is looked up as "Norteno.mdb". Windows paths ignore case, so the
                     // NORTENO.MDB written above matches.
-                    if (!MoveFiles(oTempPath + "\\Norteno.mdb", oCurFilePath))
+                    if (!MoveFiles(System.IO.Path.Combine(oTempPath, "Norteno.mdb"), oCurFilePath))
                     {
                         return false;
                     }

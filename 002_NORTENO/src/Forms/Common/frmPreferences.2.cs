@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using NORTENO.Forms.Common;
-using NORTENO.Helper;
-using NORTENO.Forms.Interface;
 using DevExpress.XtraGrid.Columns;
 
 namespace NORTENO.Forms.Common

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using NORTENO.Forms;
-using VELDERIA.dsHelpTableAdapters;
 using NORTENO.Forms.Common;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
