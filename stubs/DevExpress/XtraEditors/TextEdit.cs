@@ -42,6 +42,12 @@ namespace DevExpress.XtraEditors
             get { return _textBox; }
         }
 
+        /// <summary>Selects a run of the text (no selection at the start: Select(0, 0)).</summary>
+        public void Select(int start, int length)
+        {
+            _textBox.Select(start, length);
+        }
+
         /// <summary>Whether the user may type into the text box.</summary>
         protected virtual bool IsTextEditable
         {

@@ -41,6 +41,12 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The list the view shows: the grid control's data source, a table given as its default view.</summary>
         public virtual object DataSource { get { return null; } }
 
+        /// <summary>Moves the input focus to the grid that shows this view.</summary>
+        public bool Focus()
+        {
+            return _gridControl != null && _gridControl.Focus();
+        }
+
         public event EventHandler DoubleClick;
 
         internal bool IsInitializing { get { return _initCount > 0; } }

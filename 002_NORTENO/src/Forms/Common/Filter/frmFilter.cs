@@ -115,28 +115,28 @@ namespace NORTENO.Forms.Common.Filter
           case eFilter.None:
             pColumnName = "";
             break;
-          case eFilter.LastName:
+          case eFilter.CustomerLastName:
             if (_fromReport)
               pColumnName = "{Customer.LastName}";
             else
               pColumnName = "LastName";
             _strFilterText = "Last Name";
             break;
-          case eFilter.City:
+          case eFilter.CustomerCity:
             if (_fromReport)
               pColumnName = "{Customer.City}";
             else
               pColumnName = "City";
             _strFilterText = "City";
             break;
-          case eFilter.State:
+          case eFilter.CustomerState:
             if (_fromReport)
               pColumnName = "{Customer.State}";
             else
               pColumnName = "State";
             _strFilterText = "State";
             break;
-          case eFilter.Zip:
+          case eFilter.CustomerZipCode:
             if (_fromReport)
               pColumnName = "{Customer.Zip}";
             else
@@ -185,126 +185,126 @@ namespace NORTENO.Forms.Common.Filter
               pColumnName = "Inactive";
             _strFilterText = "Inactive";
             break;
-          case eFilter.UserCode1:
+          case eFilter.CustomerUser1:
             if (_fromReport)
               pColumnName = "{Customer.User1}";
             else
               pColumnName = "User1";
             _strFilterText = "User Code 1";
             break;
-          case eFilter.UserCode2:
+          case eFilter.CustomerUser2:
             if (_fromReport)
               pColumnName = "{Customer.User2}";
             else
               pColumnName = "User2";
             _strFilterText = "User Code 2";
             break;
-          case eFilter.UserCode3:
+          case eFilter.CustomerUser3:
             if (_fromReport)
               pColumnName = "{Customer.User3}";
             else
               pColumnName = "User3";
             _strFilterText = "User Code 3";
             break;
-          case eFilter.UserCode4:
+          case eFilter.CustomerUser4:
             if (_fromReport)
               pColumnName = "{Customer.User4}";
             else
               pColumnName = "User4";
             _strFilterText = "User Code 4";
             break;
-          case eFilter.UserCode5:
+          case eFilter.CustomerUser5:
             if (_fromReport)
               pColumnName = "{Customer.User5}";
             else
               pColumnName = "User5";
             _strFilterText = "User Code 5";
             break;
-          case eFilter.ConsultantNo:
+          case eFilter.RecruitConsultantNo:
             if (_fromReport)
               pColumnName = "{unit_members.ConsultantNo}";
             else
               pColumnName = "ConsultantNo";
             _strFilterText = "Consultant #";
             break;
-          case eFilter.UnitNo:
+          case eFilter.RecruitUnitNo:
             if (_fromReport)
               pColumnName = "{unit_members.UnitNo}";
             else
               pColumnName = "UnitNo";
             _strFilterText = "Unit #";
             break;
-          case eFilter.RecruiterNo:
+          case eFilter.RecruitRecruiterNo:
             if (_fromReport)
               pColumnName = "{unit_members.RecruiterNo}";
             else
               pColumnName = "RecruiterNo";
             _strFilterText = "Recruiter #";
             break;
-          case eFilter.CareerAchive:
+          case eFilter.RecruitCareerPath:
             if (_fromReport)
               pColumnName = "{unit_members.CareerAchive}";
             else
               pColumnName = "CareerAchive";
             _strFilterText = "Career Achive";
             break;
-          case eFilter.ReferredBy:
+          case eFilter.CustomerReferredBy:
             if (_fromReport)
               pColumnName = "{Customer.ReferredBy}";
             else
               pColumnName = "ReferredBy";
             _strFilterText = "Referred By";
             break;
-          case eFilter.Occupation:
+          case eFilter.CustomerOccupation:
             if (_fromReport)
               pColumnName = "{Customer.Occupation}";
             else
               pColumnName = "Occupation";
             _strFilterText = "Occupation";
             break;
-          case eFilter.ProductDescription:
+          case eFilter.InventoryDescription:
             if (_fromReport)
               pColumnName = "{product.Description}";
             else
               pColumnName = "Description";
             _strFilterText = "Product Description";
             break;
-          case eFilter.ProductPartNo:
+          case eFilter.InventoryPartNo:
             if (_fromReport)
               pColumnName = "{product.PartNumber}";
             else
               pColumnName = "PartNumber";
             _strFilterText = "Product Part#";
             break;
-          case eFilter.ProductPartNoOnInventory:
+          case eFilter.AuditInvPartNo:
             if (_fromReport)
               pColumnName = "{audit_inventory.PartNumber}";
             else
               pColumnName = "PartNumber";
             _strFilterText = "Product Part#";
             break;
-          case eFilter.Country:
+          case eFilter.CustomerCountry:
             if (_fromReport)
               pColumnName = "{Customer.Country}";
             else
               pColumnName = "Country";
             _strFilterText = "Country";
             break;
-          case eFilter.OrderNo:
+          case eFilter.InvoiceLastName:
             if (_fromReport)
               pColumnName = "{Customer.LastName}";
             else
               pColumnName = "LastName";
             _strFilterText = "Last Name";
             break;
-          case eFilter.ProductDescription1:
+          case eFilter.OrderDescription:
             if (_fromReport)
               pColumnName = "{order.Description}";
             else
               pColumnName = "Description";
             _strFilterText = "Order Description";
             break;
-          case eFilter.Hostess:
+          case eFilter.sumHostess:
             if (_fromReport)
               pColumnName = "{Invoice.sumHostess}";
             else
@@ -439,7 +439,7 @@ namespace NORTENO.Forms.Common.Filter
       #region Boi customer lookup trong Invoices Reports
       if (_fromReport)
       {
-        if (_GroupEmailFilter != eFilter.Hostess)
+        if (_GroupEmailFilter != eFilter.sumHostess)
         {
           if (_ReportCategory == eReportCategories.GroupLetter || _ReportCategory == eReportCategories.ApproachingBirthday || _ReportCategory == eReportCategories.NPCards || _ReportCategory == eReportCategories.PersonalizedLetters)//U can use '%'                
           {
@@ -491,7 +491,7 @@ namespace NORTENO.Forms.Common.Filter
 
         switch (_GroupEmailFilter)
         {
-          case eFilter.LastName:
+          case eFilter.CustomerLastName:
             pColumnCaption = "Last Name";
             break;
           case eFilter.Name:
@@ -515,16 +515,16 @@ namespace NORTENO.Forms.Common.Filter
           case eFilter.SpouseBirthday:
             pColumnCaption = "Spouse birthday";
             break;
-          case eFilter.City:
+          case eFilter.CustomerCity:
             pColumnCaption = MultiLangResources.GetTranslatedString("En_Main_005");
             break;
-          case eFilter.Country:
+          case eFilter.CustomerCountry:
             pColumnCaption = "Country";
             break;
-          case eFilter.State:
+          case eFilter.CustomerState:
             pColumnCaption = MultiLangResources.GetTranslatedString("En_Main_006");
             break;
-          case eFilter.Zip:
+          case eFilter.CustomerZipCode:
             pColumnCaption = MultiLangResources.GetTranslatedString("En_Main_007");
             break;
           case eFilter.Preferred:
@@ -545,29 +545,29 @@ namespace NORTENO.Forms.Common.Filter
           case eFilter.Inactive:
             pColumnCaption = "Inactive";
             break;
-          case eFilter.UserCode1:
-          case eFilter.UserCode2:
-          case eFilter.UserCode3:
-          case eFilter.UserCode4:
-          case eFilter.UserCode5:
+          case eFilter.CustomerUser1:
+          case eFilter.CustomerUser2:
+          case eFilter.CustomerUser3:
+          case eFilter.CustomerUser4:
+          case eFilter.CustomerUser5:
             pColumnCaption = "User Code ";
             break;
           case eFilter.BirthdayName:
             pColumnCaption = "";
             break;
-          case eFilter.ConsultantNo:
+          case eFilter.RecruitConsultantNo:
             pColumnCaption = "Consultant Number";
             break;
-          case eFilter.UnitNo:
+          case eFilter.RecruitUnitNo:
             pColumnCaption = "Unit Number";
             break;
-          case eFilter.RecruiterNo:
+          case eFilter.RecruitRecruiterNo:
             pColumnCaption = "Recruiter Number";
             break;
           case eFilter.Star:
             pColumnCaption = "";
             break;
-          case eFilter.CareerAchive:
+          case eFilter.RecruitCareerPath:
             pColumnCaption = "";
             break;
           case eFilter.AddressLine1:
@@ -585,25 +585,25 @@ namespace NORTENO.Forms.Common.Filter
           case eFilter.AddressLine5:
             pColumnCaption = "";
             break;
-          case eFilter.ReferredBy:
+          case eFilter.CustomerReferredBy:
             pColumnCaption = "Referred By";
             break;
-          case eFilter.Occupation:
+          case eFilter.CustomerOccupation:
             pColumnCaption = "Occupation";
             break;
-          case eFilter.OrderNo:
+          case eFilter.InvoiceLastName:
             pColumnCaption = "Last Name";
             break;
-          case eFilter.ProductDescription:
+          case eFilter.InventoryDescription:
             pColumnCaption = "Product Description";
             break;
-          case eFilter.ProductPartNo:
+          case eFilter.InventoryPartNo:
             pColumnCaption = "Product Part#";
             break;
-          case eFilter.ProductDescription1:
+          case eFilter.OrderDescription:
             pColumnCaption = "Order Description";
             break;
-          case eFilter.ProductPartNoOnInventory:
+          case eFilter.AuditInvPartNo:
             pColumnCaption = "Product Part#";
             break;
         }

@@ -166,8 +166,8 @@ namespace NORTENO.Forms.Common.Filter
             using (NortenoDbConnection connection = new NortenoDbConnection())
             {
                 using (
-                    dsCustomersTableAdapters.PeopleTableAdapter adapter =
-                        new dsCustomersTableAdapters.PeopleTableAdapter())
+                    VELDERIA.DataSets.dsCustomersTableAdapters.PeopleTableAdapter adapter =
+                        new VELDERIA.DataSets.dsCustomersTableAdapters.PeopleTableAdapter())
                 {
                     connection.Open();
                     adapter.Connection = connection;

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using NORTENO.Forms.BLL.Managers;
-using NORTENO.Forms.Resources;
 
 namespace NORTENO.Forms.Reports.WeeklyAccomplishment {
     public class rptRecapAU : NORTENO.Forms.Reports.WeeklyAccomplishment.rptRecapBase {

@@ -1,4 +1,3 @@
-using NORTENO.Helpers;
 
 namespace NORTENO.Forms.Reports.WeeklyAccomplishment
 {
