@@ -39,7 +39,9 @@ namespace Tests
                 {
                     if (f.Modal && f.GetType().Name.Contains("MessageBox"))
                     {
-                        _messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        // Mono's message box keeps its text in a field of its own.
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        _messages.Add(text == null ? f.Text : (string)text.GetValue(f));
                         f.DialogResult = DialogResult.OK;
                         f.Close();
                     }
@@ -98,6 +100,9 @@ namespace Tests
             Assert.True(File.Exists(path));
             Assert.Equal(path, NortenoApp.DatabasePath);
             Assert.Equal(DateTime.Today, NortenoApp.LastInvoiceDate);
+            // A new database takes this computer's region, and the program works in it.
+            Assert.NotEqual(string.Empty, NortenoApp.DbSettings.RegionString);
+            Assert.Equal(NortenoApp.DbSettings.Region, Utility.GetMyRegion());
             ShowAndCloseMainWindow();
 
             Assert.True(Program.OpenDatabase(path));

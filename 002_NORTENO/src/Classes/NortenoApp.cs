@@ -116,6 +116,12 @@ namespace NORTENO.Classes
             {
                 conn.Open();
                 settings.Load(conn);
+                if (settings.RegionString.Length == 0)
+                {
+                    // A new database takes the region, and its language, of this computer.
+                    SetRegion(settings, System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName);
+                    settings.Save(conn);
+                }
             }
             _dbSettings = settings;
 
@@ -124,6 +130,37 @@ namespace NORTENO.Classes
 
             if (isStartUp || LastInvoiceDate == null)
                 LastInvoiceDate = DateTime.Today;
+        }
+
+        /// <summary>
+        /// Sets the region the program knows (by the country's two-letter code; any other country
+        /// is the United States) and the language that goes with it.
+        /// </summary>
+        private static void SetRegion(NortenoSettings settings, string country)
+        {
+            switch (country)
+            {
+                case "CA":
+                    settings.RegionString = "CANADA";
+                    settings.LanguagePref = (int)eBoulevardCultureInfo.enCANADA;
+                    break;
+                case "GB":
+                    settings.RegionString = "UNITED_KINGDOM";
+                    settings.LanguagePref = (int)eBoulevardCultureInfo.enUK;
+                    break;
+                case "AU":
+                    settings.RegionString = "AUSTRALIA";
+                    settings.LanguagePref = (int)eBoulevardCultureInfo.enAUSTRALIA;
+                    break;
+                case "NZ":
+                    settings.RegionString = "NEW_ZEALAND";
+                    settings.LanguagePref = (int)eBoulevardCultureInfo.enNEWZEALAND;
+                    break;
+                default:
+                    settings.RegionString = "UNITED_STATES";
+                    settings.LanguagePref = (int)eBoulevardCultureInfo.enUS;
+                    break;
+            }
         }
 
         #endregion
