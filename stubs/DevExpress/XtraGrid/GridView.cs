@@ -48,6 +48,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private BaseEdit _activeEditor;
         private GridColumn _editingColumn;
         private object _editingRow;
+        private bool _showingEditorError;
 
         public GridView()
         {
@@ -384,8 +385,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private bool EditorError(string errorText)
         {
-            MessageBox.Show(GridControl.FindForm(), string.IsNullOrEmpty(errorText) ? "Invalid value" : errorText, "Error",
-                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            _showingEditorError = true;
+            try
+            {
+                MessageBox.Show(GridControl.FindForm(), string.IsNullOrEmpty(errorText) ? "Invalid value" : errorText, "Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                _showingEditorError = false;
+            }
             return false;
         }
 
@@ -507,12 +516,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        // Closing waits until the editor's LostFocus has read its text into EditValue.
+        // Closing waits until the editor's LostFocus has read its text into EditValue. A value refused there is
+        // dropped; the editor stays only where the focus has come back to it.
         private void Editor_Leave(object sender, EventArgs e)
         {
             if (_activeEditor != sender) return;
-            if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)(() => { if (_activeEditor == sender) CloseEditor(); }));
-            else CloseEditor();
+            Action close = () =>
+            {
+                if (_activeEditor != sender || _activeEditor.ContainsFocus || _showingEditorError) return;
+                PostEditor();
+                HideEditor();
+            };
+            if (GridControl.IsHandleCreated) GridControl.BeginInvoke(close);
+            else close();
         }
 
         internal bool ProcessEditorKey(Keys keyData)
@@ -973,7 +989,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (_activeEditor != null)
             {
-                if (!PostEditor() && _activeEditor != null && FindHandle(_editingRow) >= 0) return StayOnRow(row);
+                PostEditor();
                 HideEditor();
             }
             if (FindHandle(row) < 0 || CommitRow(row)) return true;
