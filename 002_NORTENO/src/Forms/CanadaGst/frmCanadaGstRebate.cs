@@ -58,14 +58,20 @@ namespace NORTENO.Forms.CanadaGst
             ToDate = FromDate.AddMonths(3).AddDays(-1);
         }
 
-        /// <summary>Prints the rebate form for the chosen period, invoices not yet claimed.</summary>
+        /// <summary>The rebate form for the chosen period, invoices not yet claimed.</summary>
+        public rptCanadaRebateForm CreateCanadaTaxRebateForm()
+        {
+            rptCanadaRebateForm rpt = new rptCanadaRebateForm();
+            rpt.Settings = NortenoApp.DbSettings;
+            rpt.UnclaimedOnly = true;
+            rpt.SetPeriod(FromDate, ToDate);
+            return rpt;
+        }
+
         public void PrintCanadaTaxRebateForm()
         {
-            using (rptCanadaRebateForm rpt = new rptCanadaRebateForm())
+            using (rptCanadaRebateForm rpt = CreateCanadaTaxRebateForm())
             {
-                rpt.Settings = NortenoApp.DbSettings;
-                rpt.UnclaimedOnly = true;
-                rpt.SetPeriod(FromDate, ToDate);
                 if (NortenoApp.PrinterSetting != null)
                     rpt.PrinterName = NortenoApp.PrinterSetting.PrinterName;
                 rpt.Print();
