@@ -55,6 +55,15 @@ namespace DevExpress.XtraGrid
             if (box != null) box.SelectAll();
         }
 
+        /// <summary>Lines the editor's text up as the cell shows it, unless its own appearance says otherwise.</summary>
+        public static void AlignText(BaseEdit editor, DataGridViewContentAlignment alignment)
+        {
+            TextBox box = FindTextBox(editor);
+            if (box == null || editor.Properties.Appearance.Options.UseTextOptions) return;
+            if (alignment == DataGridViewContentAlignment.MiddleRight) box.TextAlign = HorizontalAlignment.Right;
+            else if (alignment == DataGridViewContentAlignment.MiddleCenter) box.TextAlign = HorizontalAlignment.Center;
+        }
+
         private static TextBox FindTextBox(Control control)
         {
             foreach (Control child in control.Controls)

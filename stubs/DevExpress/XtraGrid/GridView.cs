@@ -341,6 +341,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.Controls.Add(editor);
             editor.BringToFront();
             editor.Focus();
+            GridEditors.AlignText(editor, _grid.CurrentCell.InheritedStyle.Alignment);
             GridEditors.SelectAll(editor);
             editor.Leave += Editor_Leave;
             ShownEditor?.Invoke(this, EventArgs.Empty);
