@@ -611,7 +611,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grid = grid;
             _grid.CellValueNeeded += Grid_CellValueNeeded;
             _grid.CellFormatting += Grid_CellFormatting;
-            _grid.CellErrorTextNeeded += Grid_CellErrorTextNeeded;
+            _grid.CellToolTipTextNeeded += Grid_CellToolTipTextNeeded;
             _grid.CurrentCellChanged += Grid_CurrentCellChanged;
             _grid.CellMouseClick += Grid_CellMouseClick;
             _grid.CellMouseDoubleClick += Grid_CellMouseDoubleClick;
@@ -1335,12 +1335,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             ApplyStyle(rowHandle, column, e.CellStyle);
         }
 
-        private void Grid_CellErrorTextNeeded(object sender, DataGridViewCellErrorTextNeededEventArgs e)
+        private void Grid_CellToolTipTextNeeded(object sender, DataGridViewCellToolTipTextNeededEventArgs e)
+        {
+            string text = CellError(e.RowIndex, e.ColumnIndex);
+            if (text != null) e.ToolTipText = text;
+        }
+
+        /// <summary>The error SetColumnError gave a cell of the focused row, or null.</summary>
+        private string CellError(int gridRow, int gridColumn)
         {
             string text;
-            if (e.RowIndex >= 0 && HandleAt(e.RowIndex) == FocusedRowHandle && e.ColumnIndex >= 0
-                && _columnErrors.TryGetValue(_grid.Columns[e.ColumnIndex].Tag as GridColumn ?? new GridColumn(), out text))
-                e.ErrorText = text;
+            GridColumn column = gridRow >= 0 && gridColumn >= 0 ? _grid.Columns[gridColumn].Tag as GridColumn : null;
+            if (column == null || _columnErrors.Count == 0 || HandleAt(gridRow) != FocusedRowHandle) return null;
+            return _columnErrors.TryGetValue(column, out text) ? text : null;
         }
 
         private void Grid_CurrentCellChanged(object sender, EventArgs e)
@@ -1428,6 +1435,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            string error = CellError(e.RowIndex, e.ColumnIndex);
+            if (error != null)
+            {
+                // A column error shows as a red mark at the right of the cell; its text is the cell's tooltip.
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                int size = Math.Min(12, e.CellBounds.Height - 4);
+                Rectangle mark = new Rectangle(e.CellBounds.Right - size - 3, e.CellBounds.Y + (e.CellBounds.Height - size) / 2, size, size);
+                e.Graphics.FillEllipse(Brushes.Red, mark);
+                TextRenderer.DrawText(e.Graphics, "!", _grid.Font, mark, Color.White, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                e.Handled = true;
+                return;
+            }
             Image image = GridEditors.CellImage(_grid.Columns[e.ColumnIndex].Tag as GridColumn, e.Value);
             if (image == null) return;
             e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
