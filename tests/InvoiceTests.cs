@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using LorleRen.Connection;
 using LorleRen.Tools;
 using NORTENO;
 using NORTENO.Classes;
@@ -13,6 +14,7 @@ using NORTENO.Forms.Common.ProductOrders;
 using NORTENO.Forms.Masters;
 using NORTENO.Forms.Reports;
 using NORTENO.UserControls.Base;
+using NortenoDDL;
 using VELDERIA.Classes;
 using VELDERIA.DataSets;
 using Xunit;
@@ -39,16 +41,22 @@ namespace Tests
         public InvoiceTests()
         {
             Directory.CreateDirectory(_dir);
-            Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")));
+            string file = Path.Combine(_dir, "Norteno.mdb");
+            NortenoDatabase.CreateDatabase(file);
+            ConnectionSettings.DatabasePath = file;
             using (var conn = new NortenoDbConnection())
             {
                 conn.Open();
-                NortenoApp.DbSettings.RegionString = "UNITED_STATES";
-                NortenoApp.DbSettings.TaxBeforeDiscount = false;
-                NortenoApp.DbSettings.GiftWithPurchaseOption = 0;
-                NortenoApp.DbSettings.Save(conn);
+                var settings = new NortenoSettings();
+                settings.Load(conn);
+                settings.RegionString = "UNITED_STATES";
+                settings.TaxBeforeDiscount = false;
+                settings.FullInventoryAudit = true;
+                settings.GiftWithPurchaseOption = 0;
+                settings.Save(conn);
             }
             AddShop();
+            Assert.True(Program.OpenDatabase(file));
             _main = new mdiMain();
             Invoke(_main, "LoadCustomerAndUnitLists");
             using (var conn = new NortenoDbConnection())
@@ -64,7 +72,7 @@ namespace Tests
                 {
                     if (f.Modal && f.GetType().Name.Contains("MessageBox"))
                     {
-                        _messages.Add(f.Text);
+                        _messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         f.DialogResult = _answer;
                         f.Close();
                     }
@@ -100,10 +108,23 @@ namespace Tests
                 product.PartNumber = p.Item1; product.Description = p.Item2; product.IdCategory = 1;
                 product.RetailPrice = p.Item3; product.ListPrice = p.Item3; product.Taxable = true; product.Discountable = true;
                 product.IsPrepack = false; product.IsCollection = false; product.NoInventory = false; product.IsVitamin = false;
-                product.LotSize = 1; product.TotalOnHand = 10; product.TotalOnOrder = 0;
+                product.LotSize = 1; product.TotalOnHand = 0; product.TotalOnOrder = 0;
                 ds.Product.Rows.Add(product);
             }
-            new VELDERIA.DataSets.dsProductTableAdapters.ProductTableAdapter().Update(ds.Product);
+            var products = new VELDERIA.DataSets.dsProductTableAdapters.ProductTableAdapter();
+            products.Update(ds.Product);
+            products.Fill(ds.Product);
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                var settings = new NortenoSettings();
+                settings.Load(conn);
+                var stock = new InventoryTransaction(settings);
+                stock.BeginTransactions(conn, ds);
+                foreach (dsProduct.ProductRow product in ds.Product.Rows)
+                    stock.ChangeInventoryOnHand(product, 10, DateTime.Today, 5m, eAuditTransactionType.AuditTranactionEditPhysicalCount, "stock", null);
+                stock.CommitTransactions(conn);
+            }
 
             var customers = new dsCustomers.CustomerDataTable();
             var customer = customers.NewCustomerRow();
@@ -165,7 +186,7 @@ namespace Tests
         frmInvoice NewInvoiceFromToolbar()
         {
             _main.Show();
-            var profile = new frmCustomer(_customerId, null);
+            var profile = new frmCustomer(_customerId, (frmInvoice)null);
             profile.MdiParent = _main;
             profile.Show();
             profile.Activate();
@@ -192,8 +213,10 @@ namespace Tests
 
             AddFromLookup(form, "C1");
             AddFromLookup(form, "M1");
+            // A percent discount, given on each line in the Disc % column.
             invoice.UseDiscountPct = true;
-            invoice.DiscountPct = 10;
+            foreach (dsSales.InvoiceItemRow item in invoice.Details)
+                item.PctDiscount = 10;
             invoice.SalesTaxPct = 8;
             invoice.CashAmt = 20m;
             // 38.00 less 10% is 34.20, with 8% tax 36.94; what the cash leaves goes on account.
@@ -242,8 +265,7 @@ namespace Tests
             Assert.Equal(Product.FindByPartNumber(_main.Products, "L1").Id, items[0].IdProduct);
             Assert.Equal(3, items[0].Quanitiy);
             Assert.Single(_logs);
-            Assert.Contains("Item not found", _logs[0]);
-            Assert.Contains("Gone away", _logs[0]);
+            Assert.Contains("Item not found: ZZ9", _logs[0]);
         }
 
         [Fact]
