@@ -229,6 +229,30 @@ namespace Tests
         }
 
         [Fact]
+        public void ProductMovedToCloseoutKeepsItsPriceAndLosesItsIdealWhenAsked()
+        {
+            LoadTwoProducts();
+            string path = Path.Combine(_dir, "closeout.pus");
+            File.WriteAllText(path, "<pus><pusdetails><titleid>T110</titleid><title>Closeout</title><countrycode>US</countrycode></pusdetails>" +
+                "<category><catid>90</catid><catname>Closeout</catname><catsection>2</catsection><catcloseout>1</catcloseout></category>" +
+                ProductXml("1001", "Cleanser", 90, "9.00") + ProductXml("2002", "Lipstick", 50, "14.00") + "</pus>");
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                new OleDbCommand("UPDATE product SET Ideal = 4", conn).ExecuteNonQuery();
+                ProductUpdateImport closeout = new ProductUpdateImport(path);
+                closeout.IsPremium = true;
+                closeout.DoNotChgCloseoutPrices = true;
+                closeout.ClearCloseoutIdeals = true;
+                Assert.Contains("Moved to closeout: 1001 Cleanser", closeout.Import(conn));
+            }
+            Assert.Equal(18.00m, Convert.ToDecimal(Scalar("SELECT RetailPrice FROM product WHERE PartNumber = '1001'")));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT Ideal FROM product WHERE PartNumber = '1001'")));
+            Assert.Equal(14.00m, Convert.ToDecimal(Scalar("SELECT RetailPrice FROM product WHERE PartNumber = '2002'")));
+            Assert.Equal(4, Convert.ToInt32(Scalar("SELECT Ideal FROM product WHERE PartNumber = '2002'")));
+        }
+
+        [Fact]
         public void CheckForUpdatesTellsOfNoSubscriptionAndInstallsForAPaidOne()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);

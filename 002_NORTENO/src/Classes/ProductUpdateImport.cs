@@ -174,6 +174,7 @@ namespace NORTENO.Classes
             ImportCategories(ds.Category, changes);
             ImportGroups(ds.ProductGroup, changes);
             ImportProducts(ds, changes);
+            ImportSeminarYears(NortenoApp.DbSettings.SeminarYears, changes);
 
             using (CategoryTableAdapter ta = new CategoryTableAdapter())
             {
@@ -190,6 +191,8 @@ namespace NORTENO.Classes
                 ta.Connection = conn;
                 ta.Update(ds.Product);
             }
+            if (_clearCloseoutIdeals && _pus.CloseoutCategoryId > 0)
+                Product.ClearProductIdeals(conn, _pus.CloseoutCategoryId, ds.Product);
 
             // Record the update in the history and remember its code for the next one.
             using (dsProduct.PusHistoryDataTable tblHistory = new dsProduct.PusHistoryDataTable())
@@ -334,9 +337,8 @@ namespace NORTENO.Classes
 
         /// <summary>
         /// Adds the new products and brings the others up to date; new prices of products already held are
-        /// taken only by a subscriber of the premium service. A product moved into the closeout category
-        /// keeps its price when closeout prices are not to be changed, and loses its ideal quantity when
-        /// closeout ideals are to be cleared.
+        /// taken only by a subscriber of the premium service. A product in the closeout category keeps its
+        /// price when closeout prices are not to be changed.
         /// </summary>
         private void ImportProducts(dsProduct ds, List<string> changes)
         {
@@ -406,8 +408,6 @@ namespace NORTENO.Classes
                     if (closeoutId > 0 && product.IdCategory == closeoutId)
                     {
                         product.MovedToCloseout = DateTime.Today;
-                        if (_clearCloseoutIdeals)
-                            product.Ideal = 0;
                         changes.Add(string.Format("Moved to closeout: {0}", name));
                     }
                     changed = true;
@@ -448,6 +448,46 @@ namespace NORTENO.Classes
                     product.PusChange = 1;
                 StepDone();
             }
+        }
+
+        /// <summary>
+        /// Adds the seminar years of the update and brings the known ones up to date; the settings save them.
+        /// </summary>
+        private void ImportSeminarYears(dsSettings.SeminarYearDataTable tblYears, List<string> changes)
+        {
+            DataTable dt = _pus.GetTable(dsProductUpdate.TableNames.SeminarYear);
+            BeginStep("Updating seminar years", dt);
+            if (dt == null)
+                return;
+            foreach (DataRow row in dt.Rows)
+            {
+                short year = Convert.ToInt16(Text(row, dsProductUpdate.SeminarYearColumns.Year));
+                dsSettings.SeminarYearRow seminar = tblYears.FindByYear(year);
+                if (seminar == null)
+                {
+                    seminar = tblYears.NewSeminarYearRow();
+                    seminar.Year = year;
+                    changes.Add(string.Format("New seminar year: {0}", year));
+                }
+                seminar.YearBegin = Date(row, dsProductUpdate.SeminarYearColumns.Begin);
+                seminar.YearEnd = Date(row, dsProductUpdate.SeminarYearColumns.End);
+                seminar.Q1Begin = Date(row, dsProductUpdate.SeminarYearColumns.Q1Begin);
+                seminar.Q1End = Date(row, dsProductUpdate.SeminarYearColumns.Q1End);
+                seminar.Q2Begin = Date(row, dsProductUpdate.SeminarYearColumns.Q2Begin);
+                seminar.Q2End = Date(row, dsProductUpdate.SeminarYearColumns.Q2End);
+                seminar.Q3Begin = Date(row, dsProductUpdate.SeminarYearColumns.Q3Begin);
+                seminar.Q3End = Date(row, dsProductUpdate.SeminarYearColumns.Q3End);
+                seminar.Q4Begin = Date(row, dsProductUpdate.SeminarYearColumns.Q4Begin);
+                seminar.Q4End = Date(row, dsProductUpdate.SeminarYearColumns.Q4End);
+                if (seminar.RowState == DataRowState.Detached)
+                    tblYears.Rows.Add(seminar);
+                StepDone();
+            }
+        }
+
+        private static DateTime Date(DataRow row, string column)
+        {
+            return DateTime.Parse(Text(row, column), System.Globalization.CultureInfo.InvariantCulture);
         }
 
         #endregion
