@@ -127,6 +127,8 @@ namespace NORTENO.Forms.Common.LoanBorrow
                 cboCustomer.ValueMember = "Id";
                 cboCustomer.DataSource = people;
                 cboCustomer.SelectedIndex = -1;
+                // Only a person the user picks fills in the name.
+                cboCustomer.SelectedIndexChanged += new EventHandler(this.cboCustomer_SelectedIndexChanged);
             }
             catch (Exception err)
             {
@@ -191,7 +193,6 @@ namespace NORTENO.Forms.Common.LoanBorrow
             this.cboCustomer.Location = new Point(116, 38);
             this.cboCustomer.Name = "cboCustomer";
             this.cboCustomer.Size = new Size(250, 21);
-            this.cboCustomer.SelectedIndexChanged += new EventHandler(this.cboCustomer_SelectedIndexChanged);
             this.lblDate.Location = new Point(12, 67);
             this.lblDate.Size = new Size(100, 18);
             this.lblDate.Text = "Date:";
