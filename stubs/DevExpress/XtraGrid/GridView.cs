@@ -364,7 +364,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             int rowHandle = FindHandle(_editingRow);
             if (rowHandle < 0) return false;
             object current = GetRowCellValue(rowHandle, _editingColumn);
-            if (!SameValue(value, current)) SetRowCellValue(rowHandle, _editingColumn, value);
+            if (SameValue(value, current)) return true;
+            try { SetRowCellValue(rowHandle, _editingColumn, value); }
+            catch (Exception x) when (x is ArgumentException || x is DataException || x is InvalidCastException || x is FormatException)
+            {
+                return EditorError(x.Message);
+            }
             return true;
         }
 
@@ -441,20 +446,29 @@ namespace DevExpress.XtraGrid.Views.Grid
                 InvalidateRows();
                 return false;
             }
-            _rowModified = false;
             IEditableObject editable = row as IEditableObject;
-            if (row == _newRow)
+            try
             {
-                _newRow = null;
-                if (editable != null) editable.EndEdit();
-                RowsChanged();
+                // A row the data source refuses (a key used twice, an empty required field) stays open, with the reason.
+                if (row == _newRow)
+                {
+                    if (editable != null) editable.EndEdit();
+                    _newRow = null;
+                }
+                else
+                {
+                    DataRowView rowView = row as DataRowView;
+                    if (rowView != null && rowView.IsEdit) rowView.EndEdit();
+                }
             }
-            else
+            catch (Exception x)
             {
-                DataRowView rowView = row as DataRowView;
-                if (rowView != null && rowView.IsEdit) rowView.EndEdit();
-                if (SortInfo.Count > 0) RowsChanged();
+                _rowError = x.Message;
+                InvalidateRows();
+                return false;
             }
+            _rowModified = false;
+            if (_newRow == null || SortInfo.Count > 0) RowsChanged();
             InvalidateRows();
             return true;
         }
@@ -508,9 +522,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case Keys.Down:
                     if (!GridEditors.UsesArrowKeys(_activeEditor))
                     {
-                        int target = _grid.CurrentCell.RowIndex + (e.KeyCode == Keys.Up ? -1 : 1);
+                        DataGridViewCell cell = _grid.CurrentCell;
                         CloseEditor();
-                        if (target >= 0 && target < _grid.RowCount) SetCurrentCell(_grid.CurrentCell.ColumnIndex, target);
+                        int target = cell.RowIndex + (e.KeyCode == Keys.Up ? -1 : 1);
+                        if (_activeEditor == null && target >= 0 && target < _grid.RowCount) SetCurrentCell(cell.ColumnIndex, target);
                         e.Handled = true;
                     }
                     break;
