@@ -17,7 +17,7 @@ namespace NORTENO.Classes
     {
         #region Constants
 
-        private const string UrlOwnCalendars = "http://www.google.com/calendar/feeds/default/owncalendars/full";
+        private static string UrlOwnCalendars { get { return NORTENO.Properties.Settings.Default.GoogleServerUrl + "calendar/feeds/default/owncalendars/full"; } }
         /// <summary>
         /// Both directions read and write this property name; an event without it is treated as new
         /// and imported as a new row.
@@ -50,6 +50,7 @@ namespace NORTENO.Classes
 
             // generate calendar service
             _service = new CalendarService("BoulevardApp");
+            UseServer(_service);
             _service.setUserCredentials(_acct, _password);
         }
 
@@ -64,6 +65,7 @@ namespace NORTENO.Classes
         public static bool VerifyAccount(string acct, string password)
         {
             CalendarService service = new CalendarService("BoulevardApp");
+            UseServer(service);
             service.setUserCredentials(acct, password);
 
             // return an Uri to the default calendar.
@@ -154,7 +156,7 @@ namespace NORTENO.Classes
         /// </summary>
         private string UrlGoogleDataFeed
         {
-            get { return string.Format("https://www.google.com/calendar/feeds/{0}/private/full", _calendarId); }
+            get { return string.Format("{0}calendar/feeds/{1}/private/full", NORTENO.Properties.Settings.Default.GoogleServerUrl, _calendarId); }
         }
 
         /// <summary>
@@ -512,12 +514,12 @@ namespace NORTENO.Classes
                 row.StartTime = appt.Times[0].StartTime;
                 row.EndTime = appt.Times[0].EndTime;
                 row.AllDay = appt.Times[0].AllDay;
-                if (appt.Locations.Count > 0 && appt.Locations[0].Label != null)
+                if (appt.Locations.Count > 0 && appt.Locations[0].ValueString != null)
                 {
                     Where loc = appt.Locations[0];
-                    row.Location = loc.Label.Length > appointments.LocationColumn.MaxLength
-                                       ? loc.Label.Substring(0, appointments.LocationColumn.MaxLength)
-                                       : loc.Label;
+                    row.Location = loc.ValueString.Length > appointments.LocationColumn.MaxLength
+                                       ? loc.ValueString.Substring(0, appointments.LocationColumn.MaxLength)
+                                       : loc.ValueString;
                 }
                 if (appt.EventVisibility == EventEntry.Visibility.PUBLIC) { row.Privacy = 1; }
                 else if (appt.EventVisibility == EventEntry.Visibility.PRIVATE) { row.Privacy = 2; }
@@ -601,14 +603,14 @@ namespace NORTENO.Classes
                 row.StartTime = appt.Times[0].StartTime;
                 row.EndTime = appt.Times[0].EndTime;
                 row.AllDay = appt.Times[0].AllDay;
-                // The location is overwritten only when the event's first location has a label;
+                // The location is overwritten only when the event's first location has a text;
                 // otherwise the row keeps its previous location.
-                if (appt.Locations.Count > 0 && appt.Locations[0].Label != null)
+                if (appt.Locations.Count > 0 && appt.Locations[0].ValueString != null)
                 {
                     Where loc = appt.Locations[0];
-                    row.Location = loc.Label.Length > appointments.LocationColumn.MaxLength
-                                       ? loc.Label.Substring(0, appointments.LocationColumn.MaxLength)
-                                       : loc.Label;
+                    row.Location = loc.ValueString.Length > appointments.LocationColumn.MaxLength
+                                       ? loc.ValueString.Substring(0, appointments.LocationColumn.MaxLength)
+                                       : loc.ValueString;
                 }
                 if (appt.EventVisibility == EventEntry.Visibility.PUBLIC) { row.Privacy = 1; }
                 else if (appt.EventVisibility == EventEntry.Visibility.PRIVATE) { row.Privacy = 2; }
@@ -641,6 +643,16 @@ namespace NORTENO.Classes
 
             return string.Empty;
         }
+
+        /// <summary>
+        /// Points the service's sign-in and requests at the calendar server of the setting GoogleServerUrl.
+        /// </summary>
+        private static void UseServer(CalendarService service)
+        {
+            GDataGAuthRequestFactory factory = (GDataGAuthRequestFactory)service.RequestFactory;
+            factory.Handler = NORTENO.Properties.Settings.Default.GoogleServerUrl + "accounts/ClientLogin";
+            factory.UseSSL = NORTENO.Properties.Settings.Default.GoogleServerUrl.StartsWith("https");
+        }
         #endregion
 
         #region Debug Functions
@@ -649,7 +661,7 @@ namespace NORTENO.Classes
         /// </summary>
         public void DebugListModifiedEvents(DateTime modifiedSince)
         {
-            Uri feedUri = new Uri("https://www.google.com/calendar/feeds/" + _calendarId + "/private/full");
+            Uri feedUri = new Uri(NORTENO.Properties.Settings.Default.GoogleServerUrl + "calendar/feeds/" + _calendarId + "/private/full");
 
             // Create a query and submit a request for the private feed
             EventQuery query = new EventQuery();
@@ -679,7 +691,7 @@ namespace NORTENO.Classes
         /// </summary>
         public void DebugAddTestAppointment()
         {
-            Uri feedUri = new Uri("https://www.google.com/calendar/feeds/" + _calendarId + "/private/full");
+            Uri feedUri = new Uri(NORTENO.Properties.Settings.Default.GoogleServerUrl + "calendar/feeds/" + _calendarId + "/private/full");
 
             EventEntry newEntry = new EventEntry();
             ExtendedProperty apptId = new ExtendedProperty();

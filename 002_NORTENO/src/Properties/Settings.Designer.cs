@@ -404,6 +404,22 @@ namespace NORTENO.Properties {
             }
         }
         
+        /// <summary>
+        /// Where the calendar service answers (the sign-in and the calendar feeds); on this machine the stand-in of
+        /// stubs/CalendarServer.
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8733/")]
+        public string GoogleServerUrl {
+            get {
+                return ((string)(this["GoogleServerUrl"]));
+            }
+            set {
+                this["GoogleServerUrl"] = value;
+            }
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]

@@ -341,6 +341,8 @@ namespace VELDERIA.DataSets {
                 this.columnId.AllowDBNull = false;
                 this.columnId.Unique = true;
                 this.columnDescription.MaxLength = 75;
+                this.columnNote.MaxLength = 536870910;
+                this.columnLocation.MaxLength = 100;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
