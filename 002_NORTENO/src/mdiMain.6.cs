@@ -917,7 +917,15 @@ namespace NORTENO
                 using (NortenoDbConnection conn = new NortenoDbConnection())
                 {
                     conn.Open();
-                    new GoogleData(NortenoApp.DbSettings.GoogleAccount, NortenoApp.DbSettings.GooglePassword).Synchronize(conn);
+                    GoogleData google = new GoogleData(NortenoApp.DbSettings.GoogleAccount, NortenoApp.DbSettings.GooglePassword);
+                    google.CalendarTitle = NortenoApp.DbSettings.GoogleSyncCalendar;
+                    if (NortenoApp.DbSettings.GoogleLastSync.HasValue)
+                        google.LastSync = NortenoApp.DbSettings.GoogleLastSync.Value;
+                    // The next run takes the changes made since this one began.
+                    DateTime started = DateTime.Now;
+                    google.Synchronize(conn);
+                    NortenoApp.DbSettings.GoogleLastSync = started;
+                    NortenoApp.DbSettings.Save(conn);
                 }
                 Document.SetTasksImport();
                 LoadReminderData();
