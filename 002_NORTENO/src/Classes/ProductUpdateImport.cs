@@ -193,6 +193,7 @@ namespace NORTENO.Classes
             }
             if (_clearCloseoutIdeals && _pus.CloseoutCategoryId > 0)
                 Product.ClearProductIdeals(conn, _pus.CloseoutCategoryId, ds.Product);
+            ImportContents(conn, ds, changes);
 
             // Record the update in the history and remember its code for the next one.
             using (dsProduct.PusHistoryDataTable tblHistory = new dsProduct.PusHistoryDataTable())
@@ -366,8 +367,11 @@ namespace NORTENO.Classes
                     product = tblProduct.NewProductRow();
                     product.PartNumber = newPart.Length > 0 ? newPart : Cut(part, tblProduct.PartNumberColumn);
                     product.Description = description;
-                    product.IdCategory = category.Length > 0 ? Convert.ToInt32(category) : 0;
-                    product.IdGroup = group.Length > 0 ? Convert.ToInt32(group) : 0;
+                    // A product without a category or group is left without one.
+                    if (category.Length > 0)
+                        product.IdCategory = Convert.ToInt32(category);
+                    if (group.Length > 0)
+                        product.IdGroup = Convert.ToInt32(group);
                     product.LotSize = lotSize.Length > 0 ? Convert.ToInt16(lotSize) : (short)1;
                     product.RetailPrice = price.Length > 0 ? Convert.ToDecimal(price, System.Globalization.CultureInfo.InvariantCulture) : 0;
                     product.ListPrice = product.RetailPrice;
@@ -448,6 +452,88 @@ namespace NORTENO.Classes
                     product.PusChange = 1;
                 StepDone();
             }
+        }
+
+        /// <summary>
+        /// The items of a prepack (itemize) and the choices of a collection (collection), each given inside its
+        /// product, replace what the product held before. The products are read back first for their ids.
+        /// </summary>
+        private void ImportContents(NortenoDbConnection conn, dsProduct ds, List<string> changes)
+        {
+            DataTable products = _pus.GetTable(dsProductUpdate.TableNames.Product);
+            DataTable itemize = _pus.GetTable(dsProductUpdate.TableNames.Itemize);
+            DataTable collection = _pus.GetTable(dsProductUpdate.TableNames.Collection);
+            if (products == null || (itemize == null && collection == null) || !products.Columns.Contains(dsProductUpdate.ProductColumns.Product_Id))
+                return;
+            BeginStep("Updating prepacks and collections", products);
+
+            using (ProductTableAdapter ta = new ProductTableAdapter())
+            {
+                ta.Connection = conn;
+                ds.Product.Clear();
+                ta.Fill(ds.Product);
+            }
+            using (ProductCollectionTableAdapter ta = new ProductCollectionTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Fill(ds.ProductCollection);
+            }
+
+            foreach (DataRow row in products.Rows)
+            {
+                string part = Text(row, dsProductUpdate.ProductColumns.NewPartNo);
+                if (part.Length == 0)
+                    part = Text(row, dsProductUpdate.ProductColumns.PartNo);
+                dsProduct.ProductRow product = Product.FindByPartNumber(ds.Product, part);
+                DataRow[] items = Nested(itemize, row);
+                DataRow[] choices = Nested(collection, row);
+                if (product == null || (items.Length == 0 && choices.Length == 0))
+                {
+                    StepDone();
+                    continue;
+                }
+
+                foreach (DataRowView old in new DataView(ds.ProductCollection, ds.ProductCollection.IdProductColumn.ColumnName + " = " + product.Id, string.Empty, DataViewRowState.CurrentRows))
+                    old.Row.Delete();
+                foreach (DataRow item in items)
+                    AddContent(ds.ProductCollection, product.Id, null, Text(item, dsProductUpdate.ItemizeColumns.PartNo), Text(item, dsProductUpdate.ItemizeColumns.Qty));
+                foreach (DataRow choice in choices)
+                    AddContent(ds.ProductCollection, product.Id, Text(choice, dsProductUpdate.CollectionColumns.GroupId), Text(choice, dsProductUpdate.CollectionColumns.PartNo), Text(choice, dsProductUpdate.CollectionColumns.Qty));
+                product.IsPrepack = items.Length > 0;
+                product.IsCollection = choices.Length > 0;
+                changes.Add(string.Format("{0} updated: {1} {2}", items.Length > 0 ? "Prepack" : "Collection", product.PartNumber, product.IsDescriptionNull() ? string.Empty : product.Description));
+                StepDone();
+            }
+
+            using (ProductCollectionTableAdapter ta = new ProductCollectionTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Update(ds.ProductCollection);
+            }
+            using (ProductTableAdapter ta = new ProductTableAdapter())
+            {
+                ta.Connection = conn;
+                ta.Update(ds.Product);
+            }
+        }
+
+        private static DataRow[] Nested(DataTable dt, DataRow product)
+        {
+            if (dt == null || !dt.Columns.Contains(dsProductUpdate.ProductColumns.Product_Id))
+                return new DataRow[0];
+            return dt.Select(dsProductUpdate.ProductColumns.Product_Id + " = " + Convert.ToInt32(product[dsProductUpdate.ProductColumns.Product_Id]));
+        }
+
+        private static void AddContent(dsProduct.ProductCollectionDataTable tblCollection, int productId, string groupId, string part, string qty)
+        {
+            dsProduct.ProductCollectionRow content = tblCollection.NewProductCollectionRow();
+            content.IdProduct = productId;
+            if (!string.IsNullOrEmpty(groupId))
+                content.IdGroup = Convert.ToInt32(groupId);
+            else
+                content.PartNumber = Cut(part, tblCollection.PartNumberColumn);
+            content.Qty = qty.Length > 0 ? Convert.ToInt16(qty) : (short)1;
+            tblCollection.Rows.Add(content);
         }
 
         /// <summary>
