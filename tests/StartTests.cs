@@ -31,6 +31,7 @@ namespace Tests
         {
             Directory.CreateDirectory(_dir);
             Settings.Default.ShowStartupPage = false;
+            Settings.Default.AutomaticallyBackUp = false;
             // Answers every message box and notes its text.
             _closer.Interval = 50;
             _closer.Tick += (s, e) =>
