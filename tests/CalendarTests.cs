@@ -25,8 +25,12 @@ namespace Tests
 
         public CalendarTests()
         {
-            // On the port of the program's default address for the calendar service.
-            _server = new CalendarServer.CalendarServer(8733, Account, Password, "Parties");
+            var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            _server = new CalendarServer.CalendarServer(port, Account, Password, "Parties");
+            NORTENO.Properties.Settings.Default.GoogleServerUrl = _server.BaseAddress;
         }
 
         public void Dispose()
