@@ -589,32 +589,48 @@ namespace NORTENO
         // Edit
         private void MenuItemOnClick_ECopy(object sender, EventArgs e)
         {
-            CopySpecial(eCopySpecial.Copy);
+            CopySpecialCommand(eCopySpecial.Copy);
         }
 
         private void MenuItemOnClick_ECopyName(object sender, EventArgs e)
         {
-            CopySpecial(eCopySpecial.Name);
+            CopySpecialCommand(eCopySpecial.Name);
         }
 
         private void MenuItemOnClick_ECopyNameAddress(object sender, EventArgs e)
         {
-            CopySpecial(eCopySpecial.NameAddress);
+            CopySpecialCommand(eCopySpecial.NameAddress);
         }
 
         private void MenuItemOnClick_ECopyNameAddressPhone(object sender, EventArgs e)
         {
-            CopySpecial(eCopySpecial.NameAddressPhone);
+            CopySpecialCommand(eCopySpecial.NameAddressPhone);
         }
 
         private void MenuItemOnClick_ECopyPhone(object sender, EventArgs e)
         {
-            CopySpecial(eCopySpecial.Phone);
+            CopySpecialCommand(eCopySpecial.Phone);
         }
 
         private void MenuItemOnClick_ECopyNotes(object sender, EventArgs e)
         {
-            CopySpecial(eCopySpecial.Notes);
+            CopySpecialCommand(eCopySpecial.Notes);
+        }
+
+        /// <summary>
+        /// Copy special, reported when the copy cannot be made (e.g. handing the keys on to
+        /// another window where the system does not allow it).
+        /// </summary>
+        private void CopySpecialCommand(eCopySpecial kind)
+        {
+            try
+            {
+                CopySpecial(kind);
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, "mdiMain", "CopySpecial");
+            }
         }
 
         // Sales
@@ -758,7 +774,7 @@ namespace NORTENO
 
         private void MenuItemOnClick_HAbout(object sender, EventArgs e)
         {
-            MessageBox.Show(this, this.Text + "\r\nVersion " + Application.ProductVersion + "\r\nDatabase: " + NortenoApp.DatabasePath,
+            MessageBox.Show(this, this.Text + "\r\n\r\nDatabase: " + NortenoApp.DatabasePath,
                 "Boulevard", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 

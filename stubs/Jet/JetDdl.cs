@@ -90,6 +90,9 @@ namespace System.Data.OleDb
             string def = name + " " + JetSql.Text(item.GetRange(1, item.Count - 1));
             if (item.Count > 1 && (item[1].Is("TEXT") || item[1].Is("MEMO") || item[1].Is("VARCHAR") || item[1].Is("CHAR") || item[1].Is("LONGTEXT")))
                 def += " COLLATE NOCASE";
+            // A Yes/No field is never Null on Jet: a row that gives it no value holds No.
+            if (item.Count > 1 && (item[1].Is("BIT") || item[1].Is("YESNO") || item[1].Is("LOGICAL")) && !item.Exists(x => x.Is("DEFAULT")))
+                def += " DEFAULT 0";
             return def;
         }
 
