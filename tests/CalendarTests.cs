@@ -1,9 +1,16 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Google.GData.Calendar;
 using Google.GData.Client;
 using Google.GData.Extensions;
+using NORTENO;
 using NORTENO.Classes;
+using NORTENO.Forms.Common.Tickler;
 using VELDERIA.Classes;
 using VELDERIA.DataSets;
 using Xunit;
@@ -11,17 +18,20 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The calendar synchronisation against the calendar server's stand-in: the account checked, its calendars listed,
-    /// and the tickler's appointments synchronised both ways.
+    /// The calendar synchronisation against the calendar server's stand-in: the account checked and its calendars listed
+    /// in the tickler settings, and the tickler's appointments synchronised both ways from the main window's toolbar.
     /// </summary>
     public class CalendarTests : IDisposable
     {
         const string Account = "consultant@example.com";
         const string Password = "secret";
 
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "cal-" + Guid.NewGuid().ToString("N"));
         readonly CalendarServer.CalendarServer _server;
-        readonly Shop _shop = new Shop("UNITED_STATES");
         readonly DateTime _tomorrow = DateTime.Today.AddDays(1);
+        readonly List<string> _messages = new List<string>();
+        readonly Timer _closer = new Timer();
+        readonly mdiMain _main;
 
         public CalendarTests()
         {
@@ -31,42 +41,102 @@ namespace Tests
             free.Stop();
             _server = new CalendarServer.CalendarServer(port, Account, Password, "Parties");
             NORTENO.Properties.Settings.Default.GoogleServerUrl = _server.BaseAddress;
+            Directory.CreateDirectory(_dir);
+            Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")));
+            _main = new mdiMain();
+            // Answers every message box and notes its text.
+            _closer.Interval = 50;
+            _closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.Modal && f.GetType().Name.Contains("MessageBox"))
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        _messages.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        f.DialogResult = DialogResult.OK;
+                        f.Close();
+                    }
+                }
+            };
+            _closer.Start();
         }
 
         public void Dispose()
         {
+            _closer.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
             _server.Dispose();
-            _shop.Dispose();
+            Directory.Delete(_dir, true);
+        }
+
+        static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        /// <summary>Runs a button's click handler (a window not shown takes no PerformClick).</summary>
+        static void Click(object form, string button)
+        {
+            form.GetType().GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>The tickler settings with the account entered, checked with Verify.</summary>
+        frmTicklerSettings VerifiedSettings(string password)
+        {
+            var settings = new frmTicklerSettings(new frmTickler());
+            Field<Control>(settings, "edtGoogleAcct").Text = Account;
+            Field<Control>(settings, "edtGooglePassword").Text = password;
+            Click(settings, "btnGoogleVerify");
+            return settings;
         }
 
         [Fact]
-        public void AnAccountIsVerifiedAndItsCalendarsListed()
+        public void TheTicklerSettingsVerifyTheAccountAndListItsCalendars()
         {
-            Assert.True(GoogleData.VerifyAccount(Account, Password));
-            Assert.Equal(new[] { Account, "Parties" }, new GoogleData(Account, Password).GetOwnedCalendars());
+            using (frmTicklerSettings settings = VerifiedSettings(Password))
+            {
+                Assert.Single(_messages);
+                Assert.Contains("successfully accessed", _messages[0]);
+                Assert.Equal(new[] { "default", Account, "Parties" }, Field<DataTable>(settings, "_tblGoogleCalendars").Rows.Cast<DataRow>().Select(r => (string)r["Id"]));
+            }
 
+            // A calendar the account does not own is refused.
             var google = new GoogleData(Account, Password);
-            google.CalendarTitle = "Parties";
             Assert.Throws<Exception>(() => google.CalendarTitle = "Holidays");
-            Assert.Equal("Parties", google.CalendarTitle);
+            Assert.Equal("default", google.CalendarTitle);
         }
 
         [Fact]
         public void AWrongPasswordIsRefused()
         {
-            Assert.ThrowsAny<Exception>(() => GoogleData.VerifyAccount(Account, "guess"));
+            using (frmTicklerSettings settings = VerifiedSettings("guess"))
+            {
+                Assert.Single(_messages);
+                Assert.DoesNotContain("successfully", _messages[0]);
+                Assert.Equal(new[] { "default" }, Field<DataTable>(settings, "_tblGoogleCalendars").Rows.Cast<DataRow>().Select(r => (string)r["Id"]));
+            }
             Assert.ThrowsAny<Exception>(() => new GoogleData(Account, "guess").GetOwnedCalendars());
         }
 
         [Fact]
-        public void AppointmentsAndEventsAreExchanged()
+        public void TheToolbarSynchronisesTheChosenCalendarBothWays()
         {
-            DateTime lastSync = DateTime.Now.AddMinutes(-1);
+            using (frmTicklerSettings settings = VerifiedSettings(Password))
+            {
+                Field<DevExpress.XtraEditors.LookUpEdit>(settings, "cmbGoogleCalendar").EditValue = "Parties";
+                Click(settings, "btnOK");
+            }
+            // The first run marks where the next one starts.
+            Click(_main, "tsSyncGoogle");
+            Assert.NotNull(NortenoApp.DbSettings.GoogleLastSync);
+            System.Threading.Thread.Sleep(1000); // the database keeps whole seconds
+
             AddAppointment("Skin care class", "Jane's house", false);
             AddAppointment("Not for the calendar", null, false, sync: false);
             EventEntry party = AddEvent("Party at Ann's", "Ann's house");
-
-            Synchronize(lastSync);
+            Click(_main, "tsSyncGoogle");
 
             EventEntry sent = Events().Single(e => e.Title.Text == "Skin care class");
             Assert.Equal(_tomorrow.AddHours(10), sent.Times[0].StartTime);
