@@ -31,14 +31,19 @@ namespace Tests
     public class InvoiceTests : IDisposable
     {
         readonly string _dir = Path.Combine(Path.GetTempPath(), "inv-" + Guid.NewGuid().ToString("N"));
-        readonly mdiMain _main;
+        mdiMain _main;
         readonly List<string> _messages = new List<string>();
         readonly List<string> _logs = new List<string>();
         readonly Timer _closer = new Timer();
         DialogResult _answer = DialogResult.Yes;
+        readonly Dictionary<Type, Action<Form>> _dialogs = new Dictionary<Type, Action<Form>>();
         int _customerId;
 
-        public InvoiceTests()
+        /// <summary>
+        /// A new database of the region with a shop in it, opened as the program opens it, and the
+        /// main window on it.
+        /// </summary>
+        void Start(string region)
         {
             Directory.CreateDirectory(_dir);
             string file = Path.Combine(_dir, "Norteno.mdb");
@@ -49,7 +54,7 @@ namespace Tests
                 conn.Open();
                 var settings = new NortenoSettings();
                 settings.Load(conn);
-                settings.RegionString = "UNITED_STATES";
+                settings.RegionString = region;
                 settings.TaxBeforeDiscount = false;
                 settings.FullInventoryAudit = true;
                 settings.GiftWithPurchaseOption = 0;
@@ -81,6 +86,12 @@ namespace Tests
                         _logs.Add(log.LogText);
                         log.Close();
                     }
+                    else if (f.Modal && _dialogs.ContainsKey(f.GetType()))
+                    {
+                        Action<Form> answer = _dialogs[f.GetType()];
+                        _dialogs.Remove(f.GetType());
+                        answer(f);
+                    }
                 }
             };
             _closer.Start();
@@ -89,6 +100,8 @@ namespace Tests
         public void Dispose()
         {
             _closer.Dispose();
+            if (!Directory.Exists(_dir))
+                return;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             Directory.Delete(_dir, true);
@@ -183,8 +196,9 @@ namespace Tests
         }
 
         /// <summary>Opens the customer's profile and starts a new invoice from the toolbar.</summary>
-        frmInvoice NewInvoiceFromToolbar()
+        frmInvoice NewInvoiceFromToolbar(string region = "UNITED_STATES")
         {
+            Start(region);
             _main.Show();
             var profile = new frmCustomer(_customerId, (frmInvoice)null);
             profile.MdiParent = _main;
@@ -266,6 +280,54 @@ namespace Tests
             Assert.Equal(3, items[0].Quanitiy);
             Assert.Single(_logs);
             Assert.Contains("Item not found: ZZ9", _logs[0]);
+        }
+
+        [Fact]
+        public void LookupDialogAndSalesTaxDialogFeedTheInvoice()
+        {
+            frmInvoice form = NewInvoiceFromToolbar();
+            Invoice invoice = Field<Invoice>(form, "_Invoice");
+            _dialogs[typeof(frmProductLookup)] = f =>
+            {
+                usrProductLookup lookup = Field<usrProductLookup>(f, "usrLookup");
+                Field<Control>(lookup, "edtFind").Text = "mas";
+                Click(lookup, "btnAdd");
+                f.Close();
+            };
+            _dialogs[typeof(frmSalesTaxInvoice)] = f =>
+            {
+                Field<DevExpress.XtraEditors.TextEdit>(f, "edtSalesTaxPct").EditValue = "5";
+                Click(f, "btnOK");
+            };
+
+            Click(form, "btnLookup");
+            Click(form, "btnTax");
+
+            Assert.Equal("Mask", invoice.Details.Single().ProdDesc);
+            Assert.Equal(5d, invoice.SalesTaxPct);
+            Assert.Equal(21.00m, invoice.InvoiceTotal);
+        }
+
+        [Fact]
+        public void CanadaTaxDialogSetsGstAndPst()
+        {
+            frmInvoice form = NewInvoiceFromToolbar("CANADA");
+            Invoice invoice = Field<Invoice>(form, "_Invoice");
+            AddFromLookup(form, "M1");
+            _dialogs[typeof(NORTENO.Forms.Common.Invoice.frmSalesTaxCanadaInvoice)] = f =>
+            {
+                foreach (string edit in new[] { "edtPSTonGST", "edtHST", "edtQGST", "edtQST", "edtQSTonGST" })
+                    Field<DevExpress.XtraEditors.TextEdit>(f, edit).EditValue = "0";
+                Field<DevExpress.XtraEditors.TextEdit>(f, "edtGST").EditValue = "5";
+                Field<DevExpress.XtraEditors.TextEdit>(f, "edtPST").EditValue = "7";
+                Click(f, "btnOK");
+            };
+
+            Click(form, "btnTax");
+
+            Assert.Equal(5d, invoice.CanadaTax.PctGST);
+            Assert.Equal(1.00m, invoice.GSTTotal);
+            Assert.Equal(22.40m, invoice.InvoiceTotal);
         }
 
         [Fact]
