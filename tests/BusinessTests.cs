@@ -17,7 +17,6 @@ using NORTENO.Forms.Common.Expenses;
 using NORTENO.Forms.Common.Tickler;
 using NORTENO.Forms.Common.UnitProduction;
 using NORTENO.Forms.Reports;
-using NORTENO.Properties;
 using VELDERIA.Classes;
 using VELDERIA.DataSets;
 using Xunit;
@@ -36,13 +35,11 @@ namespace Tests
         readonly mdiMain _main;
         readonly List<string> _messages = new List<string>();
         readonly Timer _closer = new Timer();
+        readonly object _settings;
 
         public BusinessTests()
         {
             Directory.CreateDirectory(_dir);
-            Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")));
-            _main = new mdiMain();
-            Invoke(_main, "LoadCustomerAndUnitLists");
             // Answers every message box and notes that it came.
             _closer.Interval = 50;
             _closer.Tick += (s, e) =>
@@ -58,6 +55,13 @@ namespace Tests
                 }
             };
             _closer.Start();
+            Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")), string.Join(" ", _messages));
+            // The program's own settings class is internal.
+            _settings = typeof(mdiMain).Assembly.GetType("NORTENO.Properties.Settings").GetProperty("Default").GetValue(null);
+            _settings.GetType().GetProperty("ShowStartupPage").SetValue(_settings, false);
+            _main = new mdiMain();
+            _main.Show();
+            Application.DoEvents();
         }
 
         public void Dispose()
@@ -81,6 +85,14 @@ namespace Tests
         static void Click(object form, string button)
         {
             form.GetType().GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Runs a menu command of the main window and returns the window it opened.</summary>
+        T Open<T>(string command) where T : Form
+        {
+            Invoke(_main, "MenuItemOnClick_" + command, null, EventArgs.Empty);
+            Application.DoEvents();
+            return _main.MdiChildren.OfType<T>().Single();
         }
 
         static T Show<T>(T form) where T : Form
@@ -118,6 +130,15 @@ namespace Tests
                 name, name, false, 100.0, btrCategory, false);
         }
 
+        /// <summary>Adds a customer and reloads the main window's lists; returns the new id.</summary>
+        int AddCustomer(string first, string last, DateTime birthday)
+        {
+            Execute("INSERT INTO [customer] ([FirstName], [LastName], [Type], [Inactive], [Birthday]) VALUES (?, ?, ?, ?, ?)",
+                first, last, "C", false, birthday);
+            Invoke(_main, "LoadCustomerAndUnitLists");
+            return _main.Customers.Single(c => c.LastName == last).Id;
+        }
+
         void AddExpense(frmExpenses form, string payee, string category, string amount)
         {
             Field<TextBox>(form, "txtPayee").Text = payee;
@@ -131,7 +152,7 @@ namespace Tests
         {
             AddCategory("Supplies", 1);
             AddCategory("Travel", 2);
-            frmExpenses expenses = Show(new frmExpenses());
+            frmExpenses expenses = Open<frmExpenses>("BExpenses");
             AddExpense(expenses, "Office Store", "Supplies", "25.50");
             AddExpense(expenses, "Office Store", "Supplies", "4.50");
             AddExpense(expenses, "Airline", "Travel", "120");
@@ -141,8 +162,12 @@ namespace Tests
             DataTable lines = Field<DataTable>(expenses, "_lines");
             Assert.Equal(3, lines.Rows.Count);
             Assert.Contains("Airline", Rendered(expenses.CreateReport()));
+            // Print preview from the File menu goes to the active window's list.
+            expenses.Activate();
+            Invoke(_main, "MenuItemOnClick_FPrintPreview", null, EventArgs.Empty);
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "ReportPreviewForm");
 
-            frmTrip trip = Show(new frmTrip());
+            frmTrip trip = Open<frmTrip>("BTrip");
             dsExpenses ds = Field<dsExpenses>(trip, "_ds");
             dsExpenses.TripLogRow log = ds.TripLog.NewTripLogRow();
             log.Vehicle = "Van";
@@ -170,7 +195,7 @@ namespace Tests
             log.EndOdometer = 900;
             Assert.False(trip.SaveTrips());
 
-            frmProfitAndLoss pl = Show(new frmProfitAndLoss());
+            frmProfitAndLoss pl = Open<frmProfitAndLoss>("BProfitAndLoss");
             DataTable statement = (DataTable)Field<DevExpress.XtraGrid.GridControl>(pl, "gcItems").DataSource;
             DataRow supplies = statement.Select("Description = 'Supplies'").Single();
             Assert.Equal(30m, supplies["Expense"]);
@@ -202,9 +227,9 @@ namespace Tests
                 Expense.AddExpense(conn, null, month, "Office Store", "Supplies", 40m, Expense.RefType.None, 0, "paper");
             }
 
-            frmBusinessTracking bt = Show(new frmBusinessTracking());
+            frmBusinessTracking bt = Open<frmBusinessTracking>("BBusinessTracking");
             frmBusinessTrackingImport import = new frmBusinessTrackingImport(bt);
-            import.Settings = NortenoApp.DbSettings;
+            typeof(frmBusinessTrackingImport).GetProperty("Settings", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(import, NortenoApp.DbSettings);
             Show(import);
             import.DisplayPage = Pages.Expenses;
             dsBtr.ExpenseImportDataTable found = Field<dsBtr>(import, "_dsBtr").ExpenseImport;
@@ -229,16 +254,13 @@ namespace Tests
         [Fact]
         public void TicklerShowsABirthdayAndAnActionItemAndFollowsItsSettingsAsTheReminderPanelDoes()
         {
-            Execute("INSERT INTO [customer] ([FirstName], [LastName], [Type], [Inactive], [Birthday]) VALUES (?, ?, ?, ?, ?)",
-                "Bea", "Day", "C", false, DateTime.Today.AddYears(-30));
-            Invoke(_main, "LoadCustomerAndUnitLists");
-            int id = _main.Customers.Single().Id;
+            int id = AddCustomer("Bea", "Day", DateTime.Today.AddYears(-30));
             Execute("INSERT INTO [task] ([StartDate], [Description], [IsComplete], [Action], [Priority], [IdCustomer]) VALUES (?, ?, ?, ?, ?, ?)",
                 DateTime.Today, "Call about order", false, "Call", (short)1, id);
             NortenoApp.DbSettings.TicklerCustomerBirthdays = true;
-            Settings.Default.IsTicklerColorCodingEnabled = true;
+            _settings.GetType().GetProperty("IsTicklerColorCodingEnabled").SetValue(_settings, true);
 
-            frmTickler tickler = Show(new frmTickler());
+            frmTickler tickler = Open<frmTickler>("BTickler");
             DataTable lines = Field<DataTable>(tickler, "_lines");
             Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Birthday" && (int)r["IdCustomer"] == id);
             Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Action Item");
@@ -259,15 +281,18 @@ namespace Tests
 
             // A period that ends before it starts is refused.
             Field<DateTimePicker>(tickler, "dtpTo").Value = DateTime.Today.AddDays(-3);
-            Assert.Contains("Boulevard", _messages);
+            Assert.Single(_messages);
+            Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Action Item");
         }
 
         [Fact]
         public void UnitGoalsOfAYearAreSavedAndProjectedAgainstTheUnitsOrders()
         {
             int year = DateTime.Today.Year;
-            Execute("INSERT INTO [unit_orders] ([IdCustomer], [Date], [Sec1Whls], [Sec1Retail]) VALUES (?, ?, ?, ?)", 1, new DateTime(year, 1, 15), 400m, 0m);
-            frmUnitProduction unit = Show(new frmUnitProduction());
+            int id = AddCustomer("Una", "Unit", new DateTime(1980, 1, 1));
+            Execute("INSERT INTO [unit_members] ([IdCustomer], [ConsultantNo]) VALUES (?, ?)", id, "U1");
+            Execute("INSERT INTO [unit_orders] ([IdCustomer], [Date], [Sec1Whls], [Sec1Retail]) VALUES (?, ?, ?, ?)", id, new DateTime(year, 1, 15), 400m, 0m);
+            frmUnitProduction unit = Open<frmUnitProduction>("BUnitProduction");
             DataTable goals = Field<DataTable>(unit, "_goals");
             goals.Rows[0]["Jan"] = 1000;
             goals.Rows[0]["Feb"] = 500;
@@ -302,7 +327,7 @@ namespace Tests
         {
             string folder = Path.Combine(_dir, "director");
             Directory.CreateDirectory(folder);
-            frmUnitProduction unit = Show(new frmUnitProduction());
+            frmUnitProduction unit = Open<frmUnitProduction>("BUnitProduction");
             // A folder without the director's files is refused.
             Assert.False(unit.ImportDirectorFiles(folder));
 

@@ -23,6 +23,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
         private Button btnSave;
         private Button btnPrint;
         private readonly dsBtr _ds = new dsBtr();
+        private int _newId;
 
         public frmBusinessTracking()
         {
@@ -31,7 +32,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
             gridRegister.DataSource = _ds.BusinessTracking;
             _ds.BusinessTracking.TableNewRow += delegate(object sender, DataTableNewRowEventArgs e)
             {
-                e.Row["Id"] = -1 - _ds.BusinessTracking.Rows.Count;
+                e.Row["Id"] = --_newId;
                 e.Row["Date"] = PeriodStart;
             };
         }

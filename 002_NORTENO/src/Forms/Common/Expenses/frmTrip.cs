@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using LorleRen.Tools;
 using NORTENO.Classes;
@@ -24,6 +25,7 @@ namespace NORTENO.Forms.Common.Expenses
         private readonly BindingSource _trips = new BindingSource();
         private readonly BindingSource _segments = new BindingSource();
         private string _lastVehicle = string.Empty;
+        private int _newId;
 
         public frmTrip()
         {
@@ -76,7 +78,7 @@ namespace NORTENO.Forms.Common.Expenses
         private void TripLog_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
             dsExpenses.TripLogRow trip = (dsExpenses.TripLogRow)e.Row;
-            trip.Id = -1 - _ds.TripLog.Rows.Count;
+            trip.Id = --_newId;
             trip.Date = DateTime.Today;
             trip.Vehicle = _lastVehicle;
         }
@@ -92,9 +94,21 @@ namespace NORTENO.Forms.Common.Expenses
         /// </summary>
         public bool SaveTrips()
         {
-            this.Validate();
-            _trips.EndEdit();
-            _segments.EndEdit();
+            gridTrips.EndEdit();
+            gridSegments.EndEdit();
+            foreach (DataRowView view in _trips.List.Cast<DataRowView>().Concat(_segments.List.Cast<DataRowView>()).ToList())
+                view.EndEdit();
+            // The grids' empty new lines are not kept.
+            foreach (DataRow segment in _ds.TripSegment.Select(string.Empty, string.Empty, DataViewRowState.Added))
+            {
+                if (segment.IsNull("Destination") && segment.IsNull("Reason"))
+                    segment.Delete();
+            }
+            foreach (dsExpenses.TripLogRow trip in _ds.TripLog.Select(string.Empty, string.Empty, DataViewRowState.Added))
+            {
+                if (trip.IsBeginOdometerNull() && trip.IsEndOdometerNull() && trip.GetChildRows("FK_TripLogToTripSegment").Length == 0)
+                    trip.Delete();
+            }
             foreach (dsExpenses.TripLogRow trip in _ds.TripLog.Rows)
             {
                 if (trip.RowState == DataRowState.Deleted || trip.RowState == DataRowState.Unchanged)
