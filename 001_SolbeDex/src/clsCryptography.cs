@@ -12,8 +12,8 @@ class clsCryptography
 
     // defining the secrete key 
     
-      private static string strKey = "<ENCRYPTION_KEY>";
-      private static string strIV = "<ENCRYPTION_IV>";
+      private static string strKey = SolbeDex.Properties.Settings.Default.EncryptionKey ?? "<ENCRYPTION_KEY>";
+      private static string strIV = SolbeDex.Properties.Settings.Default.EncryptionIV ?? "<ENCRYPTION_IV>";
 
     #endregion "Variable Declare"
 

@@ -1,6 +1,5 @@
 // Web reference proxy of the handheld data-sync service (the generated file that was missing), with the
-// operations DataSync and MDB call. Its address comes from the program's settings: the appSettings key
-// "SolbeDex.DataSyncServiceRef.Service1" of the program's configuration file.
+// operations DataSync and MDB call. Its address comes from the setting SolbeDex_DataSyncServiceRef_Service1.
 namespace SolbeDex.DataSyncServiceRef {
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -11,7 +10,7 @@ namespace SolbeDex.DataSyncServiceRef {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public Service1() {
-            this.Url = System.Configuration.ConfigurationManager.AppSettings["SolbeDex.DataSyncServiceRef.Service1"];
+            this.Url = global::SolbeDex.Properties.Settings.Default.SolbeDex_DataSyncServiceRef_Service1;
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/VerifyUser", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
