@@ -19,7 +19,7 @@ namespace Tests
 {
     /// <summary>
     /// Handheld synchronisation through DataSync and MDB against the sync-service stand-in, which answers at the address
-    /// and with the key and IV of the program's settings, for the one account it is started with.
+    /// of the program's setting and with the key and IV of the program's settings, for the one account it is started with.
     /// </summary>
     public class HandheldSyncTests : IDisposable
     {
@@ -33,7 +33,13 @@ namespace Tests
             string file = Path.Combine(_dir, "Norteno.mdb");
             NortenoDatabase.CreateDatabase(file);
             ConnectionSettings.DatabasePath = file;
+            // On a free port, which the program's setting then names.
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
             SolbeDex.Properties.Settings settings = SolbeDex.Properties.Settings.Default;
+            settings["SolbeDex_DataSyncServiceRef_Service1"] = "http://127.0.0.1:" + port + "/Service1.asmx";
             _server = new SyncServer(settings.SolbeDex_DataSyncServiceRef_Service1, settings.EncryptionKey, settings.EncryptionIV, Email, Password, null);
             DataSync.HasError = false;
         }
