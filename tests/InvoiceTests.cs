@@ -43,7 +43,7 @@ namespace Tests
         /// A new database of the region with a shop in it, opened as the program opens it, and the
         /// main window on it.
         /// </summary>
-        void Start(string region)
+        void Start(string region, Action<NortenoSettings> configure = null)
         {
             Directory.CreateDirectory(_dir);
             string file = Path.Combine(_dir, "Norteno.mdb");
@@ -58,6 +58,7 @@ namespace Tests
                 settings.TaxBeforeDiscount = false;
                 settings.FullInventoryAudit = true;
                 settings.GiftWithPurchaseOption = 0;
+                configure?.Invoke(settings);
                 settings.Save(conn);
             }
             AddShop();
@@ -196,9 +197,9 @@ namespace Tests
         }
 
         /// <summary>Opens the customer's profile and starts a new invoice from the toolbar.</summary>
-        frmInvoice NewInvoiceFromToolbar(string region = "UNITED_STATES")
+        frmInvoice NewInvoiceFromToolbar(string region = "UNITED_STATES", Action<NortenoSettings> configure = null)
         {
-            Start(region);
+            Start(region, configure);
             _main.Show();
             var profile = new frmCustomer(_customerId, (frmInvoice)null);
             profile.MdiParent = _main;
@@ -328,6 +329,34 @@ namespace Tests
             Assert.Equal(5d, invoice.CanadaTax.PctGST);
             Assert.Equal(1.00m, invoice.GSTTotal);
             Assert.Equal(22.40m, invoice.InvoiceTotal);
+        }
+
+        [Fact]
+        public void GiftWithPurchaseChosenOnSaveIsAddedAsAGift()
+        {
+            frmInvoice form = NewInvoiceFromToolbar("UNITED_STATES", settings =>
+            {
+                settings.GiftWithPurchaseOption = 1;
+                settings.GiftQualifiyingAmnt = 30m;
+                settings.GiftPartNo1 = "L1";
+            });
+            Invoice invoice = Field<Invoice>(form, "_Invoice");
+            AddFromLookup(form, "C1");
+            AddFromLookup(form, "M1");
+            _dialogs[typeof(frmInvoiceGWP)] = f =>
+            {
+                foreach (NORTENO.Forms.DataSets.dsInvoiceForm.GiftWithPurchaseRow row in Field<System.Data.DataTable>(f, "_tblItems").Rows)
+                    row.Checked = true;
+                Click(f, "btnOK");
+            };
+
+            Click(form, "btnOK");
+
+            Assert.Empty(_messages);
+            var gift = invoice.Details.Single(i => i.IdProduct == Product.FindByPartNumber(_main.Products, "L1").Id);
+            Assert.True(gift.GiftWithPurchase);
+            Assert.Equal((short)eItemTypes.Gift, gift.Type);
+            Assert.Equal(3, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM invoice_item WHERE IdInvoice = " + invoice.Id)));
         }
 
         [Fact]

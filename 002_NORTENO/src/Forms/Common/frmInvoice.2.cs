@@ -220,12 +220,19 @@ namespace NORTENO.Forms.Common
 
         /// <summary>
         /// Whatever the payments leave unpaid goes on the customer's account, and the status bar
-        /// shows the balance the account will have.
+        /// shows the balance the account will have. The controls bound to the changed value read
+        /// it again (Mono's bindings do not follow PropertyChanged).
         /// </summary>
         private void _Invoice_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             try
             {
+                foreach (Binding binding in this.BindingContext[_Invoice].Bindings)
+                {
+                    if (binding.BindingMemberInfo.BindingField == e.PropertyName)
+                        binding.ReadValue();
+                }
+
                 if (e.PropertyName == "InvoiceTotal" || e.PropertyName == "CashAmt" || e.PropertyName == "CreditAmt")
                     _Invoice.AccountAmt = _Invoice.InvoiceTotal - _Invoice.CashAmt - _Invoice.CreditAmt;
 
