@@ -55,7 +55,7 @@ namespace NORTENO.Forms.Reports
                     row.Delete();
                 week.AcceptChanges();
 
-                rptWeeklyAccomplishmentBase rpt = new rptWeeklyAccomplishmentBase();
+                rptWeeklyAccomplishmentBase rpt = new rptWeeklyAccomplishment();
                 frmWeeklyRecap.LoadRecap(rpt.Recap, WeekEnding, NortenoApp.DbSettings);
                 rpt.SetData(week, NortenoApp.DbSettings);
                 rpt.WeekEnding = WeekEnding;
