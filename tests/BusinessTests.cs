@@ -168,6 +168,8 @@ namespace Tests
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "ReportPreviewForm");
 
             frmTrip trip = Open<frmTrip>("BTrip");
+            // The trip log opens on a database with no trips without an error.
+            Assert.Single(_messages);
             dsExpenses ds = Field<dsExpenses>(trip, "_ds");
             dsExpenses.TripLogRow log = ds.TripLog.NewTripLogRow();
             log.Vehicle = "Van";

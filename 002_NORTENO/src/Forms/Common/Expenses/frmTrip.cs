@@ -59,17 +59,24 @@ namespace NORTENO.Forms.Common.Expenses
                         adapter.Fill(_ds.TripSegment);
                     }
                 }
+                // A grid makes its columns when it has rows to show (the segments grid only once there is
+                // a trip), so the key columns are hidden each time its binding completes.
+                gridTrips.DataBindingComplete += (s, a) => HideColumns(gridTrips, "Id", "IdInvoice");
+                gridSegments.DataBindingComplete += (s, a) => HideColumns(gridSegments, "Id", "IdTrip", "Sequence");
                 gridTrips.DataSource = _trips;
                 gridSegments.DataSource = _segments;
-                foreach (string column in new[] { "Id", "IdInvoice" })
-                    gridTrips.Columns[column].Visible = false;
-                foreach (string column in new[] { "Id", "IdTrip", "Sequence" })
-                    gridSegments.Columns[column].Visible = false;
             }
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, this.Name, "frmTrip_Load");
             }
+        }
+
+        private static void HideColumns(DataGridView grid, params string[] columns)
+        {
+            foreach (string column in columns)
+                if (grid.Columns.Contains(column))
+                    grid.Columns[column].Visible = false;
         }
 
         /// <summary>
