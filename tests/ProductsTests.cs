@@ -253,6 +253,29 @@ namespace Tests
         }
 
         [Fact]
+        public void PrepackItemsAndCollectionChoicesReplaceWhatTheProductHeld()
+        {
+            LoadTwoProducts();
+            string path = Path.Combine(_dir, "sets.pus");
+            string sets = "<pus><pusdetails><titleid>T120</titleid><title>Sets</title><countrycode>US</countrycode></pusdetails>" +
+                "<product><prodpart>7007</prodpart><proddesc>Starter Set</proddesc><prodcategory>20</prodcategory><prodprice>40.00</prodprice>" +
+                "<itemize><itemizepart>1001</itemizepart><itemizeqty>2</itemizeqty></itemize><itemize><itemizepart>2002</itemizepart><itemizeqty>1</itemizeqty></itemize></product>" +
+                "<product><prodpart>8008</prodpart><proddesc>Pick Two</proddesc><prodcategory>20</prodcategory><prodprice>20.00</prodprice>" +
+                "<collection><collectiongroup>10</collectiongroup><collectionqty>2</collectionqty></collection></product></pus>";
+            File.WriteAllText(path, sets);
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                new ProductUpdateImport(path).Import(conn);
+                new ProductUpdateImport(path).Import(conn);
+            }
+            Assert.True(Convert.ToBoolean(Scalar("SELECT IsPrepack FROM product WHERE PartNumber = '7007'")));
+            Assert.True(Convert.ToBoolean(Scalar("SELECT IsCollection FROM product WHERE PartNumber = '8008'")));
+            Assert.Equal(3, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM product_collection")));
+            Assert.Equal(10, Convert.ToInt32(Scalar("SELECT pc.IdGroup FROM product_collection pc INNER JOIN product p ON pc.IdProduct = p.Id WHERE p.PartNumber = '8008'")));
+        }
+
+        [Fact]
         public void CheckForUpdatesTellsOfNoSubscriptionAndInstallsForAPaidOne()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
