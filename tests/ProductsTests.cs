@@ -28,7 +28,7 @@ namespace Tests
     /// Products: the product list and a product, categories and groups, product updates from a file and
     /// from the update service (its stand-in), loans, borrows and exchanges, and product replacements.
     /// </summary>
-    public class ProductsTests : IDisposable
+    public partial class ProductsTests : IDisposable
     {
         readonly string _dir = Path.Combine(Path.GetTempPath(), "prod-" + Guid.NewGuid().ToString("N"));
         readonly mdiMain _main;
@@ -41,7 +41,14 @@ namespace Tests
         {
             Directory.CreateDirectory(_dir);
             Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Norteno.mdb")));
+            // A shop's region and audit setting, as the start leaves them unset on a new database.
             NortenoApp.DbSettings.RegionString = "UNITED_STATES";
+            NortenoApp.DbSettings.FullInventoryAudit = true;
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                NortenoApp.DbSettings.Save(conn);
+            }
             Settings.Default.ShowStartupPage = false;
             _main = new mdiMain();
             _main.Show();
@@ -276,38 +283,6 @@ namespace Tests
         }
 
         [Fact]
-        public void CheckForUpdatesTellsOfNoSubscriptionAndInstallsForAPaidOne()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            string folder = Path.Combine(_dir, "server");
-            Directory.CreateDirectory(folder);
-            File.Copy(WritePus("served.pus", "T300", "US", "", "C1", ProductXml("5005", "Serum", 20, "30.00")), Path.Combine(folder, "served.pus"));
-
-            using (UpdateService.UpdateServer server = new UpdateService.UpdateServer(folder, port))
-            {
-                Settings.Default.ProductUpdateServiceUrl = server.BaseAddress;
-                NortenoApp.DbSettings.LorrevexLoginEmail = "ann@example.com";
-                NortenoApp.DbSettings.LorrevexLoginPassword = "secret";
-
-                Invoke(_main, "MenuItemOnClick_FCheckForUpdates", _main, EventArgs.Empty);
-                Assert.Contains(_messages, m => m.Contains("do not have a Product Update Service subscription"));
-                Assert.Null(Part("5005"));
-
-                server.SetSubscription("ann@example.com", DateTime.Today.AddDays(-1));
-                Invoke(_main, "MenuItemOnClick_FCheckForUpdates", _main, EventArgs.Empty);
-                Assert.Contains(_messages, m => m.Contains("subscription expired"));
-                Assert.Null(Part("5005"));
-
-                server.SetSubscription("ann@example.com", DateTime.Today.AddDays(30));
-                Invoke(_main, "MenuItemOnClick_FCheckForUpdates", _main, EventArgs.Empty);
-                Assert.Equal("Serum", Part("5005").Description);
-            }
-        }
-
-        [Fact]
         public void ProductListOpensAProductWhosePriceAndQuantityAreSaved()
         {
             LoadTwoProducts();
@@ -401,7 +376,6 @@ namespace Tests
             // Take back the cleanser.
             dsProductTrades.LoanBorrowDataTable table = Field<dsProductTrades.LoanBorrowDataTable>(loans, "_tblLoanBorrow");
             dsProductTrades.LoanBorrowRow cleanser = table.Cast<dsProductTrades.LoanBorrowRow>().Single(r => r.IdProduct == Part("1001").Id);
-            dsProductTrades.LoanBorrowRow lipstick = table.Cast<dsProductTrades.LoanBorrowRow>().Single(r => r.IdProduct == Part("2002").Id);
             Field<Dictionary<int, bool>>(loans, "_CheckedRows")[cleanser.Id] = true;
             Invoke(loans, "btnReturn_Click", loans, EventArgs.Empty);
             Assert.Equal(5, Convert.ToInt32(Scalar("SELECT TotalOnHand FROM product WHERE PartNumber = '1001'")));
@@ -411,7 +385,7 @@ namespace Tests
             frmProductExchange exchange = new frmProductExchange();
             exchange.Show();
             exchange.ExchangeName = "Jane Roe";
-            exchange.AddLoanBorrowProduct(lipstick);
+            exchange.AddLoanBorrowProduct(table.Cast<dsProductTrades.LoanBorrowRow>().Single(r => r.IdProduct == Part("2002").Id));
             exchange.AddProduct(Part("1001"), eExchangeDirection.In, 1);
             Assert.True(exchange.Save());
             Application.DoEvents();
