@@ -360,6 +360,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ItemTypedByPartNumberInTheGridTakesTheProductsPriceAndDescription()
+        {
+            frmInvoice form = NewInvoiceFromToolbar();
+            Invoice invoice = Field<Invoice>(form, "_Invoice");
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvItems");
+
+            // The new-item row, part number column: the editor takes the product's id.
+            grid.FocusedRowHandle = grid.RowCount;
+            grid.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colPartNumber");
+            grid.ShowEditor();
+            grid.ActiveEditor.EditValue = Product.FindByPartNumber(_main.Products, "L1").Id;
+            grid.CloseEditor();
+            Assert.True(grid.UpdateCurrentRow());
+
+            var item = invoice.Details.Single();
+            Assert.Equal("Lotion", item.ProdDesc);
+            Assert.Equal(12.50m, item.Price);
+            Assert.Equal(1, item.Quanitiy);
+            Assert.Equal(12.50m, invoice.SubTotal);
+        }
+
+        [Fact]
         public void InvoiceWithoutItemsIsNotSavedWhenTheUserSaysNo()
         {
             frmInvoice form = NewInvoiceFromToolbar();
