@@ -194,6 +194,7 @@ namespace Tests
             Invoke(prefs, "cancelButton_Click", prefs, EventArgs.Empty);
             Assert.Equal("Ada", NortenoApp.DbSettings.UserFirstName);
             Assert.Null(NortenoApp.DbSettings.SeminarYears.FindByYear(2030));
+            Assert.Empty(_messages);
         }
 
         [Fact]
@@ -307,6 +308,7 @@ namespace Tests
 
             Assert.Equal("Ada", Scalar("SELECT [FirstName] FROM [customer] WHERE [LastName] = 'Lovelace'"));
             Assert.Equal(_db, NortenoApp.DatabasePath);
+            Assert.Empty(_messages);
         }
 
         [Fact]
@@ -335,7 +337,7 @@ namespace Tests
             ShowMain();
             _main.Close();
             Assert.True(_main.IsDisposed);
-            Assert.Contains(_messages, m => m.Contains("This folder does not exist"));
+            Assert.Equal(new[] { "This folder does not exist" }, _messages.Select(m => m.Contains("This folder does not exist") ? "This folder does not exist" : m));
         }
 
         [Fact]
@@ -356,6 +358,7 @@ namespace Tests
 
             Assert.False(new frmStartPage().GetHasImportantInformation());
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [messages] WHERE [IsRead] = True")));
+            Assert.Empty(_messages);
         }
     }
 }

@@ -308,9 +308,12 @@ namespace NortenoDDL
 				conn.Open();
 				using (OleDbTransaction transaction = conn.BeginTransaction())
 				{
-					using (OleDbCommand cmd = new OleDbCommand("INSERT INTO [info] ([Version]) VALUES (@Version)", conn, transaction))
+					// Its Yes/No fields are No, as Jet keeps a Yes/No field that was not given.
+					using (OleDbCommand cmd = new OleDbCommand("INSERT INTO [info] ([Version], [ReportOnRetail], [FullInventoryAudit], [PrintAcctBalance], [TaxBeforeDiscount], [BaseYTDOnSeminar], [AddFreightExpense]) VALUES (@Version, @No1, @No2, @No3, @No4, @No5, @No6)", conn, transaction))
 					{
 						cmd.Parameters.AddWithValue("Version", CurrentVersion);
+						for (int i = 1; i <= 6; i++)
+							cmd.Parameters.AddWithValue("No" + i, false);
 						cmd.ExecuteNonQuery();
 					}
 
