@@ -58,6 +58,8 @@ namespace Tests
                         f.DialogResult = DialogResult.Yes;
                         f.Close();
                     }
+                    else if (f.Text == "Save As" && f.AcceptButton != null)
+                        ((Button)f.AcceptButton).PerformClick();
                     else if (f.Text == "Open" && f.AcceptButton != null)
                     {
                         FileNameBox(f).Text = _openFile;
@@ -296,11 +298,12 @@ namespace Tests
         }
 
         [Fact]
-        public void RestoreOfABackupBringsBackTheCustomerAsItWas()
+        public void BackupThenRestoreBringsBackTheCustomerAsItWas()
         {
             AddCustomer("Ada", "Lovelace", "C", false);
             ShowMain();
-            Assert.True(new clsZipUnzip().BackupDatabase(_dir, false));
+            Invoke(_main, "MenuItemOnClick_FBackup", _main, EventArgs.Empty);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(NortenoApp.DbSettings.BackupLastBackup));
             _openFile = Directory.GetFiles(_dir, "NORTENO BACKUP_*.ZIP").Single();
 
             Execute("UPDATE [customer] SET [FirstName] = ? WHERE [LastName] = ?", "Eve", "Lovelace");
@@ -308,7 +311,8 @@ namespace Tests
 
             Assert.Equal("Ada", Scalar("SELECT [FirstName] FROM [customer] WHERE [LastName] = 'Lovelace'"));
             Assert.Equal(_db, NortenoApp.DatabasePath);
-            Assert.Empty(_messages);
+            Assert.Equal(1, _messages.Count);
+            Assert.Contains("The backup process is complete.", _messages[0]);
         }
 
         [Fact]
