@@ -4,7 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using LorleRen.Connection;
+using NORTENO;
+using NORTENO.Classes;
 using NortenoDDL;
 using SolbeDex;
 using SyncService;
@@ -110,6 +114,43 @@ namespace Tests
             Assert.Equal("Lip gloss", item.Rows[0]["ProdDesc"]);
             Assert.Empty(_server.Table("DataSync").Rows);
             Assert.False(DataSync.HasError);
+        }
+
+        [Fact]
+        public void SynchronizeAvenueInTheMainWindowTakesTheDeviceChangesAndSendsTheProgramsTables()
+        {
+            NORTENO.Properties.Settings.Default.ShowStartupPage = false;
+            NORTENO.Properties.Settings.Default.AutomaticallyBackUp = false;
+            Assert.True(Program.OpenDatabase(Path.Combine(_dir, "Main.mdb")));
+            NortenoApp.DbSettings.LorrevexLoginEmail = Email;
+            NortenoApp.DbSettings.LorrevexLoginPassword = Password;
+            _server.DeviceChange("CUSTOMER", "I", Row("ID", 9004, "FirstName", "Sam", "LastName", "Toolbar", "Inactive", false));
+            var messages = new List<string>();
+            using (var closer = new Timer { Interval = 50 })
+            {
+                // Answers the message box and notes its text (Mono's keeps it in a field of its own).
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        f.Close();
+                    }
+                };
+                closer.Start();
+                mdiMain main = new mdiMain();
+                main.Show();
+                Application.DoEvents();
+
+                typeof(mdiMain).GetMethod("tsSyncAvenue_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { main, EventArgs.Empty });
+
+                Assert.Equal(new[] { "The synchronization is complete." }, messages);
+                Assert.Contains(main.Customers, c => c.LastName == "Toolbar");
+                Assert.Contains(_server.Table("CUSTOMER").Rows.Cast<DataRow>(), r => r["LastName"].ToString() == "Toolbar");
+                Assert.Empty(_server.Table("DataSync").Rows);
+                Assert.NotNull(_server.LastSync);
+                main.Close();
+            }
         }
 
         [Fact]

@@ -905,7 +905,11 @@ namespace NORTENO
             {
                 Cursor = Cursors.WaitCursor;
                 mobjDataSync = new DataSync(NortenoApp.DbSettings, this.Customers, this.UnitMembers, this.ProductDataSet);
-                bool ok = mobjDataSync.TransferPPCData(NortenoApp.DbSettings.LorrevexLoginEmail, NortenoApp.DbSettings.LorrevexLoginPassword);
+                // The report of this synchronization starts afresh.
+                mobjDataSync.DeleteLogFile();
+                DataSync.HasError = false;
+                bool ok = mobjDataSync.TransferPPCData(NortenoApp.DbSettings.LorrevexLoginEmail, NortenoApp.DbSettings.LorrevexLoginPassword)
+                    && mobjDataSync.ReCreatePPCDatabase(NortenoApp.DbSettings.LorrevexLoginEmail, NortenoApp.DbSettings.LorrevexLoginPassword, null);
                 LoadCustomerAndUnitLists();
                 MessageBox.Show(this, ok && !DataSync.HasError ? "The synchronization is complete." : "The synchronization ended with errors; see the last report.",
                     "Boulevard", MessageBoxButtons.OK, ok ? MessageBoxIcon.Information : MessageBoxIcon.Exclamation);
