@@ -254,6 +254,9 @@ namespace Tests
             string text = Rendered(report);
             Assert.Contains("Cleanser", text);
             Assert.Contains(36.94m.ToString("c"), text);
+            var without = new rptInvoiceWithoutBalance();
+            without.FillByInvoiceId(id);
+            Assert.Contains("Mask", Rendered(without));
 
             var history = new usrInvoices();
             history.Initialise(_customerId);
