@@ -1,4 +1,4 @@
-// Message contracts, channel and client of the GetAvailablePUS proxy (the generated half that was missing).
+// Message contracts and client of the GetAvailablePUS proxy (the generated half that was missing).
 // The endpoint address is given by the caller, from the program's settings.
 namespace NORTENO.LorrevexGetAvailablePus {
     
@@ -64,10 +64,6 @@ namespace NORTENO.LorrevexGetAvailablePus {
         public GetAvailablePUSResponseBody(System.Data.DataSet GetAvailablePUSResult) {
             this.GetAvailablePUSResult = GetAvailablePUSResult;
         }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public interface TestServiceChannel : TestService, System.ServiceModel.IClientChannel {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,5 +1,4 @@
-// Message contracts, channel and client of the GetPusByKCode proxy (the generated half that was missing).
-// The endpoint address is given by the caller, from the program's settings.
+// Message contracts of the GetPusByKCode proxy (the generated half that was missing).
 namespace NORTENO.LorrevexGetPusByKeyCode {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -67,30 +66,6 @@ namespace NORTENO.LorrevexGetPusByKeyCode {
         
         public GetPusByKCodeResponseBody(System.Data.DataSet GetPusByKCodeResult) {
             this.GetPusByKCodeResult = GetPusByKCodeResult;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public interface GetPusByKeyCodeChannel : GetPusByKeyCode, System.ServiceModel.IClientChannel {
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public partial class GetPusByKeyCodeClient : System.ServiceModel.ClientBase<GetPusByKeyCode>, GetPusByKeyCode {
-        
-        public GetPusByKeyCodeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
-        }
-        
-        GetPusByKCodeResponse GetPusByKeyCode.GetPusByKCode(GetPusByKCodeRequest request) {
-            return base.Channel.GetPusByKCode(request);
-        }
-        
-        public System.Data.DataSet GetPusByKCode(string email, string password, string keyCode) {
-            GetPusByKCodeRequest inValue = new GetPusByKCodeRequest();
-            inValue.Body = new GetPusByKCodeRequestBody(email, password, keyCode);
-            GetPusByKCodeResponse retVal = ((GetPusByKeyCode)(this)).GetPusByKCode(inValue);
-            return retVal.Body.GetPusByKCodeResult;
         }
     }
 }

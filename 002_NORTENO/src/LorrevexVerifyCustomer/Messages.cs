@@ -1,4 +1,4 @@
-// Message contracts, channel and client of the CheckCustomersLogin proxy (the generated half that was missing).
+// Message contracts and client of the CheckCustomersLogin proxy (the generated half that was missing).
 // The endpoint address is given by the caller, from the program's settings.
 namespace NORTENO.LorrevexVerifyCustomer {
     
@@ -64,10 +64,6 @@ namespace NORTENO.LorrevexVerifyCustomer {
         public CheckCustomersLoginResponseBody(System.Data.DataSet CheckCustomersLoginResult) {
             this.CheckCustomersLoginResult = CheckCustomersLoginResult;
         }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    public interface TestServiceChannel : TestService, System.ServiceModel.IClientChannel {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -326,6 +326,4 @@ namespace NORTENO.ProtectPayLive {
     public partial class VoidRequest : object {
     }
     
-    public interface SPSServiceChannel : SPSService, System.ServiceModel.IClientChannel {
-    }
 }
