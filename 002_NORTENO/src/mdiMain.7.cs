@@ -61,7 +61,7 @@ namespace NORTENO
                 LorrevexGetAvailablePus.TestServiceClient client = new LorrevexGetAvailablePus.TestServiceClient(new BasicHttpBinding(), ServiceAddress("GetAvailablePUS.asmx"));
                 try
                 {
-                    ds = client.GetAvailablePUS(email, password);
+                    ds = System.Threading.Tasks.Task.Run(() => client.GetAvailablePUS(email, password)).GetAwaiter().GetResult();
                 }
                 finally
                 {
@@ -109,7 +109,9 @@ namespace NORTENO
             LorrevexVerifyCustomer.TestServiceClient client = new LorrevexVerifyCustomer.TestServiceClient(new BasicHttpBinding(), ServiceAddress("VerifyCustomer.asmx"));
             try
             {
-                return client.CheckCustomersLogin(email, password) ?? new DataSet();
+                // Called on a worker thread: under Mono the client can hand the reading of the answer to the caller's
+                // synchronization context, which this window's thread, waiting for the answer, would never run.
+                return System.Threading.Tasks.Task.Run(() => client.CheckCustomersLogin(email, password)).GetAwaiter().GetResult() ?? new DataSet();
             }
             finally
             {
