@@ -664,7 +664,7 @@ namespace NORTENO
 
         private void MenuItemOnClick_SCreditReceivables(object sender, EventArgs e)
         {
-            OpenProfileWithAccountBalance();
+            ShowChild<frmCreditReceivables>(() => new frmCreditReceivables());
         }
 
         // Products
