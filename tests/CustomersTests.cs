@@ -193,6 +193,37 @@ namespace Tests
             return statement;
         }
 
+        [Fact]
+        public void CreditReceivablesListsTheCardPaymentsAndReceivesTheCheckedOne()
+        {
+            int ann = AddPerson(eContainerTypeForm.CustomerList, "Ann", "Baker", "1 Elm St").CustomerID;
+            int rita = AddPerson(eContainerTypeForm.UnitList, "Rita", "Cole", "2 Oak St").CustomerID;
+            Customer.ApplyPayment(ann, new Customer.Payment { PaymentAmt = 30m, PaymentType = (short)ePaymentType.CreditCard, Reference = "4111" }, _main.Customers);
+            Customer.ApplyPayment(rita, new Customer.Payment { PaymentAmt = 40m, PaymentType = (short)ePaymentType.CreditCard, Reference = "5500" }, _main.Customers);
+            Customer.ApplyPayment(ann, new Customer.Payment { PaymentAmt = 10m, PaymentType = (short)ePaymentType.CashCheck, Reference = "cash" }, _main.Customers);
+
+            _main.Show();
+            Invoke(_main, "tsCreditReceivables_Click", null, EventArgs.Empty);
+            Invoke(_main, "MenuItemOnClick_SCreditReceivables", null, EventArgs.Empty);
+            Application.DoEvents();
+            frmCreditReceivables form = _main.MdiChildren.OfType<frmCreditReceivables>().Single();
+            var rows = Field<dsCustomers.CreditReceivablesFormDataTable>(form, "_tblCreditReceivables");
+            Assert.Equal(new[] { "Baker C", "Cole R" }, rows.Select(r => r.LastName + " " + r.Type).OrderBy(n => n));
+
+            Click(form, "btnReceivedPayment");
+            Assert.Single(_messages);                         // nothing checked
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvCreditReceivables");
+            int baker = Enumerable.Range(0, grid.RowCount).Single(h => ((DataRowView)grid.GetRow(h))["LastName"].Equals("Baker"));
+            grid.SetRowCellValue(baker, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colChecked"), true);
+            Click(form, "btnReceivedPayment");
+            Assert.Equal("Cole", rows.Single().LastName);
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Assert.Equal(1, Convert.ToInt32(new OleDbCommand("SELECT COUNT(*) FROM account WHERE IsCleared = True AND PaymentType = 3 AND PaymentAmt = 30 AND IdCustomer = " + ann, conn).ExecuteScalar()));
+            }
+        }
+
         int CountTasks(string where)
         {
             using (var conn = new NortenoDbConnection())
