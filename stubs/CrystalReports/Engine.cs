@@ -60,8 +60,11 @@ namespace CrystalDecisions.CrystalReports.Engine
                 doc.DefaultPageSettings.Landscape = PrintOptions.PaperOrientation == PaperOrientation.Landscape;
                 doc.PrintPage += (s, e) =>
                 {
+                    // Drawn in points: Mono's printer places text given in 1/100 inch as if it were points.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    var margins = new RectangleF(e.MarginBounds.X * 0.72F, e.MarginBounds.Y * 0.72F, e.MarginBounds.Width * 0.72F, e.MarginBounds.Height * 0.72F);
                     using (var font = new Font(FontFamily.GenericMonospace, 10))
-                        e.Graphics.DrawString(string.Join(Environment.NewLine, lines), font, Brushes.Black, e.MarginBounds);
+                        e.Graphics.DrawString(string.Join(Environment.NewLine, lines), font, Brushes.Black, margins);
                 };
                 doc.Print();
             }

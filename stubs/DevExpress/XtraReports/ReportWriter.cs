@@ -321,15 +321,29 @@ namespace DevExpress.XtraReports.UI
             items.Add(new Item { Line = ToLines(y), Column = ToColumns(x), Lines = lines });
         }
 
-        /// <summary>Draws a page's lines in a fixed-width font from the top left margin (units of 1/100 inch).</summary>
+        /// <summary>
+        /// Draws a page's lines in a fixed-width font from the top left margin (units of 1/100 inch). It draws in
+        /// points, as Mono's printer places text given in 1/100 inch as if it were points, and sizes the font by
+        /// measure to the lines' grid of 15 characters an inch, as Mono's printer draws 8 point text larger.
+        /// </summary>
         internal static void DrawPage(Graphics graphics, List<string> lines, Margins margins)
         {
-            graphics.PageUnit = GraphicsUnit.Display;
-            using (Font font = new Font(FontFamily.GenericMonospace, 8F))
+            const float pointsPerUnit = 0.72F;
+            graphics.PageUnit = GraphicsUnit.Point;
+            float size = 8F;
+            using (Font probe = new Font(FontFamily.GenericMonospace, size))
+            {
+                float measured = graphics.MeasureString(new string('M', 100), probe, PointF.Empty, StringFormat.GenericTypographic).Width;
+                if (measured > 0)
+                {
+                    size = size * 100 * CharWidth * pointsPerUnit / measured;
+                }
+            }
+            using (Font font = new Font(FontFamily.GenericMonospace, size))
             {
                 for (int i = 0; i < lines.Count; i++)
                 {
-                    graphics.DrawString(lines[i], font, Brushes.Black, margins.Left, margins.Top + i * LineHeight);
+                    graphics.DrawString(lines[i], font, Brushes.Black, margins.Left * pointsPerUnit, (margins.Top + i * LineHeight) * pointsPerUnit);
                 }
             }
         }

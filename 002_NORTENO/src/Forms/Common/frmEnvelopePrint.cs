@@ -55,7 +55,7 @@ namespace NORTENO.Forms.Common
                 document.DocumentName = "Envelope";
                 if (NortenoApp.PrinterSetting != null)
                     document.PrinterSettings.PrinterName = NortenoApp.PrinterSetting.PrinterName;
-                document.DefaultPageSettings.PaperSize = new PaperSize("Envelope #10", 950, 412);
+                document.DefaultPageSettings.PaperSize = new PaperSize("Envelope #10", 412, 950);
                 document.DefaultPageSettings.Landscape = true;
                 document.PrintController = new StandardPrintController();
                 document.PrintPage += new PrintPageEventHandler(document_PrintPage);
