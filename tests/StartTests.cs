@@ -129,6 +129,35 @@ namespace Tests
         }
 
         [Fact]
+        public void StartUpgradesADatabaseOfVersion186AndKeepsItsRows()
+        {
+            string path = Path.Combine(_dir, "Norteno.mdb");
+            NortenoDDL.NortenoDatabase.CreateDatabase(path);
+            using (OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path))
+            {
+                conn.Open();
+                // The appointment table of the shape before 187, with times as HHMM numbers.
+                foreach (string sql in new[] { "DROP TABLE appointment",
+                    "CREATE TABLE [appointment] ([Id] AUTOINCREMENT,[IdRepeat] INT,[Description] TEXT(75),[Date] DATETIME,[Start] SMALLINT,[End] SMALLINT,[Note] MEMO,[New] BIT)",
+                    "INSERT INTO appointment (Description, [Date], Start, [End]) VALUES ('class', #3/15/2023#, 930, 1045)",
+                    "INSERT INTO customer (LastName) VALUES ('Smith')",
+                    "UPDATE [info] SET [version] = 186" })
+                    using (OleDbCommand cmd = new OleDbCommand(sql, conn))
+                        cmd.ExecuteNonQuery();
+            }
+
+            Assert.True(Program.OpenDatabase(path));
+            Assert.Empty(_messages);
+            using (OleDbConnection conn = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path))
+            {
+                conn.Open();
+                Assert.Equal(190, Convert.ToInt32(new OleDbCommand("SELECT TOP 1 [version] FROM info", conn).ExecuteScalar()));
+                Assert.Equal("Smith", new OleDbCommand("SELECT LastName FROM customer", conn).ExecuteScalar());
+                Assert.Equal(new DateTime(2023, 3, 15, 9, 30, 0), Convert.ToDateTime(new OleDbCommand("SELECT StartTime FROM appointment WHERE Description = 'class'", conn).ExecuteScalar()));
+            }
+        }
+
+        [Fact]
         public void EveryMenuItemRunsAMethodOfTheMainWindowAndTheMenuNamesWhatTheCodeTurnsOnAndOff()
         {
             XmlDocument definition = MenuDefinition();

@@ -98,15 +98,15 @@ namespace NORTENO.Classes
         #region Start
 
         /// <summary>
-        /// Opens the program on a database file: brings its schema up to date (Verify, then Convert,
-        /// which refuses files it cannot upgrade), points every connection at it, loads its settings
+        /// Opens the program on a database file: brings its schema up to date (Convert, which refuses
+        /// files it cannot upgrade, then Verify), points every connection at it, loads its settings
         /// and sets the region and language they name. Called at start and after a restore; a
         /// failure is thrown to the caller, and the program stays on no database.
         /// </summary>
         public static void StartUpRoutine(bool isStartUp, string dbPath)
         {
-            NortenoDatabase.Verify(dbPath);
             NortenoDatabase.Convert(dbPath);
+            NortenoDatabase.Verify(dbPath);
 
             _databasePath = dbPath;
             ConnectionSettings.DatabasePath = dbPath;
