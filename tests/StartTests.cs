@@ -9,6 +9,7 @@ using System.Xml;
 using LorleRen.Tools;
 using NORTENO;
 using NORTENO.Classes;
+using NORTENO.Forms.Base;
 using NORTENO.MenuManager;
 using NORTENO.Properties;
 using Xunit;
@@ -155,6 +156,47 @@ namespace Tests
                 Assert.Equal("Smith", new OleDbCommand("SELECT LastName FROM customer", conn).ExecuteScalar());
                 Assert.Equal(new DateTime(2023, 3, 15, 9, 30, 0), Convert.ToDateTime(new OleDbCommand("SELECT StartTime FROM appointment WHERE Description = 'class'", conn).ExecuteScalar()));
             }
+        }
+
+        [Fact]
+        public void StartOnADatabaseWithAPasswordGoesOnOnlyWithTheRightOneAndEndsOnCancel()
+        {
+            string path = Path.Combine(_dir, "Norteno.mdb");
+            Assert.True(Program.OpenDatabase(path));
+            Assert.Null(new frmPasswordNew().SavePassword(string.Empty, "rose", "rose"));
+            RegistrySettings.SaveLastDatabasePath("Last", path);
+            NortenoApp.frmMain = null;
+            // Answers the password dialog with the next entry; null is Cancel.
+            Queue<string> answers = new Queue<string>(new[] { null, "lily", "rose" });
+            using (Timer user = new Timer { Interval = 100 })
+            {
+                user.Tick += (s, e) =>
+                {
+                    List<Form> open = Application.OpenForms.Cast<Form>().ToList();
+                    frmPassword pwd = open.OfType<frmPassword>().FirstOrDefault(f => f.Visible);
+                    if (open.Any(f => f.GetType().Name.Contains("MessageBox")))
+                        return;
+                    if (pwd == null)
+                    {
+                        // A main window opened by mistake is closed, so the start returns.
+                        if (NortenoApp.frmMain != null)
+                            NortenoApp.frmMain.Close();
+                        return;
+                    }
+                    string answer = answers.Dequeue();
+                    pwd.Controls["txtPassword"].Text = answer;
+                    ((Button)pwd.Controls[answer == null ? "btnCancel" : "btnOK"]).PerformClick();
+                };
+                user.Start();
+
+                // Cancel ends the start before the main window.
+                Program.Main();
+                Assert.Null(NortenoApp.frmMain);
+
+                Assert.True(Program.AskPassword());
+            }
+            Assert.Empty(answers);
+            Assert.Equal(new[] { "The password is not correct." }, _messages);
         }
 
         [Fact]

@@ -4,12 +4,14 @@ using System.Threading;
 using System.Windows.Forms;
 using LorleRen.Tools;
 using NORTENO.Classes;
+using NORTENO.Forms.Base;
 using NortenoDDL;
 
 namespace NORTENO
 {
     /// <summary>
-    /// The program's start: finds or makes the database, opens it, then shows the main window.
+    /// The program's start: finds or makes the database, opens it, asks its password when it has
+    /// one, then shows the main window.
     /// </summary>
     public static class Program
     {
@@ -31,7 +33,7 @@ namespace NORTENO
                 }
 
                 string path = GetDatabasePath();
-                if (!OpenDatabase(path))
+                if (!OpenDatabase(path) || !AskPassword())
                     return;
                 RegistrySettings.SaveLastDatabasePath("Last", path);
 
@@ -48,6 +50,17 @@ namespace NORTENO
             if (path.Length == 0)
                 path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), DATABASE_FILE);
             return path;
+        }
+
+        /// <summary>
+        /// Asks for the password of the open database, when it has one; false when the user cancels.
+        /// </summary>
+        public static bool AskPassword()
+        {
+            if (NortenoApp.DbSettings.Password.Length == 0)
+                return true;
+            using (frmPassword pwd = new frmPassword())
+                return pwd.ShowDialog() == DialogResult.OK;
         }
 
         /// <summary>
