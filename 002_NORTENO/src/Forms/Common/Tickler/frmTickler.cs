@@ -22,6 +22,9 @@ namespace NORTENO.Forms.Common.Tickler
         private DateTimePicker dtpTo;
         private DataGridView gridTickler;
         private Button btnSettings;
+        private Button btnNew;
+        private Button btnEdit;
+        private Button btnDelete;
         private readonly DataTable _lines = new DataTable("Tickler");
         private readonly List<Color> _colors = new List<Color>();
 
@@ -33,6 +36,7 @@ namespace NORTENO.Forms.Common.Tickler
             _lines.Columns.Add("Subject", typeof(string));
             _lines.Columns.Add("Action", typeof(string));
             _lines.Columns.Add("IdCustomer", typeof(int));
+            _lines.Columns.Add("IdAppointment", typeof(int));
             gridTickler.DataSource = _lines;
             dtpFrom.Value = DateTime.Today;
             dtpTo.Value = DateTime.Today.AddDays(6);
@@ -53,11 +57,23 @@ namespace NORTENO.Forms.Common.Tickler
             }
         }
 
+        /// <summary>
+        /// The appointment of the chosen line, or 0 when the line is not an appointment.
+        /// </summary>
+        private int IdAppointment
+        {
+            get
+            {
+                DataRowView line = gridTickler.CurrentRow == null ? null : gridTickler.CurrentRow.DataBoundItem as DataRowView;
+                return line == null ? 0 : (int)line["IdAppointment"];
+            }
+        }
+
         #region Data
 
-        private void AddLine(DateTime date, string kind, string subject, string action, int idCustomer, Color color)
+        private void AddLine(DateTime date, string kind, string subject, string action, int idCustomer, Color color, int idAppointment = 0)
         {
-            _lines.Rows.Add(date, kind, subject, action, idCustomer);
+            _lines.Rows.Add(date, kind, subject, action, idCustomer, idAppointment);
             _colors.Add(Settings.Default.IsTicklerColorCodingEnabled ? color : Color.Empty);
         }
 
@@ -89,7 +105,7 @@ namespace NORTENO.Forms.Common.Tickler
                 string action = row.IsNull("Action") ? string.Empty : row.Action;
                 int id = row.IsNull("IdCustomer") ? 0 : row.IdCustomer;
                 if ((eResourcetypes)row.ResourceType == eResourcetypes.Appointments)
-                    AddLine(date, "Appointment", subject, string.Empty, 0, Color.Empty);
+                    AddLine(date, "Appointment", subject, string.Empty, 0, Color.Empty, row.AppointmentId);
                 else if ((eResourcetypes)row.ResourceType == eResourcetypes.CFollowUp)
                 {
                     string type = row.IsNull("CustType") ? string.Empty : row.CustType;
@@ -121,6 +137,7 @@ namespace NORTENO.Forms.Common.Tickler
                     AddDay(customer.SpouseBirthday, start, end, "Spouse's Birthday", name, customer.Id, color);
             }
             ColorRows();
+            gridTickler_SelectionChanged(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -160,6 +177,22 @@ namespace NORTENO.Forms.Common.Tickler
             }
         }
 
+        /// <summary>
+        /// Action items or appointments changed, or a calendar synchronization brought
+        /// appointments: the tickler is read again.
+        /// </summary>
+        private void Document_TasksImport(object sender, EventArgs e)
+        {
+            try
+            {
+                FillTickler();
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "Document_TasksImport");
+            }
+        }
+
         #endregion
 
         #region Events
@@ -170,10 +203,64 @@ namespace NORTENO.Forms.Common.Tickler
             {
                 FillTickler();
                 gridTickler.Columns["IdCustomer"].Visible = false;
+                gridTickler.Columns["IdAppointment"].Visible = false;
+                NortenoApp.frmMain.Document.TasksImport += new AppDocument.TasksImportHandler(this.Document_TasksImport);
+                NortenoApp.frmMain.Document.TaskDeleted += new AppDocument.TaskDeletedHandler(this.Document_TasksImport);
+                NortenoApp.frmMain.Document.TaskChanged += new AppDocument.TaskChangedHandler(this.Document_TasksImport);
             }
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, this.Name, "frmTickler_Load");
+            }
+        }
+
+        private void frmTickler_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            NortenoApp.frmMain.Document.TasksImport -= new AppDocument.TasksImportHandler(this.Document_TasksImport);
+            NortenoApp.frmMain.Document.TaskDeleted -= new AppDocument.TaskDeletedHandler(this.Document_TasksImport);
+            NortenoApp.frmMain.Document.TaskChanged -= new AppDocument.TaskChangedHandler(this.Document_TasksImport);
+        }
+
+        private void gridTickler_SelectionChanged(object sender, EventArgs e)
+        {
+            btnEdit.Enabled = btnDelete.Enabled = IdAppointment > 0;
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmAppointment frm = new frmAppointment())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "btnNew_Click");
+            }
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (frmAppointment frm = new frmAppointment(IdAppointment))
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "btnEdit_Click");
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                frmAppointment.Delete(this, IdAppointment);
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "btnDelete_Click");
             }
         }
 
@@ -245,6 +332,9 @@ namespace NORTENO.Forms.Common.Tickler
             this.dtpTo = new DateTimePicker();
             this.gridTickler = new DataGridView();
             this.btnSettings = new Button();
+            this.btnNew = new Button();
+            this.btnEdit = new Button();
+            this.btnDelete = new Button();
             this.SuspendLayout();
             this.dtpFrom.Format = this.dtpTo.Format = DateTimePickerFormat.Short;
             this.dtpFrom.Width = this.dtpTo.Width = 100;
@@ -253,8 +343,18 @@ namespace NORTENO.Forms.Common.Tickler
             this.btnSettings.Name = "btnSettings";
             this.btnSettings.Text = "&Settings...";
             this.btnSettings.Click += new EventHandler(this.btnSettings_Click);
+            this.btnNew.AutoSize = true;
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Text = "&New Appointment...";
+            this.btnNew.Click += new EventHandler(this.btnNew_Click);
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.Text = "&Edit...";
+            this.btnEdit.Click += new EventHandler(this.btnEdit_Click);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Text = "&Delete";
+            this.btnDelete.Click += new EventHandler(this.btnDelete_Click);
             pnlTop.Controls.AddRange(new Control[] { new Label { Text = "From", AutoSize = true }, this.dtpFrom,
-                new Label { Text = "Through", AutoSize = true }, this.dtpTo, this.btnSettings });
+                new Label { Text = "Through", AutoSize = true }, this.dtpTo, this.btnSettings, this.btnNew, this.btnEdit, this.btnDelete });
             pnlTop.Dock = DockStyle.Top;
             pnlTop.Height = 32;
             this.gridTickler.Dock = DockStyle.Fill;
@@ -263,12 +363,14 @@ namespace NORTENO.Forms.Common.Tickler
             this.gridTickler.AllowUserToAddRows = false;
             this.gridTickler.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.gridTickler.DataBindingComplete += delegate { ColorRows(); };
+            this.gridTickler.SelectionChanged += new EventHandler(this.gridTickler_SelectionChanged);
             this.ClientSize = new Size(720, 420);
             this.Controls.Add(this.gridTickler);
             this.Controls.Add(pnlTop);
             this.Name = "frmTickler";
             this.Text = "Tickler";
             this.Load += new EventHandler(this.frmTickler_Load);
+            this.FormClosed += new FormClosedEventHandler(this.frmTickler_FormClosed);
             this.ResumeLayout(false);
         }
     }
