@@ -270,6 +270,9 @@ namespace NORTENO
 
             foreach (dsTickler.TicklerRow row in tickler.Rows)
             {
+                // A completed action item is no longer a reminder.
+                if (!row.IsNull("CompletionDate"))
+                    continue;
                 bool late = !row.IsNull("Due") && row.Due.Date < DateTime.Today;
                 if ((eResourcetypes)row.ResourceType == eResourcetypes.Appointments)
                     AddReminder(appointments, row.IsNull("Subject") ? string.Empty : row.Subject, row, Color.Empty);
@@ -374,6 +377,9 @@ namespace NORTENO
             {
                 LoadCustomerAndUnitLists();
                 LoadReminderData();
+                Document.TasksImport += new AppDocument.TasksImportHandler(this.Document_TasksImport);
+                Document.TaskDeleted += new AppDocument.TaskDeletedHandler(this.Document_TasksImport);
+                Document.TaskChanged += new AppDocument.TaskChangedHandler(this.Document_TasksImport);
 
                 _Idle_Event = new EventHandler(Application_Idle);
                 Application.Idle += _Idle_Event;
@@ -947,8 +953,8 @@ namespace NORTENO
                     NortenoApp.DbSettings.GoogleLastSync = started;
                     NortenoApp.DbSettings.Save(conn);
                 }
+                // The reminder panel and an open tickler read the appointments again.
                 Document.SetTasksImport();
-                LoadReminderData();
             }
             catch (Exception ex)
             {
@@ -996,6 +1002,22 @@ namespace NORTENO
             e.Panel.Visibility = DockVisibility.Hidden;
         }
 
+        /// <summary>
+        /// Action items or appointments changed in a window, or a calendar synchronization
+        /// brought appointments.
+        /// </summary>
+        private void Document_TasksImport(object sender, EventArgs e)
+        {
+            try
+            {
+                LoadReminderData();
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, "mdiMain", "Document_TasksImport");
+            }
+        }
+
         private void dcpnlReminder_VisibilityChanged(object sender, VisibilityChangedEventArgs e)
         {
             if (e.Visibility == DockVisibility.Visible)
@@ -1019,7 +1041,9 @@ namespace NORTENO
             if (row != null)
                 _eResourcetypesReminder = (eResourcetypes)row.ResourceType;
             mnuRMarkComplete.Enabled = row != null && row.ActionItemId > 0;
-            mnuRViewProfile.Visible = GetReminderPerson(_objReminder, out type) > 0;
+            mnuREdit.Visible = _objReminder != null;
+            mnuSep1.Visible = mnuRDelete.Visible = mnuSep2.Visible = row != null && (row.ActionItemId > 0 || row.AppointmentId > 0);
+            mnuSep3.Visible = mnuRViewProfile.Visible = GetReminderPerson(_objReminder, out type) > 0;
         }
 
         private void tvReminder_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
@@ -1044,9 +1068,40 @@ namespace NORTENO
             e.Node.ImageIndex = e.Node.SelectedImageIndex = (int)eViewReminders.CloseFolder;
         }
 
+        /// <summary>
+        /// Opens the chosen reminder's own item: its appointment, its action item or the follow-up
+        /// of its person; a birthday or anniversary opens the person's profile.
+        /// </summary>
         private void mnuREdit_Click(object sender, EventArgs e)
         {
-            MenuItemOnClick_BTickler(sender, e);
+            try
+            {
+                dsTickler.TicklerRow row = _objReminder as dsTickler.TicklerRow;
+                if (row == null)
+                    mnuRViewProfile_Click(sender, e);
+                else if (row.AppointmentId > 0)
+                {
+                    using (frmAppointment frm = new frmAppointment(row.AppointmentId))
+                        frm.ShowDialog(this);
+                }
+                else if (row.ActionItemId > 0)
+                {
+                    using (frmActionItems frm = new frmActionItems(null, row.ActionItemId))
+                        frm.ShowDialog(this);
+                }
+                else
+                {
+                    dsCustomers.CustomerRow customer = this.Customers.FindById(row.IdCustomer);
+                    if (customer == null)
+                        return;
+                    using (frmFollowup frm = new frmFollowup(null, Customer.GetFullName(customer, false), Customer.GetPreferredContactText(customer), customer.Id))
+                        frm.ShowDialog(this);
+                }
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, "mdiMain", "mnuREdit_Click");
+            }
         }
 
         /// <summary>
@@ -1079,7 +1134,6 @@ namespace NORTENO
                     adapter.Update(tasks);
                 }
                 Document.SetTaskChanged(row.ActionItemId);
-                LoadReminderData();
             }
             catch (Exception ex)
             {
@@ -1087,19 +1141,60 @@ namespace NORTENO
             }
         }
 
+        /// <summary>
+        /// Asks, then deletes the chosen appointment or action item.
+        /// </summary>
         private void mnuRDelete_Click(object sender, EventArgs e)
         {
-            MenuItemOnClick_BTickler(sender, e);
+            try
+            {
+                dsTickler.TicklerRow row = _objReminder as dsTickler.TicklerRow;
+                if (row == null)
+                    return;
+                if (row.AppointmentId > 0)
+                    frmAppointment.Delete(this, row.AppointmentId);
+                else if (row.ActionItemId > 0 && MessageBox.Show(this, MultiLangResources.GetTranslatedString("SHOULD_DELETE_ACTION_ITEM"), "Boulevard", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+                {
+                    Task.DeleteById(row.ActionItemId);
+                    Document.SetTaskDeleted(row.ActionItemId);
+                }
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, "mdiMain", "mnuRDelete_Click");
+            }
         }
 
         private void mnuRAppointment_Click(object sender, EventArgs e)
         {
-            MenuItemOnClick_BTickler(sender, e);
+            try
+            {
+                using (frmAppointment frm = new frmAppointment())
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, "mdiMain", "mnuRAppointment_Click");
+            }
         }
 
+        /// <summary>
+        /// A new action item, of the person the chosen reminder is about when there is one.
+        /// </summary>
         private void mnuRActionItem_Click(object sender, EventArgs e)
         {
-            MenuItemOnClick_BTickler(sender, e);
+            try
+            {
+                string type;
+                dsCustomers.CustomerRow customer = this.Customers.FindById(GetReminderPerson(_objReminder, out type));
+                using (frmActionItems frm = customer == null ? new frmActionItems(null, string.Empty, string.Empty, 0)
+                    : new frmActionItems(null, Customer.GetFullName(customer, false), Customer.GetPreferredContactText(customer), customer.Id))
+                    frm.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, "mdiMain", "mnuRActionItem_Click");
+            }
         }
 
         /// <summary>
