@@ -36,11 +36,12 @@ namespace Tests
         readonly List<string> _messages = new List<string>();
         readonly Timer _closer = new Timer();
         readonly object _settings;
+        DialogResult _answer = DialogResult.OK;
 
         public BusinessTests()
         {
             Directory.CreateDirectory(_dir);
-            // Answers every message box and notes that it came.
+            // Answers every message box (as _answer says) and notes that it came.
             _closer.Interval = 50;
             _closer.Tick += (s, e) =>
             {
@@ -49,7 +50,7 @@ namespace Tests
                     if (f.Modal && f.GetType().Name.Contains("MessageBox"))
                     {
                         _messages.Add(f.Text);
-                        f.DialogResult = DialogResult.OK;
+                        f.DialogResult = _answer;
                         f.Close();
                     }
                 }
@@ -360,6 +361,135 @@ namespace Tests
             // A second import of the same files adds nothing.
             Assert.True(unit.ImportDirectorFiles(folder));
             Assert.Equal(2, _main.UnitMembers.Count);
+        }
+
+        /// <summary>Runs a command that opens the dialog T, and answers the dialog when it shows.</summary>
+        static void Answer<T>(Action<T> answer, Action command) where T : Form
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    answer(dialog);
+                };
+                timer.Start();
+                command();
+            }
+        }
+
+        /// <summary>Chooses a reminder of the main window's panel, as a click on it does.</summary>
+        void ChooseReminder(TreeNode node)
+        {
+            Invoke(_main, "tvReminder_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(node, MouseButtons.Right, 1, 0, 0));
+        }
+
+        static dsTickler.AppointmentDataTable Appointments()
+        {
+            var table = new dsTickler.AppointmentDataTable();
+            new VELDERIA.DataSets.dsTicklerTableAdapters.AppointmentTableAdapter().FillByModifiedDate(table, DateTime.MinValue);
+            return table;
+        }
+
+        [Fact]
+        public void AnAppointmentAddedInTheTicklerIsSavedAndShownInTheReminderPanel()
+        {
+            _answer = DialogResult.Yes;
+            frmTickler tickler = Open<frmTickler>("BTickler");
+            DataTable lines = Field<DataTable>(tickler, "_lines");
+            TreeNode appointments = Field<TreeView>(_main, "tvReminder").Nodes[0];
+            Answer<frmAppointment>(f =>
+            {
+                // An appointment without a description is refused.
+                Click(f, "btnOK");
+                Field<TextBox>(f, "txtDescription").Text = "Skin care class";
+                Field<TextBox>(f, "txtLocation").Text = "Jane's house";
+                Click(f, "btnOK");
+            }, () => Click(tickler, "btnNew"));
+            Assert.Single(_messages);
+            dsTickler.AppointmentRow saved = Appointments().Single();
+            Assert.Equal(new object[] { DateTime.Today.AddHours(9), DateTime.Today.AddHours(10), "Jane's house", true },
+                new object[] { saved.StartTime, saved.EndTime, saved.Location, saved.Sync });
+            Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Appointment" && (string)r["Subject"] == "Skin care class");
+            Assert.Equal("Skin care class", appointments.Nodes.Cast<TreeNode>().Single().Text);
+
+            // Edit in the panel opens the appointment itself.
+            ChooseReminder(appointments.Nodes[0]);
+            Answer<frmAppointment>(f =>
+            {
+                Field<TextBox>(f, "txtDescription").Text = "Skin care class (moved)";
+                Click(f, "btnOK");
+            }, () => Click(_main, "mnuREdit"));
+            Assert.Equal("Skin care class (moved)", Appointments().Single().Description);
+            Assert.Equal("Skin care class (moved)", appointments.Nodes.Cast<TreeNode>().Single().Text);
+            Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Skin care class (moved)");
+
+            // One the calendar already has is deleted in the tickler by clearing its times, for the next synchronization.
+            Execute("UPDATE [appointment] SET [SyncId] = ?", "abc");
+            DataGridView grid = Field<DataGridView>(tickler, "gridTickler");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Kind"].Value == "Appointment").Cells["Date"];
+            Click(tickler, "btnDelete");
+            Assert.True(Appointments().Single().IsStartTimeNull());
+            Assert.Empty(appointments.Nodes);
+            Assert.DoesNotContain(lines.Rows.Cast<DataRow>(), r => (string)r["Kind"] == "Appointment");
+        }
+
+        [Fact]
+        public void NewActionItemAndAppointmentFromTheReminderPanelAreSavedAndDeleteRemovesThem()
+        {
+            _answer = DialogResult.Yes;
+            int id = AddCustomer("Bea", "Day", DateTime.Today.AddYears(-30));
+            NortenoApp.DbSettings.TicklerCustomerBirthdays = true;
+            _main.LoadReminderData();
+            TreeView panel = Field<TreeView>(_main, "tvReminder");
+            // The action item is of the person whose birthday is chosen.
+            ChooseReminder(panel.Nodes[2].Nodes[0]);
+            Answer<frmActionItems>(f =>
+            {
+                Field<TextBox>(f, "txtDescription").Text = "Birthday call";
+                Click(f, "btnOK");
+            }, () => Click(_main, "mnuRActionItem"));
+            dsTickler.TaskDataTable tasks = new dsTickler.TaskDataTable();
+            new VELDERIA.DataSets.dsTicklerTableAdapters.TaskTableAdapter().FillByCustomerId(tasks, id);
+            Assert.Equal("Birthday call", tasks.Single().Description);
+            Assert.Equal("Birthday call", panel.Nodes[1].Nodes.Cast<TreeNode>().Single().Text);
+            Answer<frmAppointment>(f =>
+            {
+                Field<TextBox>(f, "txtDescription").Text = "Skin care class";
+                Click(f, "btnOK");
+            }, () => Click(_main, "mnuRAppointment"));
+            Assert.Equal("Skin care class", panel.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
+
+            ChooseReminder(panel.Nodes[1].Nodes[0]);
+            Click(_main, "mnuRDelete");
+            ChooseReminder(panel.Nodes[0].Nodes[0]);
+            Click(_main, "mnuRDelete");
+            Assert.Equal(2, _messages.Count);
+            new VELDERIA.DataSets.dsTicklerTableAdapters.TaskTableAdapter().FillByCustomerId(tasks, id);
+            Assert.Empty(tasks);
+            Assert.Empty(Appointments());
+            Assert.Empty(panel.Nodes[0].Nodes);
+            Assert.Empty(panel.Nodes[1].Nodes);
+        }
+
+        [Fact]
+        public void ACompletedActionItemLeavesTheReminderPanel()
+        {
+            Execute("INSERT INTO [task] ([StartDate], [Description], [IsComplete], [Action], [Priority], [IdCustomer]) VALUES (?, ?, ?, ?, ?, ?)",
+                DateTime.Today, "Call about order", false, "Call", (short)1, 0);
+            _main.LoadReminderData();
+            TreeNode actionItems = Field<TreeView>(_main, "tvReminder").Nodes[1];
+            ChooseReminder(actionItems.Nodes.Cast<TreeNode>().Single());
+            Click(_main, "mnuRMarkComplete");
+            Assert.Empty(actionItems.Nodes);
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Assert.True(Convert.ToBoolean(new OleDbCommand("SELECT IsComplete FROM task", conn).ExecuteScalar()));
+            }
         }
     }
 }

@@ -206,6 +206,33 @@ namespace Tests
             Assert.DoesNotContain(Appointments(), r => r.Description == "Party at Ann's");
         }
 
+        [Fact]
+        public void AnAppointmentEnteredAfterASynchronisationReachesTheCalendarWithTheNextOneAndTheOpenTicklerShowsWhatCame()
+        {
+            NortenoApp.DbSettings.GoogleAccount = Account;
+            NortenoApp.DbSettings.GooglePassword = Password;
+            NortenoApp.DbSettings.GoogleSyncCalendar = "Parties";
+            NORTENO.Properties.Settings.Default.ShowStartupPage = false;
+            _main.Show();
+            _main.GetType().GetMethod("MenuItemOnClick_BTickler", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(_main, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            DataTable lines = Field<DataTable>(_main.MdiChildren.OfType<frmTickler>().Single(), "_lines");
+            Click(_main, "tsSyncGoogle");
+            System.Threading.Thread.Sleep(1000); // the database keeps whole seconds
+
+            var entry = new frmAppointment();
+            entry.Show();
+            Field<TextBox>(entry, "txtDescription").Text = "Skin care class";
+            Field<DateTimePicker>(entry, "dtDate").Value = _tomorrow;
+            Click(entry, "btnOK");
+            AddEvent("Party at Ann's", "Ann's house");
+            Click(_main, "tsSyncGoogle");
+
+            Assert.Equal(_tomorrow.AddHours(9), Events().Single(e => e.Title.Text == "Skin care class").Times[0].StartTime);
+            Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Party at Ann's");
+            Assert.Empty(_messages);
+        }
+
         void Synchronize(DateTime lastSync)
         {
             var google = new GoogleData(Account, Password);
