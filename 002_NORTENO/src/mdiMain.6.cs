@@ -709,6 +709,11 @@ namespace NORTENO
             ShowChild<frmBusinessTracking>(() => new frmBusinessTracking());
         }
 
+        private void MenuItemOnClick_BDepositHistory(object sender, EventArgs e)
+        {
+            ShowChild<frmDepositHistory>(() => new frmDepositHistory());
+        }
+
         private void MenuItemOnClick_BTickler(object sender, EventArgs e)
         {
             ShowChild<frmTickler>(() => new frmTickler());
