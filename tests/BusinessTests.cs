@@ -36,6 +36,7 @@ namespace Tests
         readonly List<string> _messages = new List<string>();
         readonly Timer _closer = new Timer();
         readonly object _settings;
+        DialogResult _answer = DialogResult.OK;
 
         public BusinessTests()
         {
@@ -49,7 +50,7 @@ namespace Tests
                     if (f.Modal && f.GetType().Name.Contains("MessageBox"))
                     {
                         _messages.Add(f.Text);
-                        f.DialogResult = DialogResult.OK;
+                        f.DialogResult = _answer;
                         f.Close();
                     }
                 }
@@ -360,6 +361,91 @@ namespace Tests
             // A second import of the same files adds nothing.
             Assert.True(unit.ImportDirectorFiles(folder));
             Assert.Equal(2, _main.UnitMembers.Count);
+        }
+
+        /// <summary>Records a payment through the dialog of the account balance tab's Payment button.</summary>
+        static void RecordPayment(int customerId, decimal amount, string check, string invoice)
+        {
+            frmAccountPayment dialog = Show(new frmAccountPayment(customerId, -1, 0));
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(dialog, "cmbPaymentType").SelectedIndex = 0;
+            Field<DevExpress.XtraEditors.TextEdit>(dialog, "txtNumber").Text = check;
+            Field<DevExpress.XtraEditors.ComboBoxEdit>(dialog, "cmbInvoiceNumber").Text = invoice;
+            Field<DevExpress.XtraEditors.TextEdit>(dialog, "txtAmount").EditValue = amount;
+            Click(dialog, "btnOk");
+            dialog.Dispose();
+        }
+
+        [Fact]
+        public void TwoPaymentsAreDepositedAndTheDepositIsImportedIntoBusinessTracking()
+        {
+            int ann = AddCustomer("Ann", "Archer", new DateTime(1980, 1, 1));
+            int bob = AddCustomer("Bob", "Baker", new DateTime(1980, 1, 1));
+            Execute("INSERT INTO [invoice] ([Id], [IdCustomer], [Date], [TaxTotal], [Total]) VALUES (?, ?, ?, ?, ?)", 7001, bob, DateTime.Today, 10m, 110m);
+            RecordPayment(ann, 30m, "101", "");
+            RecordPayment(bob, 55m, "102", "7001");
+
+            frmDepositHistory history = Open<frmDepositHistory>("BDepositHistory");
+            dsExpenses ds = Field<dsExpenses>(history, "_ds");
+            Assert.Equal(2, ds.DepostPaymentsForm.Count);
+            // A deposit with no payment ticked is refused.
+            Click(history, "btnSave");
+            Assert.Single(_messages);
+            foreach (DataRow payment in ds.DepostPaymentsForm.Rows)
+                payment["Deposit"] = true;
+            Click(history, "btnSave");
+            dsExpenses.DepositHistoryFormRow deposit = Assert.Single(ds.DepositHistoryForm);
+            Assert.Equal(2, deposit.DepositCnt);
+            Assert.Equal(85m, deposit.DepositTotal);
+            Assert.Empty(ds.DepostPaymentsForm);
+
+            frmBusinessTracking bt = Open<frmBusinessTracking>("BBusinessTracking");
+            frmBusinessTrackingImport import = new frmBusinessTrackingImport(bt);
+            typeof(frmBusinessTrackingImport).GetProperty("Settings", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(import, NortenoApp.DbSettings);
+            Show(import);
+            import.DisplayPage = Pages.Deposits;
+            dsBtr.DepositImportRow found = Assert.Single(Field<dsBtr>(import, "_dsBtr").DepositImport);
+            // The invoice's tax share of the payment on it is kept apart from the sales.
+            Assert.Equal(80m, found.SumOfSales);
+            Assert.Equal(5m, found.SumOfTax);
+            found.Checked = 1;
+            Click(import, "btnOK");
+            Invoke(bt, "FillRegister");
+            Assert.Equal(80m, Field<dsBtr>(bt, "_ds").BusinessTracking.Single().Sales);
+
+            // Once imported, the deposit is neither opened nor deleted.
+            Invoke(history, "FillDeposits");
+            Click(history, "btnDelete");
+            Assert.Equal(2, _messages.Count);
+            Assert.Single(ds.DepositHistoryForm);
+        }
+
+        [Fact]
+        public void ADepositIsOpenedWithItsPaymentsTickedAndDeletedOnlyWhenTheUserAgrees()
+        {
+            int ann = AddCustomer("Ann", "Archer", new DateTime(1980, 1, 1));
+            RecordPayment(ann, 30m, "101", "");
+            RecordPayment(ann, 20m, "102", "");
+            frmDepositHistory history = Open<frmDepositHistory>("BDepositHistory");
+            dsExpenses ds = Field<dsExpenses>(history, "_ds");
+            ds.DepostPaymentsForm[0]["Deposit"] = true;
+            Click(history, "btnSave");
+            Assert.Single(ds.DepostPaymentsForm);
+
+            Click(history, "btnOpen");
+            Assert.Equal(2, ds.DepostPaymentsForm.Count);
+            Assert.Single(ds.DepostPaymentsForm.Select("Deposit = true"));
+            ds.DepostPaymentsForm.Select("Deposit = false").Single()["Deposit"] = true;
+            Click(history, "btnSave");
+            Assert.Equal(50m, Assert.Single(ds.DepositHistoryForm).DepositTotal);
+
+            _answer = DialogResult.No;
+            Click(history, "btnDelete");
+            Assert.Single(ds.DepositHistoryForm);
+            _answer = DialogResult.Yes;
+            Click(history, "btnDelete");
+            Assert.Empty(ds.DepositHistoryForm);
+            Assert.Equal(2, ds.DepostPaymentsForm.Count);
+            Assert.Equal(2, _messages.Count);
         }
     }
 }
