@@ -61,6 +61,10 @@ namespace NORTENO.Forms.Common.Expenses
                     column.ReadOnly = (column.Name != "Deposit");
                 gridPayments.Columns["actDate"].HeaderText = "Date";
                 gridPayments.Columns["PaymentAmt"].HeaderText = "Amount";
+                // The tick goes to the left, where it is in view.
+                gridPayments.Columns["Deposit"].DisplayIndex = 0;
+                gridDeposits.Columns["Date"].DefaultCellStyle.Format = gridPayments.Columns["actDate"].DefaultCellStyle.Format = "d";
+                gridDeposits.Columns["DepositTotal"].DefaultCellStyle.Format = gridPayments.Columns["PaymentAmt"].DefaultCellStyle.Format = "c";
             }
             catch (Exception ex)
             {
