@@ -1557,6 +1557,21 @@ namespace VELDERIA.DataSets {
         public partial class ProductSalesDetailRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int IdSale {
+                get {
+                    try {
+                        return ((int)(this[this.tableProductSalesDetail.IdSaleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IdSale\' in table \'ProductSalesDetail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableProductSalesDetail.IdSaleColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int IdProduct {
                 get {
                     try {
