@@ -817,12 +817,9 @@ namespace NORTENO
             MenuItemOnClick_PProductList(sender, e);
         }
 
-        /// <summary>
-        /// Product sales events are kept with the products.
-        /// </summary>
         private void tsProductSalesEvents_Click(object sender, EventArgs e)
         {
-            MenuItemOnClick_PProductList(sender, e);
+            ShowChild<Forms.SalesEvents.frmProductSalesEvents>(() => new Forms.SalesEvents.frmProductSalesEvents());
         }
 
         private void tsNewExpense_Click(object sender, EventArgs e)
