@@ -526,6 +526,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         CloseEditor();
                         int target = cell.RowIndex + (e.KeyCode == Keys.Up ? -1 : 1);
                         if (_activeEditor == null && target >= 0 && target < _grid.RowCount) SetCurrentCell(cell.ColumnIndex, target);
+                        else if (_activeEditor == null && e.KeyCode == Keys.Down) ProcessGridKey(Keys.Down);
                         e.Handled = true;
                     }
                     break;
@@ -565,7 +566,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return true;
         }
 
-        /// <summary>Keys on the grid while no editor is open: Enter and F2 open one, Escape drops an unsaved new row, Space ticks a check cell.</summary>
+        /// <summary>Keys on the grid while no editor is open: Enter and F2 open one, Escape drops an unsaved new row, Down commits it, Space ticks a check cell.</summary>
         internal bool ProcessGridKey(Keys keyData)
         {
             if (_activeEditor != null || _grid == null || _grid.CurrentCell == null) return false;
@@ -584,6 +585,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case Keys.Escape:
                     if (_newRow == null) return false;
                     CancelNewRow();
+                    return true;
+                case Keys.Down:
+                    // Down on a new row not yet committed commits it and goes on to the new-item row below it.
+                    if (_newRow == null || GetRow(FocusedRowHandle) != _newRow || !UpdateCurrentRow()) return false;
+                    FocusedRowHandle = RowCount;
                     return true;
             }
             return false;
