@@ -236,6 +236,16 @@ namespace NORTENO.Forms.Common
                 if (e.PropertyName == "InvoiceTotal" || e.PropertyName == "CashAmt" || e.PropertyName == "CreditAmt")
                     _Invoice.AccountAmt = _Invoice.InvoiceTotal - _Invoice.CashAmt - _Invoice.CreditAmt;
 
+                // Items added after a change of date take the sales events of the new date.
+                if (e.PropertyName == "Date")
+                {
+                    using (NortenoDbConnection conn = new NortenoDbConnection())
+                    {
+                        conn.Open();
+                        FillProductSalesEvents(conn, _Invoice.Date);
+                    }
+                }
+
                 lblNewAcctBalance.Text = String.Format("New Balance: {0:c}", _Invoice.PrevBalance + _Invoice.AccountAmt);
             }
             catch (Exception ex)

@@ -73,8 +73,7 @@ namespace NORTENO.Forms.Common {
 						adpInvDiscTypes.Connection = tmpConnection;
 						adpInvDiscTypes.Fill(_tblDiscTypes);
 					}
-					// Event prices are loaded for the invoice date, so the pricing lookups below
-					// depend on the date known when the form binds.
+					// Event prices are loaded for the invoice date; a changed date loads them again.
 					FillProductSalesEvents(tmpConnection, _Invoice.Date);
 				} finally {
 					if (tmpConnection != null)
