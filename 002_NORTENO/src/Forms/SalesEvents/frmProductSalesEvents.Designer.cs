@@ -147,9 +147,11 @@ namespace NORTENO.Forms.SalesEvents
             this.btnCancel.Text = "Cancel";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(100, 23);
             this.btnDelete.Text = "Delete Event";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             this.btnRemoveProduct.Name = "btnRemoveProduct";
+            this.btnRemoveProduct.Size = new System.Drawing.Size(110, 23);
             this.btnRemoveProduct.Text = "Remove Product";
             this.btnRemoveProduct.Click += new System.EventHandler(this.btnRemoveProduct_Click);
             // 
