@@ -13,6 +13,7 @@ using NORTENO.Forms.Common;
 using NORTENO.Forms.Common.ProductOrders;
 using NORTENO.Forms.Masters;
 using NORTENO.Forms.Reports;
+using NORTENO.Forms.SalesEvents;
 using NORTENO.UserControls.Base;
 using NortenoDDL;
 using VELDERIA.Classes;
@@ -78,7 +79,7 @@ namespace Tests
                 {
                     if (f.Modal && f.GetType().Name.Contains("MessageBox"))
                     {
-                        _messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        _messages.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
                         f.DialogResult = _answer;
                         f.Close();
                     }
@@ -201,6 +202,11 @@ namespace Tests
         {
             Start(region, configure);
             _main.Show();
+            return InvoiceFromToolbar();
+        }
+
+        frmInvoice InvoiceFromToolbar()
+        {
             var profile = new frmCustomer(_customerId, (frmInvoice)null);
             profile.MdiParent = _main;
             profile.Show();
@@ -382,6 +388,79 @@ namespace Tests
             Assert.Equal(12.50m, item.Price);
             Assert.Equal(1, item.Quanitiy);
             Assert.Equal(12.50m, invoice.SubTotal);
+        }
+
+        /// <summary>Types a value into a cell of the grid's new row, or of its focused row.</summary>
+        static void EnterCell(object form, string grid, string column, object value, bool newRow = false)
+        {
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, grid);
+            if (newRow)
+            {
+                view.UpdateCurrentRow();
+                view.FocusedRowHandle = view.RowCount;
+            }
+            view.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(form, column);
+            view.ShowEditor();
+            view.ActiveEditor.EditValue = value;
+            view.CloseEditor();
+        }
+
+        /// <summary>A new sales event in the Product Sales Events window of the toolbar.</summary>
+        frmProductSalesEvents NewSalesEvent(string description, DateTime start, DateTime end)
+        {
+            Invoke(_main, "tsProductSalesEvents_Click", null, EventArgs.Empty);
+            var events = Application.OpenForms.OfType<frmProductSalesEvents>().Single();
+            EnterCell(events, "gvSales", "colDescription", description, true);
+            EnterCell(events, "gvSales", "colStartDate", start);
+            EnterCell(events, "gvSales", "colEndDate", end);
+            return events;
+        }
+
+        [Fact]
+        public void SalesEventGivesItsPriceAndDiscountToAnInvoiceInItsPeriodOnly()
+        {
+            Start("UNITED_STATES");
+            _main.Show();
+            var events = NewSalesEvent("Spring sale", new DateTime(2026, 3, 1), new DateTime(2026, 3, 15));
+            EnterCell(events, "gvProducts", "colPartNumber", Product.FindByPartNumber(_main.Products, "C1").Id, true);
+            EnterCell(events, "gvProducts", "colPrice", 15m);
+            EnterCell(events, "gvProducts", "colPartNumber", Product.FindByPartNumber(_main.Products, "M1").Id, true);
+            EnterCell(events, "gvProducts", "colDiscount", 25d);
+            Click(events, "btnOK");
+            Assert.Empty(_messages);
+            Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM product_sales_detail INNER JOIN product_sales ON product_sales.Id = product_sales_detail.IdSale WHERE Description = 'Spring sale'")));
+
+            foreach (var date in new[] { new DateTime(2026, 3, 15), new DateTime(2026, 3, 16) })
+            {
+                frmInvoice form = InvoiceFromToolbar();
+                Invoice invoice = Field<Invoice>(form, "_Invoice");
+                invoice.Date = date;
+                invoice.UseDiscountPct = true;
+                AddFromLookup(form, "C1");
+                AddFromLookup(form, "M1");
+                bool inside = date.Day == 15;
+                Assert.Equal(inside ? 15m : 18m, invoice.Details[0].Price);
+                Assert.Equal(20m, invoice.Details[1].Price);
+                Assert.Equal(inside ? 25d : 0d, invoice.Details[1].PctDiscount);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void SalesEventWithoutDescriptionOrEndingBeforeItStartsIsNotSaved()
+        {
+            Start("UNITED_STATES");
+            _main.Show();
+            var events = NewSalesEvent("", new DateTime(2026, 3, 1), new DateTime(2026, 3, 15));
+            Click(events, "btnOK");
+            EnterCell(events, "gvSales", "colDescription", "Spring sale");
+            EnterCell(events, "gvSales", "colEndDate", new DateTime(2026, 2, 28));
+            Click(events, "btnOK");
+
+            Assert.Equal(2, _messages.Count);
+            Assert.Contains("description", _messages[0]);
+            Assert.Contains("ends before it starts", _messages[1]);
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM product_sales")));
         }
 
         [Fact]
