@@ -619,6 +619,9 @@ namespace VELDERIA.Classes
             drDetail.LotSize = drProduct.IsLotSizeNull() ? (short)1 : drProduct.LotSize;
             drDetail.UseSpecialDisc = false;
             drDetail.Received = 0;
+            // The totals read the line's section, tax and discount kind, which a loaded line takes
+            // from its product and category in Load.
+            SetProductColumns(drDetail, drProduct, ((DataSets.dsProduct)drProduct.Table.DataSet).Category);
             drDetail.EndEdit();
             // Adding the row raises RowChanged, and that works out the totals again.
             _dsOrder.OrderDetail.Rows.Add(drDetail);
@@ -718,17 +721,7 @@ namespace VELDERIA.Classes
                     ta.FillByOrderId(_dsOrder.OrderDetail, OrderId);
                     foreach (DataSets.dsProductOrders.OrderDetailRow dr in _dsOrder.OrderDetail.Rows)
                     {
-                        DataSets.dsProduct.ProductRow drProduct = products.Product.FindById(dr.IdProduct);
-                        DataSets.dsProduct.CategoryRow drCategory = null;
-                        if (drProduct != null) drCategory = products.Category.FindById(drProduct.IdCategory);
-                        // A product or category that cannot be found counts as Section 1, taxable,
-                        // discountable and not a vitamin.
-                        dr.Section = (drCategory != null) ? (drCategory.IsSectionNull() ? (short)1 : drCategory.Section) : (short)1;
-                        dr.IsDuplicate = false;
-                        dr.IdCategory = (drProduct == null) ? 0 : drProduct.IdCategory;
-                        dr.Taxable = (drProduct == null) || drProduct.Taxable;
-                        dr.Discountable = (drProduct == null) || drProduct.Discountable;
-                        dr.IsVitamin = (drProduct != null) && drProduct.IsVitamin;
+                        SetProductColumns(dr, products.Product.FindById(dr.IdProduct), products.Category);
                     }
                     // The worked-out columns were set after the fill. Accepting them keeps the
                     // rows Unchanged, so they are not written back as edits.
@@ -743,6 +736,23 @@ namespace VELDERIA.Classes
                 // recalculation follows the load.
                 EndUpdate();
             }
+        }
+
+        /// <summary>
+        /// Sets the worked-out columns of a line from its product and the product's category.
+        /// </summary>
+        static void SetProductColumns(DataSets.dsProductOrders.OrderDetailRow dr, DataSets.dsProduct.ProductRow drProduct, DataSets.dsProduct.CategoryDataTable categories)
+        {
+            DataSets.dsProduct.CategoryRow drCategory = null;
+            if (drProduct != null) drCategory = categories.FindById(drProduct.IdCategory);
+            // A product or category that cannot be found counts as Section 1, taxable,
+            // discountable and not a vitamin.
+            dr.Section = (drCategory != null) ? (drCategory.IsSectionNull() ? (short)1 : drCategory.Section) : (short)1;
+            dr.IsDuplicate = false;
+            dr.IdCategory = (drProduct == null) ? 0 : drProduct.IdCategory;
+            dr.Taxable = (drProduct == null) || drProduct.Taxable;
+            dr.Discountable = (drProduct == null) || drProduct.Discountable;
+            dr.IsVitamin = (drProduct != null) && drProduct.IsVitamin;
         }
 
         public void Save(NortenoDbConnection conn)
