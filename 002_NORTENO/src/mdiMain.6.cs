@@ -678,6 +678,11 @@ namespace NORTENO
             ShowProductLookup(ShowProductLookupOptions.CustomerProfileAddlProducts);
         }
 
+        private void MenuItemOnClick_PMaintainOrders(object sender, EventArgs e)
+        {
+            ShowChild<NORTENO.Forms.Common.ProductOrders.frmMaintainOrders>(() => new NORTENO.Forms.Common.ProductOrders.frmMaintainOrders());
+        }
+
         private void MenuItemOnClick_PCategories(object sender, EventArgs e)
         {
             new frmProductCategories(this).ShowDialog(this);
