@@ -12,7 +12,9 @@ using LorleRen.Tools;
 using NORTENO;
 using NORTENO.Classes;
 using NORTENO.Forms.Common;
+using NORTENO.Forms.Common.BusinessTracking;
 using NORTENO.Forms.Common.LoanBorrow;
+using NORTENO.Forms.Common.ProductOrders;
 using NORTENO.Forms.Common.PUS;
 using NORTENO.Forms.Masters;
 using NORTENO.Forms.Reports;
@@ -36,6 +38,7 @@ namespace Tests
         readonly Timer _closer = new Timer();
         string _pusFile;
         DialogResult _answer = DialogResult.Yes;
+        Action<Form> _dialog;
 
         public ProductsTests()
         {
@@ -77,6 +80,12 @@ namespace Tests
                     {
                         Invoke(selection, "brnIntallAll_Click", selection, EventArgs.Empty);
                         Invoke(selection, "btnOK_Click", selection, EventArgs.Empty);
+                    }
+                    else if (_dialog != null && (f is frmProductOrder || f is frmReceiveProductOrder))
+                    {
+                        Action<Form> dialog = _dialog;
+                        _dialog = null;
+                        dialog(f);
                     }
                     else if (f is frmProductUpdateImport || f is frmImportLog)
                     {
@@ -428,6 +437,95 @@ namespace Tests
             string printed = Rendered(form);
             Assert.Contains("Mary Poe", printed);
             Assert.Contains("D123", printed);
+        }
+
+        /// <summary>Fills the open order with the products and quantities given, through the lookup and the grid.</summary>
+        void FillOrder(Form order, params (string Part, short Qty)[] lines)
+        {
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(order, "gridView1");
+            foreach (var line in lines)
+            {
+                Invoke(order, "frmProductLookup_ProductAdd", order, new frmProductLookup.ProductAddEventArgs(Part(line.Part)));
+                grid.SetRowCellValue(grid.RowCount - 1, Field<DevExpress.XtraGrid.Columns.GridColumn>(order, "colQuantity"), line.Qty);
+            }
+        }
+
+        [Fact]
+        public void OrderOfTwoProductsIsSavedWithItsTotalsPlacedReceivedInPartAndListedForBusinessTracking()
+        {
+            LoadTwoProducts();
+            Invoke(_main, "MenuItemOnClick_PMaintainOrders", _main, EventArgs.Empty);
+            frmMaintainOrders orders = _main.MdiChildren.OfType<frmMaintainOrders>().Single();
+            Application.DoEvents();
+
+            // 10 at 18.00 and 8 at 12.50 make 280.00 retail: 20% off gives 224.00, and 8% tax on the retail 22.40.
+            _dialog = f =>
+            {
+                FillOrder(f, ("1001", 10), ("2002", 8));
+                Field<DevExpress.XtraEditors.TextEdit>(f, "edtDescription").EditValue = "Spring order";
+                Field<DevExpress.XtraEditors.SpinEdit>(f, "edtTaxPct").EditValue = 8m;
+                Click(f, "btnOK");
+            };
+            Click(orders, "btnNew");
+            Assert.Empty(_messages);
+            Assert.Equal(224.00m, Convert.ToDecimal(Scalar("SELECT Section1 FROM [order]")));
+            Assert.Equal(246.40m, Convert.ToDecimal(Scalar("SELECT Total FROM [order]")));
+            dsProductOrders.OrderRow order = Field<dsProductOrders.OrderDataTable>(orders, "_tblOrders").Single();
+
+            Focus(Field<DevExpress.XtraGrid.Views.Grid.GridView>(orders, "gridView1"), "Id", order.Id);
+            Click(orders, "btnPlace");
+            Assert.Equal(10, Part("1001").TotalOnOrder);
+
+            _dialog = f =>
+            {
+                Field<DataTable>(f, "_lines").Rows[0]["Received"] = (short)4;
+                Click(f, "btnOK");
+            };
+            Click(orders, "btnReceive");
+            Assert.Empty(_messages);
+            Assert.Equal(4, Convert.ToInt32(Scalar("SELECT TotalOnHand FROM product WHERE PartNumber = '1001'")));
+            Assert.Equal(6, Convert.ToInt32(Scalar("SELECT TotalOnOrder FROM product WHERE PartNumber = '1001'")));
+            Assert.Equal(8, Convert.ToInt32(Scalar("SELECT TotalOnHand FROM product WHERE PartNumber = '2002'")));
+            Assert.True(Field<dsProductOrders.OrderDataTable>(orders, "_tblOrders").Single().IsOpen);
+
+            Invoke(_main, "MenuItemOnClick_BBusinessTracking", _main, EventArgs.Empty);
+            frmBusinessTrackingImport import = new frmBusinessTrackingImport(_main.MdiChildren.OfType<frmBusinessTracking>().Single());
+            typeof(frmBusinessTrackingImport).GetProperty("Settings", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(import, NortenoApp.DbSettings);
+            import.Show();
+            Application.DoEvents();
+            Assert.Equal("Spring order", Field<dsBtr>(import, "_dsBtr").OrderImport.Single().Description);
+            DataTable purchases = Sales.GetProductPurchasesByCalendarMonth(Part("1001").Id, DateTime.Today.Year);
+            Assert.Equal(10, Convert.ToInt32(purchases.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["MonthValue"]) == DateTime.Today.Month)["CurrentYearQuantity"]));
+        }
+
+        [Fact]
+        public void OrderWithoutProductsIsNotSavedAndAnOrderNotPlacedIsNotReceived()
+        {
+            LoadTwoProducts();
+            Invoke(_main, "MenuItemOnClick_PMaintainOrders", _main, EventArgs.Empty);
+            frmMaintainOrders orders = _main.MdiChildren.OfType<frmMaintainOrders>().Single();
+            Application.DoEvents();
+
+            // Clicked outside the closer's tick, so that the closer answers the message it shows.
+            _dialog = f => f.BeginInvoke((Action)(() =>
+            {
+                Click(f, "btnOK");
+                f.Close();
+            }));
+            Click(orders, "btnNew");
+            Assert.Contains(_messages, m => m.Contains("add products"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM [order]")));
+
+            _dialog = f =>
+            {
+                FillOrder(f, ("1001", 2));
+                Click(f, "btnOK");
+            };
+            Click(orders, "btnNew");
+            _messages.Clear();
+            Click(orders, "btnReceive");
+            Assert.Contains(_messages, m => m.Contains("place the order"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT TotalOnHand FROM product WHERE PartNumber = '1001'")));
         }
     }
 }
