@@ -40,9 +40,11 @@ namespace NORTENO.Forms.Common.Filter
             try
             {
                 _FilterCondtionFound = AddFilter(primary, true) && AddFilter(secondary, false);
-                // Inactive customers are left out of the customer reports unless asked for.
+                // Inactive customers are left out of the customer reports unless asked for. The
+                // condition keeps a caption ("(All customers)" when the filters gave none), so the
+                // report centre joins a date range to it with " and ".
                 if (_FilterCondtionFound && !includeInactive && (category == eReportCategories.Customer || category == eReportCategories.Customer_IgnoreStartEnd))
-                    Join(Field("Customer", "Inactive") + " = False", string.Empty);
+                    Join(Field("Customer", "Inactive") + " = False", _FilterText.Length > 0 ? string.Empty : AllText());
             }
             catch (Exception ex)
             {
