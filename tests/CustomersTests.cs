@@ -186,6 +186,43 @@ namespace Tests
             Assert.Contains("Balance: " + 0m.ToString("c"), Rendered(NewStatement(id)));
         }
 
+        [Fact]
+        public void ClearAllAccountBalancesZeroesPaymentsOnlyChargesOnlyAndBoth()
+        {
+            int paid = AddPerson(eContainerTypeForm.CustomerList, "Ann", "Baker", "1 Elm St").CustomerID;
+            int charged = AddPerson(eContainerTypeForm.CustomerList, "Bea", "Doe", "3 Ash St").CustomerID;
+            int both = AddPerson(eContainerTypeForm.CustomerList, "Cy", "Lee", "4 Pine St").CustomerID;
+            foreach (int id in new[] { paid, both })
+            {
+                Customer.Payment payment = new Customer.Payment();
+                payment.Date = DateTime.Today;
+                payment.PaymentAmt = 25m;
+                payment.PaymentType = (short)ePaymentMethod.Cash_Check;
+                payment.Reference = "cheque";
+                Customer.ApplyPayment(id, payment, _main.Customers);
+            }
+            foreach (int id in new[] { charged, both })
+            {
+                Invoice invoice = new Invoice(NortenoApp.DbSettings);
+                invoice.Customer = _main.Customers.FindById(id);
+                invoice.Id = id;
+                invoice.Date = DateTime.Today;
+                invoice.Shipping = 40m;
+                new ProcessInvoice(NortenoApp.DbSettings, _main.ProductDataSet, _main.Customers).SaveAndProcess(invoice, new ProcessInvoice.ProcessOptions(), false);
+            }
+
+            Invoke(_main, "MenuItemOnClick_CClearAccountBalances", _main, EventArgs.Empty);
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                foreach (int id in new[] { paid, charged, both })
+                {
+                    Assert.Equal(0m, Convert.ToDecimal(new OleDbCommand("SELECT SUM(Amount) - SUM(PaymentAmt) FROM account WHERE IdCustomer = " + id, conn).ExecuteScalar()));
+                    Assert.Equal(0m, _main.Customers.FindById(id).AccountBalance);
+                }
+            }
+        }
+
         rptAccountBalanceStatement NewStatement(int id)
         {
             rptAccountBalanceStatement statement = new rptAccountBalanceStatement();

@@ -1109,6 +1109,8 @@ namespace VELDERIA.DataSets {
                 this.columnAccountId.AutoIncrementStep = -1;
                 this.columnAccountId.AllowDBNull = false;
                 this.columnAccountId.Unique = true;
+                this.columnAmount.DefaultValue = ((decimal)(0m));
+                this.columnPaymentAmt.DefaultValue = ((decimal)(0m));
                 this.columnReference.MaxLength = 50;
                 this.columnExpiration.MaxLength = 5;
                 this.columnAuthorizationCode.MaxLength = 50;
