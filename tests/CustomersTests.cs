@@ -223,6 +223,27 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void ProfileInvoiceHistoryFollowsAnInvoiceSavedAndReversed()
+        {
+            frmProfileBase profile = AddPerson(eContainerTypeForm.CustomerList, "Ann", "Baker", "1 Elm St");
+            var history = Field<NORTENO.UserControls.Base.usrInvoices>(profile, "usrInvoices1");
+            Invoice invoice = new Invoice(NortenoApp.DbSettings);
+            invoice.Customer = _main.Customers.FindById(profile.CustomerID);
+            invoice.Id = 7;
+            invoice.Date = DateTime.Today;
+            invoice.Shipping = 40m;
+            new ProcessInvoice(NortenoApp.DbSettings, _main.ProductDataSet, _main.Customers).SaveAndProcess(invoice, new ProcessInvoice.ProcessOptions(), false);
+            _main.Document.SetInvoiceChanged();
+            Assert.Single(Field<dsSales.InvoiceDataTable>(history, "_tblInvoices"));
+            Assert.Single(Field<dsCustomers.AccountDataTable>(Field<object>(profile, "usrAccountBalance1"), "_tblPayments"));
+
+            NortenoApp.DbSettings.ShowEditReverselog = false;
+            Click(history, "btnReverse");
+            Assert.Empty(Field<dsSales.InvoiceDataTable>(history, "_tblInvoices"));
+            Assert.Empty(Field<dsCustomers.AccountDataTable>(Field<object>(profile, "usrAccountBalance1"), "_tblPayments"));
+        }
+
         rptAccountBalanceStatement NewStatement(int id)
         {
             rptAccountBalanceStatement statement = new rptAccountBalanceStatement();

@@ -142,6 +142,8 @@ namespace NORTENO.Forms.Base
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.pnlTools);
             this.Name = "frmContainer";
+            this.Load += new System.EventHandler(this.frmContainer_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmContainer_FormClosed);
             this.ResumeLayout(false);
         }
 

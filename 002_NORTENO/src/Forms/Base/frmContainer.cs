@@ -150,9 +150,43 @@ namespace NORTENO.Forms.Base
                 NortenoApp.EnableDisableMenus("CEdit");
         }
 
+        private void AddDataHandlers()
+        {
+            // The balances follow a saved or reversed invoice, and the unit list the consultants
+            // and production of a director import.
+            NortenoApp.frmMain.Document.InvoiceChanged +=
+                new AppDocument.InvoiceChangedHandler(this.Document_DataChanged);
+            NortenoApp.frmMain.Document.ConsultantProductionImport +=
+                new AppDocument.ConsultantProductionImportHandler(this.Document_DataChanged);
+        }
+
+        private void RemoveDataHandlers()
+        {
+            // Must mirror AddDataHandlers, so the main document lets go of a closed list.
+            NortenoApp.frmMain.Document.InvoiceChanged -=
+                new AppDocument.InvoiceChangedHandler(this.Document_DataChanged);
+            NortenoApp.frmMain.Document.ConsultantProductionImport -=
+                new AppDocument.ConsultantProductionImportHandler(this.Document_DataChanged);
+        }
+
         #endregion
 
         #region Events
+
+        private void frmContainer_Load(object sender, EventArgs e)
+        {
+            AddDataHandlers();
+        }
+
+        private void frmContainer_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            RemoveDataHandlers();
+        }
+
+        private void Document_DataChanged(object sender, EventArgs e)
+        {
+            gridView1.RefreshData();
+        }
 
         private void gridView1_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
         {

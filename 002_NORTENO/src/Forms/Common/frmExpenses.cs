@@ -65,6 +65,8 @@ namespace NORTENO.Forms.Common
                 }
                 FillExpenses();
                 gridExpenses.Columns["Id"].Visible = false;
+                // Reload whenever expenses change elsewhere, as a business tracking import does.
+                NortenoApp.frmMain.Document.ExpensesChanged += new AppDocument.ExpensesChangedHandler(this.Document_ExpensesChanged);
             }
             catch (Exception ex)
             {
@@ -112,6 +114,16 @@ namespace NORTENO.Forms.Common
         #endregion
 
         #region Events
+
+        private void frmExpenses_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            NortenoApp.frmMain.Document.ExpensesChanged -= new AppDocument.ExpensesChangedHandler(this.Document_ExpensesChanged);
+        }
+
+        private void Document_ExpensesChanged(object sender, EventArgs e)
+        {
+            FillExpenses();
+        }
 
         private void Period_ValueChanged(object sender, EventArgs e)
         {
@@ -287,6 +299,7 @@ namespace NORTENO.Forms.Common
             this.Name = "frmExpenses";
             this.Text = "Expenses";
             this.Load += new EventHandler(this.frmExpenses_Load);
+            this.FormClosed += new FormClosedEventHandler(this.frmExpenses_FormClosed);
             this.ResumeLayout(false);
         }
     }

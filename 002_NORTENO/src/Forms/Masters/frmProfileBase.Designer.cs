@@ -455,6 +455,8 @@ namespace NORTENO.Forms.Masters
             this.Controls.Add(this.pnlButtons);
             this.Name = "frmProfileBase";
             this.Text = "Profile";
+            this.Load += new System.EventHandler(this.frmProfileBase_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmProfileBase_FormClosed);
             this.ResumeLayout(false);
         }
 

@@ -226,6 +226,21 @@ namespace NORTENO.Forms.Masters
             return true;
         }
 
+        private void AddDataHandlers()
+        {
+            // Reload the invoice history and account balance tabs whenever an invoice is saved
+            // or reversed elsewhere in the application.
+            NortenoApp.frmMain.Document.InvoiceChanged +=
+                new AppDocument.InvoiceChangedHandler(this.Document_InvoiceChanged);
+        }
+
+        private void RemoveDataHandlers()
+        {
+            // Must mirror AddDataHandlers, so the main document lets go of a closed profile.
+            NortenoApp.frmMain.Document.InvoiceChanged -=
+                new AppDocument.InvoiceChangedHandler(this.Document_InvoiceChanged);
+        }
+
         #endregion
 
         #region Overridables
@@ -244,6 +259,22 @@ namespace NORTENO.Forms.Masters
         #endregion
 
         #region Events
+
+        private void frmProfileBase_Load(object sender, EventArgs e)
+        {
+            AddDataHandlers();
+        }
+
+        private void frmProfileBase_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            RemoveDataHandlers();
+        }
+
+        private void Document_InvoiceChanged(object sender, EventArgs e)
+        {
+            usrAccountBalance1.Initialise(_customerId);
+            usrInvoices1.Initialise(_customerId);
+        }
 
         private void btnSave_Click(object sender, EventArgs e)
         {

@@ -190,11 +190,23 @@ namespace NORTENO.Forms.Common.UnitProduction
             {
                 FillGoals();
                 gridGoals.Columns["Year"].Visible = gridGoals.Columns["Type"].Visible = false;
+                // Reload the projections whenever a director import brings in orders.
+                NortenoApp.frmMain.Document.ConsultantProductionImport += new AppDocument.ConsultantProductionImportHandler(this.Document_ConsultantProductionImport);
             }
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, this.Name, "frmUnitProduction_Load");
             }
+        }
+
+        private void frmUnitProduction_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            NortenoApp.frmMain.Document.ConsultantProductionImport -= new AppDocument.ConsultantProductionImportHandler(this.Document_ConsultantProductionImport);
+        }
+
+        private void Document_ConsultantProductionImport(object sender, EventArgs e)
+        {
+            FillProjections();
         }
 
         private void nudYear_ValueChanged(object sender, EventArgs e)
@@ -316,6 +328,7 @@ namespace NORTENO.Forms.Common.UnitProduction
             this.Name = "frmUnitProduction";
             this.Text = "Unit Production";
             this.Load += new EventHandler(this.frmUnitProduction_Load);
+            this.FormClosed += new FormClosedEventHandler(this.frmUnitProduction_FormClosed);
             this.ResumeLayout(false);
         }
     }
