@@ -385,6 +385,38 @@ namespace Tests
         }
 
         [Fact]
+        public void EditContentsOfACollectionLineReplacesItsContents()
+        {
+            frmInvoice form = NewInvoiceFromToolbar();
+            Scalar("INSERT INTO product (PartNumber, Description, IdCategory, RetailPrice, Taxable, Discountable, IsPrepack, IsCollection, NoInventory, IsVitamin, TotalOnHand) VALUES ('K1', 'Kit', 1, 30, true, true, false, true, true, false, 0)");
+            Scalar("INSERT INTO product_collection (IdProduct, PartNumber, Qty) SELECT Id, 'C1', 1 FROM product WHERE PartNumber = 'K1'");
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                _main.ForceProductsReload(conn);
+            }
+            _dialogs[typeof(frmProductCollectionFill)] = f => Click(f, "btnOK");
+            AddFromLookup(form, "K1");
+            dsSales.InvoiceItemRow item = Field<Invoice>(form, "_Invoice").Details.Single();
+            Assert.Equal("Cleanser", Invoice.DeserializeCollection(item.CollectionContents)[0].ProductDescription);
+
+            int mask = Product.FindByPartNumber(_main.Products, "M1").Id;
+            _dialogs[typeof(frmProductCollectionFill)] = f =>
+            {
+                var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gvGrid");
+                grid.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(f, "colIdProduct"), mask);
+                Click(f, "btnOK");
+            };
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvItems").FocusedRowHandle = 0;
+            Click(form, "tsEditContents");
+
+            dsSales.InvoiceItemCollectionRow content = Invoice.DeserializeCollection(item.CollectionContents).Single();
+            Assert.Equal(mask, content.IdProduct);
+            Assert.Equal("Mask", content.ProductDescription);
+            Assert.Empty(_messages);
+        }
+
+        [Fact]
         public void InvoiceWithoutItemsIsNotSavedWhenTheUserSaysNo()
         {
             frmInvoice form = NewInvoiceFromToolbar();

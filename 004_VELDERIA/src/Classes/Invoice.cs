@@ -571,7 +571,7 @@ namespace VELDERIA.Classes
             }
         }
 
-        static dsSales.InvoiceItemCollectionDataTable DeserializeCollection(string contents)
+        public static dsSales.InvoiceItemCollectionDataTable DeserializeCollection(string contents)
         {
             dsSales.InvoiceItemCollectionDataTable tblCollection = new dsSales.InvoiceItemCollectionDataTable();
             if (!string.IsNullOrEmpty(contents))

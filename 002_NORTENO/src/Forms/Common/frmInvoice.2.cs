@@ -724,6 +724,27 @@ namespace NORTENO.Forms.Common
             }
         }
 
+        private void tsEditContents_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The chosen collection line's contents are filled again; the edited contents
+                // replace them on the line, and a cancelled dialog leaves them as they were.
+                dsSales.InvoiceItemRow drItem = gvItems.GetFocusedDataRow() as dsSales.InvoiceItemRow;
+                if (drItem == null || !drItem.IsCollection)
+                    return;
+                dsSales.InvoiceItemCollectionDataTable tblCollection = VELDERIA.Classes.Invoice.DeserializeCollection(drItem.IsCollectionContentsNull() ? string.Empty : drItem.CollectionContents);
+                var tmpFrm = new frmProductCollectionFill();
+                tmpFrm.Collection = tblCollection;
+                if (tmpFrm.ShowDialog(this) == DialogResult.OK)
+                    gvItems.SetRowCellValue(gvItems.FocusedRowHandle, colCollectionContents, VELDERIA.Classes.Invoice.SerilizeCollection(tblCollection));
+            }
+            catch (Exception ex)
+            {
+                ShowInvoiceError(ex, "tsEditContents_Click");
+            }
+        }
+
         private void grid_DragOver(object sender, DragEventArgs e)
         {
             // Single rows and arrays of rows both show a copy cursor.

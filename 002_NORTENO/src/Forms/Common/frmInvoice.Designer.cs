@@ -178,6 +178,7 @@ namespace NORTENO.Forms.Common
 			this.toolStripSeparator1.Name = "toolStripSeparator1";
 			this.tsEditContents.Name = "tsEditContents";
 			this.tsEditContents.Text = "Edit Contents...";
+			this.tsEditContents.Click += new System.EventHandler(this.tsEditContents_Click);
 			// 
 			// tableLayoutPanel1
 			// 
