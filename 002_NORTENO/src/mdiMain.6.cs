@@ -587,9 +587,7 @@ namespace NORTENO
 
         private void MenuItemOnClick_CClearAccountBalances(object sender, EventArgs e)
         {
-            if (MessageBox.Show(this, "Set the account balance of every customer to zero?", "Boulevard",
-                MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                ClearAccountBalances();
+            ClearAccountBalances();
         }
 
         // Edit
