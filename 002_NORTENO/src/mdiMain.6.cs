@@ -694,6 +694,11 @@ namespace NORTENO
             ShowChild<frmExpenses>(() => new frmExpenses());
         }
 
+        private void MenuItemOnClick_BExpenseCategories(object sender, EventArgs e)
+        {
+            ShowChild<frmExpenseCategories>(() => new frmExpenseCategories());
+        }
+
         private void MenuItemOnClick_BTrip(object sender, EventArgs e)
         {
             ShowChild<frmTrip>(() => new frmTrip());

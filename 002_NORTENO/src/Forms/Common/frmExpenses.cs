@@ -53,16 +53,8 @@ namespace NORTENO.Forms.Common
         {
             try
             {
-                using (NortenoDbConnection conn = new NortenoDbConnection())
-                using (VELDERIA.DataSets.dsExpensesTableAdapters.ExpenseCategoryTableAdapter adapter = new VELDERIA.DataSets.dsExpensesTableAdapters.ExpenseCategoryTableAdapter())
-                {
-                    conn.Open();
-                    adapter.Connection = conn;
-                    dsExpenses.ExpenseCategoryDataTable categories = new dsExpenses.ExpenseCategoryDataTable();
-                    adapter.Fill(categories);
-                    foreach (dsExpenses.ExpenseCategoryRow row in categories.Rows)
-                        cboCategory.Items.Add(row.Name);
-                }
+                FillCategories();
+                NortenoApp.frmMain.Document.ExpensesChanged += new AppDocument.ExpensesChangedHandler(this.Document_ExpensesChanged);
                 FillExpenses();
                 gridExpenses.Columns["Id"].Visible = false;
             }
@@ -70,6 +62,46 @@ namespace NORTENO.Forms.Common
             {
                 NortenoApp.ShowError(ex, this.Name, "frmExpenses_Load");
             }
+        }
+
+        /// <summary>
+        /// Lists the expense categories to choose from, keeping the one chosen.
+        /// </summary>
+        private void FillCategories()
+        {
+            string chosen = cboCategory.Text;
+            cboCategory.Items.Clear();
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            using (VELDERIA.DataSets.dsExpensesTableAdapters.ExpenseCategoryTableAdapter adapter = new VELDERIA.DataSets.dsExpensesTableAdapters.ExpenseCategoryTableAdapter())
+            {
+                conn.Open();
+                adapter.Connection = conn;
+                dsExpenses.ExpenseCategoryDataTable categories = new dsExpenses.ExpenseCategoryDataTable();
+                adapter.Fill(categories);
+                foreach (dsExpenses.ExpenseCategoryRow row in categories.Rows)
+                    cboCategory.Items.Add(row.Name);
+            }
+            cboCategory.SelectedItem = chosen;
+        }
+
+        /// <summary>
+        /// Expenses or their categories were changed in another window: the categories are read again.
+        /// </summary>
+        private void Document_ExpensesChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                FillCategories();
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "Document_ExpensesChanged");
+            }
+        }
+
+        private void frmExpenses_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            NortenoApp.frmMain.Document.ExpensesChanged -= new AppDocument.ExpensesChangedHandler(this.Document_ExpensesChanged);
         }
 
         /// <summary>
@@ -287,6 +319,7 @@ namespace NORTENO.Forms.Common
             this.Name = "frmExpenses";
             this.Text = "Expenses";
             this.Load += new EventHandler(this.frmExpenses_Load);
+            this.FormClosed += new FormClosedEventHandler(this.frmExpenses_FormClosed);
             this.ResumeLayout(false);
         }
     }
