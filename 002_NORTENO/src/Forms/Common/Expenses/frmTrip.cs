@@ -20,6 +20,8 @@ namespace NORTENO.Forms.Common.Expenses
     {
         private DataGridView gridTrips;
         private DataGridView gridSegments;
+        private Button btnNewTrip;
+        private Button btnNewSegment;
         private Button btnSave;
         private readonly dsExpenses _ds = new dsExpenses();
         private readonly BindingSource _trips = new BindingSource();
@@ -32,8 +34,12 @@ namespace NORTENO.Forms.Common.Expenses
             InitializeComponent();
             _trips.DataSource = _ds;
             _trips.DataMember = _ds.TripLog.TableName;
-            _segments.DataSource = _trips;
-            _segments.DataMember = "FK_TripLogToTripSegment";
+            // The segments are those of the chosen trip. (Under Mono a binding source chained to the trips
+            // through the relation FK_TripLogToTripSegment does not find it while there is no trip, and a
+            // binding to the relation fails then.)
+            _segments.DataSource = _ds;
+            _segments.DataMember = _ds.TripSegment.TableName;
+            _trips.CurrentChanged += (s, e) => FilterSegments();
             _ds.TripLog.TableNewRow += new DataTableNewRowEventHandler(TripLog_TableNewRow);
             _ds.TripSegment.TableNewRow += new DataTableNewRowEventHandler(TripSegment_TableNewRow);
         }
@@ -59,17 +65,24 @@ namespace NORTENO.Forms.Common.Expenses
                         adapter.Fill(_ds.TripSegment);
                     }
                 }
-                // A grid makes its columns when it has rows to show (the segments grid only once there is
-                // a trip), so the key columns are hidden each time its binding completes.
+                // A grid makes its columns when it has rows to show, so the key columns are hidden each time
+                // its binding completes.
                 gridTrips.DataBindingComplete += (s, a) => HideColumns(gridTrips, "Id", "IdInvoice");
                 gridSegments.DataBindingComplete += (s, a) => HideColumns(gridSegments, "Id", "IdTrip", "Sequence");
                 gridTrips.DataSource = _trips;
                 gridSegments.DataSource = _segments;
+                FilterSegments();
             }
             catch (Exception ex)
             {
                 NortenoApp.ShowError(ex, this.Name, "frmTrip_Load");
             }
+        }
+
+        private void FilterSegments()
+        {
+            DataRowView trip = _trips.Current as DataRowView;
+            _segments.Filter = trip == null ? "IdTrip IS NULL" : "IdTrip = " + trip["Id"];
         }
 
         private static void HideColumns(DataGridView grid, params string[] columns)
@@ -92,6 +105,8 @@ namespace NORTENO.Forms.Common.Expenses
 
         private void TripSegment_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
+            if (_trips.Current != null)
+                e.Row["IdTrip"] = ((DataRowView)_trips.Current)["Id"];
             e.Row["Sequence"] = (short)0;
         }
 
@@ -173,7 +188,53 @@ namespace NORTENO.Forms.Common.Expenses
                     adapter.Update(_ds.TripSegment);
                 }
             }
+            // A new trip has its id now.
+            FilterSegments();
             return true;
+        }
+
+        /// <summary>
+        /// Adds a trip and puts the cursor in its vehicle. (The grids' own new lines are not used: under Mono they
+        /// add two rows and lose what is typed into them.)
+        /// </summary>
+        private void btnNewTrip_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                dsExpenses.TripLogRow trip = _ds.TripLog.NewTripLogRow();
+                _ds.TripLog.AddTripLogRow(trip);
+                EditRow(gridTrips, trip, "Vehicle");
+                FilterSegments();
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "btnNewTrip_Click");
+            }
+        }
+
+        /// <summary>
+        /// Adds a segment to the chosen trip and puts the cursor in its destination.
+        /// </summary>
+        private void btnNewSegment_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (_trips.Current == null)
+                    return;
+                DataRow segment = _ds.TripSegment.NewRow();
+                _ds.TripSegment.Rows.Add(segment);
+                EditRow(gridSegments, segment, "Destination");
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "btnNewSegment_Click");
+            }
+        }
+
+        private static void EditRow(DataGridView grid, DataRow row, string column)
+        {
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row == row).Cells[column];
+            grid.BeginEdit(true);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -249,10 +310,14 @@ namespace NORTENO.Forms.Common.Expenses
             FlowLayoutPanel pnlButtons = new FlowLayoutPanel();
             this.gridTrips = new DataGridView();
             this.gridSegments = new DataGridView();
+            this.btnNewTrip = new Button();
+            this.btnNewSegment = new Button();
             this.btnSave = new Button();
             this.SuspendLayout();
+            this.gridTrips.AllowUserToAddRows = false;
             this.gridTrips.Dock = DockStyle.Fill;
             this.gridTrips.Name = "gridTrips";
+            this.gridSegments.AllowUserToAddRows = false;
             this.gridSegments.Dock = DockStyle.Fill;
             this.gridSegments.Name = "gridSegments";
             split.Dock = DockStyle.Fill;
@@ -262,7 +327,16 @@ namespace NORTENO.Forms.Common.Expenses
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "&Save";
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.btnNewTrip.Name = "btnNewTrip";
+            this.btnNewTrip.Text = "New &Trip";
+            this.btnNewTrip.Click += new EventHandler(this.btnNewTrip_Click);
+            this.btnNewSegment.Name = "btnNewSegment";
+            this.btnNewSegment.Text = "New Se&gment";
+            this.btnNewSegment.AutoSize = true;
+            this.btnNewSegment.Click += new EventHandler(this.btnNewSegment_Click);
             pnlButtons.Controls.Add(this.btnSave);
+            pnlButtons.Controls.Add(this.btnNewSegment);
+            pnlButtons.Controls.Add(this.btnNewTrip);
             pnlButtons.Dock = DockStyle.Bottom;
             pnlButtons.FlowDirection = FlowDirection.RightToLeft;
             pnlButtons.Height = 34;
