@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using LorleRen.Tools;
 using NORTENO.Classes;
@@ -19,6 +20,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
     {
         private DateTimePicker dtpMonth;
         private DataGridView gridRegister;
+        private Button btnNew;
         private Button btnImport;
         private Button btnSave;
         private Button btnPrint;
@@ -138,6 +140,25 @@ namespace NORTENO.Forms.Common.BusinessTracking
             }
         }
 
+        /// <summary>
+        /// Adds an entry and puts the cursor in its reason. (The grid's own new line is not used: under Mono it
+        /// adds two rows and loses what is typed into it.)
+        /// </summary>
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                dsBtr.BusinessTrackingRow row = _ds.BusinessTracking.NewBusinessTrackingRow();
+                _ds.BusinessTracking.AddBusinessTrackingRow(row);
+                gridRegister.CurrentCell = gridRegister.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row == row).Cells["Reason"];
+                gridRegister.BeginEdit(true);
+            }
+            catch (Exception ex)
+            {
+                NortenoApp.ShowError(ex, this.Name, "btnNew_Click");
+            }
+        }
+
         private void btnImport_Click(object sender, EventArgs e)
         {
             try
@@ -227,6 +248,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
             FlowLayoutPanel pnlTop = new FlowLayoutPanel();
             this.dtpMonth = new DateTimePicker();
             this.gridRegister = new DataGridView();
+            this.btnNew = new Button();
             this.btnImport = new Button();
             this.btnSave = new Button();
             this.btnPrint = new Button();
@@ -235,6 +257,9 @@ namespace NORTENO.Forms.Common.BusinessTracking
             this.dtpMonth.CustomFormat = "MMMM yyyy";
             this.dtpMonth.Name = "dtpMonth";
             this.dtpMonth.ValueChanged += new EventHandler(this.dtpMonth_ValueChanged);
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Text = "&New";
+            this.btnNew.Click += new EventHandler(this.btnNew_Click);
             this.btnImport.Name = "btnImport";
             this.btnImport.Text = "&Import...";
             this.btnImport.Click += new EventHandler(this.btnImport_Click);
@@ -244,9 +269,10 @@ namespace NORTENO.Forms.Common.BusinessTracking
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Text = "&Print";
             this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
-            pnlTop.Controls.AddRange(new Control[] { new Label { Text = "Month", AutoSize = true }, this.dtpMonth, this.btnImport, this.btnSave, this.btnPrint });
+            pnlTop.Controls.AddRange(new Control[] { new Label { Text = "Month", AutoSize = true }, this.dtpMonth, this.btnNew, this.btnImport, this.btnSave, this.btnPrint });
             pnlTop.Dock = DockStyle.Top;
             pnlTop.Height = 32;
+            this.gridRegister.AllowUserToAddRows = false;
             this.gridRegister.Dock = DockStyle.Fill;
             this.gridRegister.Name = "gridRegister";
             this.ClientSize = new Size(900, 420);
