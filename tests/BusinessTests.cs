@@ -253,6 +253,124 @@ namespace Tests
             Assert.Single(_messages);
         }
 
+        /// <summary>Types a value into a cell of a window's grid as the user does.</summary>
+        static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid[column, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void ACategoryAddedInExpenseCategoriesIsChosenOnAnExpense()
+        {
+            frmExpenseCategories categories = Open<frmExpenseCategories>("BExpenseCategories");
+            DataGridView grid = Field<DataGridView>(categories, "gridCategories");
+            Click(categories, "btnNew");
+            int row = grid.CurrentCell.RowIndex;
+            Type(grid, row, "Name", "Supplies");
+            grid.CurrentCell = grid["BtrCategory", row];
+            grid.BeginEdit(true);
+            ((ComboBox)grid.EditingControl).SelectedIndex = 2;
+            grid.EndEdit();
+            Assert.Equal("User1", grid["BtrCategory", row].FormattedValue);
+            Click(categories, "btnSave");
+            Assert.Empty(_messages);
+
+            frmExpenses expenses = Open<frmExpenses>("BExpenses");
+            AddExpense(expenses, "Office Store", "Supplies", "25.50");
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Assert.Equal((short)1, Convert.ToInt16(new OleDbCommand("SELECT BtrCategory FROM expense_category WHERE Name = 'Supplies'", conn).ExecuteScalar()));
+                Assert.Equal(25.5, Convert.ToDouble(new OleDbCommand("SELECT Amount FROM expense_detail WHERE Category = 'Supplies'", conn).ExecuteScalar()));
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyAndUsedCategoriesAreNotDeletedAndACategoryNeedsAName()
+        {
+            AddCategory("Travel", 2);
+            AddCategory("Gifts", 3);
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Expense.AddExpense(conn, null, DateTime.Today, "Airline", "Travel", 120m, Expense.RefType.None, 0, "");
+            }
+            frmExpenseCategories categories = Open<frmExpenseCategories>("BExpenseCategories");
+            DataGridView grid = Field<DataGridView>(categories, "gridCategories");
+            Func<string, int> rowOf = name => grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Name"].Value == name).Index;
+            foreach (string name in new[] { "Bank Charges", "Travel", "Gifts" })
+            {
+                grid.CurrentCell = grid["Description", rowOf(name)];
+                Click(categories, "btnDelete");
+            }
+            // Bank Charges is read-only and Travel is used by an expense: each gets a message; Gifts is deleted.
+            Assert.Equal(2, _messages.Count);
+            // A read-only category keeps its name.
+            grid.CurrentCell = grid["Name", rowOf("Postage")];
+            Assert.False(grid.BeginEdit(true));
+            Click(categories, "btnNew");
+            Type(grid, grid.CurrentCell.RowIndex, "Description", "No name");
+            Assert.False(categories.SaveCategories());
+            Assert.Equal(3, _messages.Count);
+            grid.Rows[grid.CurrentCell.RowIndex].Cells["Name"].Value = "Mileage";
+            Assert.True(categories.SaveCategories());
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Assert.Equal(4L, Convert.ToInt64(new OleDbCommand("SELECT COUNT(*) FROM expense_category", conn).ExecuteScalar()));
+            }
+        }
+
+        [Fact]
+        public void TwoSegmentsTypedForATripAreSavedAndShownAgain()
+        {
+            frmTrip trip = Open<frmTrip>("BTrip");
+            DataGridView trips = Field<DataGridView>(trip, "gridTrips");
+            DataGridView segments = Field<DataGridView>(trip, "gridSegments");
+            Click(trip, "btnNewTrip");
+            Type(trips, 0, "Vehicle", "Van");
+            Assert.Equal(new[] { "Destination", "Reason" }, segments.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name));
+            Click(trip, "btnNewSegment");
+            Type(segments, 0, "Destination", "Bank");
+            Type(segments, 0, "Reason", "Deposit");
+            Click(trip, "btnNewSegment");
+            Type(segments, 1, "Destination", "Post Office");
+            Type(segments, 1, "Reason", "Mail orders");
+            Assert.True(trip.SaveTrips());
+            trip.Close();
+
+            trip = Open<frmTrip>("BTrip");
+            segments = Field<DataGridView>(trip, "gridSegments");
+            Assert.Equal(new[] { "Bank", "Post Office" }, segments.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Destination"].Value));
+        }
+
+        [Fact]
+        public void RowsTypedIntoTheBusinessTrackingRegisterKeepTheirAmounts()
+        {
+            frmBusinessTracking bt = Open<frmBusinessTracking>("BBusinessTracking");
+            DataGridView grid = Field<DataGridView>(bt, "gridRegister");
+            Click(bt, "btnNew");
+            Type(grid, 0, "Reason", "Party");
+            Type(grid, 0, "Sales", "100");
+            Click(bt, "btnNew");
+            Type(grid, 1, "Reason", "Show");
+            Type(grid, 1, "Sales", "50");
+            Type(grid, 1, "SalesTax", "4");
+            Assert.True(bt.SaveRegister());
+            using (NortenoDbConnection conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                OleDbCommand cmd = new OleDbCommand("SELECT Reason, Sales, SalesTax FROM business_tracking ORDER BY Id", conn);
+                DataTable saved = new DataTable();
+                saved.Load(cmd.ExecuteReader());
+                Assert.Equal(new[] { "Party|100|", "Show|50|4" }, saved.Rows.Cast<DataRow>().Select(r => string.Format("{0}|{1:0}|{2:0}", r.ItemArray)));
+            }
+            Assert.Equal(2, grid.Rows.Count);
+        }
+
         [Fact]
         public void TicklerShowsABirthdayAndAnActionItemAndFollowsItsSettingsAsTheReminderPanelDoes()
         {
