@@ -273,7 +273,7 @@ namespace Tests
             grid.CurrentCell = grid["BtrCategory", row];
             grid.BeginEdit(true);
             ((ComboBox)grid.EditingControl).SelectedIndex = 2;
-            grid.EndEdit();
+            Invoke(categories, "cboBtrCategory_SelectionChangeCommitted", grid.EditingControl, EventArgs.Empty);
             Assert.Equal("User1", grid["BtrCategory", row].FormattedValue);
             Click(categories, "btnSave");
             Assert.Empty(_messages);

@@ -138,14 +138,23 @@ namespace NORTENO.Forms.Common.Expenses
         }
 
         /// <summary>
-        /// Under Mono the combo column cannot turn the name chosen into its number and reports an error: the
-        /// number chosen is put into the category here.
+        /// Under Mono the combo column cannot turn the name chosen into its number (its edit fails): the number
+        /// chosen is put into the category here and the edit is left.
         /// </summary>
-        private void gridCategories_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void gridCategories_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            ComboBox combo = gridCategories.EditingControl as ComboBox;
-            if (e.ColumnIndex == colBtrCategory.Index && combo != null)
-                ((DataRowView)gridCategories.Rows[e.RowIndex].DataBoundItem)["BtrCategory"] = combo.SelectedValue ?? DBNull.Value;
+            ComboBox combo = e.Control as ComboBox;
+            if (combo != null)
+            {
+                combo.SelectionChangeCommitted -= new EventHandler(this.cboBtrCategory_SelectionChangeCommitted);
+                combo.SelectionChangeCommitted += new EventHandler(this.cboBtrCategory_SelectionChangeCommitted);
+            }
+        }
+
+        private void cboBtrCategory_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ((DataRowView)gridCategories.CurrentRow.DataBoundItem)["BtrCategory"] = ((ComboBox)sender).SelectedValue ?? DBNull.Value;
+            gridCategories.CancelEdit();
         }
 
         /// <summary>
@@ -253,7 +262,7 @@ namespace NORTENO.Forms.Common.Expenses
             this.gridCategories.Name = "gridCategories";
             this.gridCategories.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.gridCategories_CellBeginEdit);
             this.gridCategories.CellFormatting += new DataGridViewCellFormattingEventHandler(this.gridCategories_CellFormatting);
-            this.gridCategories.DataError += new DataGridViewDataErrorEventHandler(this.gridCategories_DataError);
+            this.gridCategories.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.gridCategories_EditingControlShowing);
             this.btnNew.Name = "btnNew";
             this.btnNew.Text = "&New";
             this.btnNew.Click += new EventHandler(this.btnNew_Click);
