@@ -83,8 +83,6 @@ namespace NORTENO.Forms.Common.Expenses
         public bool SaveCategories()
         {
             gridCategories.EndEdit();
-            foreach (DataRowView view in _categories.DefaultView.Cast<DataRowView>().ToList())
-                view.EndEdit();
             // The grid's empty new lines are not kept.
             foreach (dsExpenses.ExpenseCategoryRow category in _categories.Select(string.Empty, string.Empty, DataViewRowState.Added))
             {
