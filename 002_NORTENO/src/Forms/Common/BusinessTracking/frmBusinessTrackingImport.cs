@@ -557,7 +557,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
             this.lblUnassigned.Size = new System.Drawing.Size(360, 39);
             this.lblUnassigned.TabIndex = 3;
             this.lblUnassigned.Text = "Before you can import expenses, you must first assign a Business Tracking categor" +
-                "y. Click on the Business menu and select Expense Categories to assign the inform" +
+                "y. Click on the Expense menu and select Expense Categories to assign the inform" +
                 "ation.";
             // 
             // pageDeposits
