@@ -57,8 +57,6 @@ namespace NORTENO.Forms.Common
                 NortenoApp.frmMain.Document.ExpensesChanged += new AppDocument.ExpensesChangedHandler(this.Document_ExpensesChanged);
                 FillExpenses();
                 gridExpenses.Columns["Id"].Visible = false;
-                // Reload whenever expenses change elsewhere, as a business tracking import does.
-                NortenoApp.frmMain.Document.ExpensesChanged += new AppDocument.ExpensesChangedHandler(this.Document_ExpensesChanged);
             }
             catch (Exception ex)
             {
@@ -87,13 +85,15 @@ namespace NORTENO.Forms.Common
         }
 
         /// <summary>
-        /// Expenses or their categories were changed in another window: the categories are read again.
+        /// Expenses or their categories were changed in another window (the categories window, a
+        /// business tracking import): the categories and the expenses are read again.
         /// </summary>
         private void Document_ExpensesChanged(object sender, EventArgs e)
         {
             try
             {
                 FillCategories();
+                FillExpenses();
             }
             catch (Exception ex)
             {
@@ -146,16 +146,6 @@ namespace NORTENO.Forms.Common
         #endregion
 
         #region Events
-
-        private void frmExpenses_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            NortenoApp.frmMain.Document.ExpensesChanged -= new AppDocument.ExpensesChangedHandler(this.Document_ExpensesChanged);
-        }
-
-        private void Document_ExpensesChanged(object sender, EventArgs e)
-        {
-            FillExpenses();
-        }
 
         private void Period_ValueChanged(object sender, EventArgs e)
         {
