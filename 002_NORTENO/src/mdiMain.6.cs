@@ -12,12 +12,14 @@ using NORTENO.Forms.Common;
 using NORTENO.Forms.Common.BusinessTracking;
 using NORTENO.Forms.Common.Expenses;
 using NORTENO.Forms.Common.LoanBorrow;
+using NORTENO.Forms.Common.ProductOrders;
 using NORTENO.Forms.Common.Tickler;
 using NORTENO.Forms.Common.TopRecruits;
 using NORTENO.Forms.Common.UnitProduction;
 using NORTENO.Forms.Common.WeeklyRecap;
 using NORTENO.Forms.Masters;
 using NORTENO.Forms.Reports;
+using NORTENO.Forms.SalesEvents;
 using NORTENO.Properties;
 using SolbeDex;
 using VELDERIA.Classes;
@@ -684,7 +686,7 @@ namespace NORTENO
 
         private void MenuItemOnClick_PMaintainOrders(object sender, EventArgs e)
         {
-            ShowChild<NORTENO.Forms.Common.ProductOrders.frmMaintainOrders>(() => new NORTENO.Forms.Common.ProductOrders.frmMaintainOrders());
+            ShowChild<frmMaintainOrders>(() => new frmMaintainOrders());
         }
 
         private void MenuItemOnClick_PCategories(object sender, EventArgs e)
@@ -838,7 +840,7 @@ namespace NORTENO
 
         private void tsProductSalesEvents_Click(object sender, EventArgs e)
         {
-            ShowChild<Forms.SalesEvents.frmProductSalesEvents>(() => new Forms.SalesEvents.frmProductSalesEvents());
+            ShowChild<frmProductSalesEvents>(() => new frmProductSalesEvents());
         }
 
         private void tsNewExpense_Click(object sender, EventArgs e)
