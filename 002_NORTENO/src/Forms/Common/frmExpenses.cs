@@ -85,7 +85,7 @@ namespace NORTENO.Forms.Common
         }
 
         /// <summary>
-        /// Expenses or their categories were changed in another window (the categories window, a
+        /// Expenses or their categories were changed in this window or another (the categories window, a
         /// business tracking import): the categories and the expenses are read again.
         /// </summary>
         private void Document_ExpensesChanged(object sender, EventArgs e)
@@ -187,7 +187,6 @@ namespace NORTENO.Forms.Common
                     Expense.AddExpense(conn, null, dtpDate.Value.Date, txtPayee.Text, cboCategory.Text, amount, Expense.RefType.None, 0, txtMemo.Text);
                 }
                 txtPayee.Text = txtAmount.Text = txtMemo.Text = string.Empty;
-                FillExpenses();
                 NortenoApp.frmMain.Document.SetExpensesChanged();
             }
             catch (Exception ex)
@@ -220,7 +219,6 @@ namespace NORTENO.Forms.Common
                         }
                     }
                 }
-                FillExpenses();
                 NortenoApp.frmMain.Document.SetExpensesChanged();
             }
             catch (Exception ex)
