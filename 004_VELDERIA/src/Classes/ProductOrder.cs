@@ -621,7 +621,7 @@ namespace VELDERIA.Classes
             drDetail.Received = 0;
             // The totals read the line's section, tax and discount kind, which a loaded line takes
             // from its product and category in Load.
-            SetProductColumns(drDetail, drProduct, ((DataSets.dsProduct)drProduct.Table.DataSet).Category);
+            SetProductColumns(drDetail, drProduct, (DataSets.dsProduct)drProduct.Table.DataSet);
             drDetail.EndEdit();
             // Adding the row raises RowChanged, and that works out the totals again.
             _dsOrder.OrderDetail.Rows.Add(drDetail);
@@ -721,7 +721,8 @@ namespace VELDERIA.Classes
                     ta.FillByOrderId(_dsOrder.OrderDetail, OrderId);
                     foreach (DataSets.dsProductOrders.OrderDetailRow dr in _dsOrder.OrderDetail.Rows)
                     {
-                        SetProductColumns(dr, products.Product.FindById(dr.IdProduct), products.Category);
+                        DataSets.dsProduct.ProductRow drProduct = products.Product.FindById(dr.IdProduct);
+                        SetProductColumns(dr, drProduct, products);
                     }
                     // The worked-out columns were set after the fill. Accepting them keeps the
                     // rows Unchanged, so they are not written back as edits.
@@ -741,10 +742,10 @@ namespace VELDERIA.Classes
         /// <summary>
         /// Sets the worked-out columns of a line from its product and the product's category.
         /// </summary>
-        static void SetProductColumns(DataSets.dsProductOrders.OrderDetailRow dr, DataSets.dsProduct.ProductRow drProduct, DataSets.dsProduct.CategoryDataTable categories)
+        static void SetProductColumns(DataSets.dsProductOrders.OrderDetailRow dr, DataSets.dsProduct.ProductRow drProduct, DataSets.dsProduct products)
         {
             DataSets.dsProduct.CategoryRow drCategory = null;
-            if (drProduct != null) drCategory = categories.FindById(drProduct.IdCategory);
+            if (drProduct != null) drCategory = products.Category.FindById(drProduct.IdCategory);
             // A product or category that cannot be found counts as Section 1, taxable,
             // discountable and not a vitamin.
             dr.Section = (drCategory != null) ? (drCategory.IsSectionNull() ? (short)1 : drCategory.Section) : (short)1;
