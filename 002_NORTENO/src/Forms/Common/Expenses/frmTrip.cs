@@ -105,8 +105,7 @@ namespace NORTENO.Forms.Common.Expenses
 
         private void TripSegment_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
-            if (_trips.Current != null)
-                e.Row["IdTrip"] = ((DataRowView)_trips.Current)["Id"];
+            e.Row["IdTrip"] = ((DataRowView)_trips.Current)["Id"];
             e.Row["Sequence"] = (short)0;
         }
 
