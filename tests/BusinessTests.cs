@@ -556,6 +556,22 @@ namespace Tests
         }
 
         [Fact]
+        public void TheTicklerAndThePanelListOnlyTheAppointmentsOfTheirOwnDays()
+        {
+            foreach (int days in new[] { 0, 3, 21 })
+                Execute("INSERT INTO [appointment] ([StartTime], [EndTime], [AllDay], [Description]) VALUES (?, ?, ?, ?)",
+                    DateTime.Today.AddDays(days).AddHours(9), DateTime.Today.AddDays(days).AddHours(10), false, "In " + days);
+            frmTickler tickler = Open<frmTickler>("BTickler");
+            DataTable lines = Field<DataTable>(tickler, "_lines");
+            Func<string[]> listed = () => lines.Rows.Cast<DataRow>().Where(r => (string)r["Kind"] == "Appointment").Select(r => (string)r["Subject"]).ToArray();
+            Assert.Equal(new[] { "In 0", "In 3" }, listed());
+            Field<DateTimePicker>(tickler, "dtpTo").Value = DateTime.Today.AddDays(21);
+            Assert.Equal(new[] { "In 0", "In 3", "In 21" }, listed());
+            _main.LoadReminderData();
+            Assert.Equal("In 0", Field<TreeView>(_main, "tvReminder").Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
+        }
+
+        [Fact]
         public void NewActionItemAndAppointmentFromTheReminderPanelAreSavedAndDeleteRemovesThem()
         {
             _answer = DialogResult.Yes;

@@ -277,7 +277,11 @@ namespace NORTENO
                     continue;
                 bool late = !row.IsNull("Due") && row.Due.Date < DateTime.Today;
                 if ((eResourcetypes)row.ResourceType == eResourcetypes.Appointments)
-                    AddReminder(appointments, row.IsNull("Subject") ? string.Empty : row.Subject, row, Color.Empty);
+                {
+                    // The appointments are read a month on each side; only today's are listed.
+                    if (row.StartDate < DateTime.Today.AddDays(1) && (row.EndDate > DateTime.Today || row.StartDate >= DateTime.Today))
+                        AddReminder(appointments, row.IsNull("Subject") ? string.Empty : row.Subject, row, Color.Empty);
+                }
                 else if ((eResourcetypes)row.ResourceType == eResourcetypes.CFollowUp)
                 {
                     string type = row.IsNull("CustType") ? string.Empty : row.CustType;

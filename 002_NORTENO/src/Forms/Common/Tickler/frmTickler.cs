@@ -105,7 +105,11 @@ namespace NORTENO.Forms.Common.Tickler
                 string action = row.IsNull("Action") ? string.Empty : row.Action;
                 int id = row.IsNull("IdCustomer") ? 0 : row.IdCustomer;
                 if ((eResourcetypes)row.ResourceType == eResourcetypes.Appointments)
-                    AddLine(date, "Appointment", subject, string.Empty, 0, Color.Empty, row.AppointmentId);
+                {
+                    // The appointments are read a month on each side; only the period's own are listed.
+                    if (row.StartDate < end.AddDays(1) && (row.EndDate > start || row.StartDate >= start))
+                        AddLine(date, "Appointment", subject, string.Empty, 0, Color.Empty, row.AppointmentId);
+                }
                 else if ((eResourcetypes)row.ResourceType == eResourcetypes.CFollowUp)
                 {
                     string type = row.IsNull("CustType") ? string.Empty : row.CustType;
