@@ -236,7 +236,7 @@ namespace Tests
             Show(import);
             import.DisplayPage = Pages.Expenses;
             dsBtr.ExpenseImportDataTable found = Field<dsBtr>(import, "_dsBtr").ExpenseImport;
-            Assert.Single(found.Rows);
+            Assert.Equal("Office Store", Assert.Single(found)["Payee"]);
             found[0].Checked = 1;
             Click(import, "btnOK");
             Invoke(bt, "FillRegister");
@@ -247,9 +247,11 @@ namespace Tests
             Assert.Contains("Balance Forward", text);
             Assert.Contains("200", text);
 
-            // A row without a date is not saved.
-            register.AddBusinessTrackingRow(register.NewBusinessTrackingRow());
-            register[1].SetDateNull();
+            // A row whose date is cleared is not saved.
+            DataGridView grid = Field<DataGridView>(bt, "gridRegister");
+            Click(bt, "btnNew");
+            Type(grid, grid.CurrentCell.RowIndex, "Reason", "Open house");
+            Type(grid, grid.CurrentCell.RowIndex, "Date", "");
             Assert.False(bt.SaveRegister());
             Assert.Single(_messages);
         }

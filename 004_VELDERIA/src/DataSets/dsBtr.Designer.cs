@@ -461,6 +461,7 @@ namespace VELDERIA.DataSets {
                 base.Columns.Add(this.columnChecked);
                 this.columnId = new global::System.Data.DataColumn("Id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnId);
+                base.Columns.Add(new global::System.Data.DataColumn("Payee", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

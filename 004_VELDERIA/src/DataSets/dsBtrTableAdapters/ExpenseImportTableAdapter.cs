@@ -120,6 +120,7 @@ namespace VELDERIA.DataSets.dsBtrTableAdapters {
             tableMapping.ColumnMappings.Add("IdBTR", "IdBTR");
             tableMapping.ColumnMappings.Add("Checked", "Checked");
             tableMapping.ColumnMappings.Add("Id", "Id");
+            tableMapping.ColumnMappings.Add("Payee", "Payee");
             this._adapter.TableMappings.Add(tableMapping);
         }
         
@@ -133,7 +134,7 @@ namespace VELDERIA.DataSets.dsBtrTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT [expenses].[Date], [expense_detail].[Category], [expense_detail].[Amount], [expense_category].[BtrCategory], [expense_detail].[IdBTR], IIF([expense_detail].[IdBTR] IS NULL OR [expense_detail].[IdBTR] = 0, 0, 1) AS Checked, [expenses].[Id] FROM ([expenses] INNER JOIN [expense_detail] ON [expenses].[Id] = [expense_detail].[IdExpense]) INNER JOIN [expense_category] ON [expense_detail].[Category] = [expense_category].[Name] WHERE ([expenses].[Date] >= ?) AND ([expense_category].[BtrCategory] IS NOT NULL) ORDER BY [expenses].[Date] DESC";
+            this._commandCollection[0].CommandText = "SELECT [expenses].[Date], [expense_detail].[Category], [expense_detail].[Amount], [expense_category].[BtrCategory], [expense_detail].[IdBTR], IIF([expense_detail].[IdBTR] IS NULL OR [expense_detail].[IdBTR] = 0, 0, 1) AS Checked, [expenses].[Id], [expenses].[Payee] FROM ([expenses] INNER JOIN [expense_detail] ON [expenses].[Id] = [expense_detail].[IdExpense]) INNER JOIN [expense_category] ON [expense_detail].[Category] = [expense_category].[Name] WHERE ([expenses].[Date] >= ?) AND ([expense_category].[BtrCategory] IS NOT NULL) ORDER BY [expenses].[Date] DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("StartDate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "", global::System.Data.DataRowVersion.Current, false, null));
         }

@@ -71,7 +71,8 @@ namespace NORTENO.Forms.Common.BusinessTracking
             gridRegister.EndEdit();
             foreach (dsBtr.BusinessTrackingRow row in _ds.BusinessTracking.Rows)
             {
-                if (row.RowState != DataRowState.Deleted && row.IsNull("Date"))
+                // Under Mono the grid turns a cleared date into DateTime.MinValue, not a null.
+                if (row.RowState != DataRowState.Deleted && (row.IsNull("Date") || row.Date == DateTime.MinValue))
                 {
                     MessageBox.Show(this, "Every entry needs a date.", "Boulevard", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return false;
