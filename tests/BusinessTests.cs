@@ -156,13 +156,16 @@ namespace Tests
             frmExpenses expenses = Open<frmExpenses>("BExpenses");
             AddExpense(expenses, "Office Store", "Supplies", "25.50");
             AddExpense(expenses, "Office Store", "Supplies", "4.50");
-            AddExpense(expenses, "Airline", "Travel", "120");
+            AddExpense(expenses, "Lone Star Office Supply Company Incorporated", "Travel", "120");
             // An expense with no amount is refused.
             AddExpense(expenses, "Nobody", "Travel", "");
             Assert.Single(_messages);
             DataTable lines = Field<DataTable>(expenses, "_lines");
             Assert.Equal(3, lines.Rows.Count);
-            Assert.Contains("Airline", Rendered(expenses.CreateReport()));
+            // A long payee stays within its column: the line's amount keeps its place.
+            string[] printed = Rendered(expenses.CreateReport()).Split('\n');
+            Assert.Contains(printed, l => l.Trim() == "Incorporated");
+            Assert.Equal(printed.Single(l => l.Contains("25.50")).LastIndexOf(' '), printed.Single(l => l.Contains("120.00")).LastIndexOf(' '));
             // Print preview from the File menu goes to the active window's list.
             expenses.Activate();
             Invoke(_main, "MenuItemOnClick_FPrintPreview", null, EventArgs.Empty);

@@ -9,6 +9,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
@@ -16,8 +17,11 @@ namespace DevExpress.XtraReports.UI
 {
     internal class ReportWriter
     {
-        /// <summary>Report units (1/100 inch) per character and per line: 15 characters (Courier 8 point) and 6 lines an inch.</summary>
-        internal const float CharWidth = 100F / 15F;
+        /// <summary>
+        /// Report units (1/100 inch) per character and per line: 18 characters (Courier 6.7 point, near the width of the
+        /// reports' own fonts, so that what fits a field in print fits it here) and 6 lines an inch.
+        /// </summary>
+        internal const float CharWidth = 100F / 18F;
         internal const float LineHeight = 100F / 6F;
         private const string TotalPagesMark = "\u0001";
 
@@ -227,7 +231,7 @@ namespace DevExpress.XtraReports.UI
                 {
                     if (control.SizeF.Width > control.SizeF.Height)
                     {
-                        AddText(items, control, x, y, control.SizeF.Width, new string('-', Math.Max(1, ToColumns(control.SizeF.Width))));
+                        AddText(items, control, x, y, control.SizeF.Width, new string('-', Math.Max(1, ToColumns(x + control.SizeF.Width) - ToColumns(x))));
                     }
                 }
                 else if (control is XRCheckBox)
@@ -277,8 +281,9 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>
-        /// The text's lines, aligned within the control's width. A control that wraps and is multiline or two
-        /// lines tall has its text wrapped between words to its width; a one-line control keeps it on one line.
+        /// The text's lines, aligned within the control's width. A control that wraps has its text wrapped between
+        /// words (a longer word is broken) to its width, over as many lines as it needs where it can grow; one that
+        /// does not wrap is cut at its edge.
         /// </summary>
         private static void AddText(List<Item> items, XRControl control, float x, float y, float width, string text)
         {
@@ -286,30 +291,35 @@ namespace DevExpress.XtraReports.UI
             {
                 return;
             }
-            int columns = Math.Max(1, ToColumns(width));
-            XRLabel label = control as XRLabel;
-            bool wrap = control.WordWrap && (control.SizeF.Height >= 2 * LineHeight || (label != null && label.Multiline));
+            int columns = Math.Max(1, ToColumns(x + width) - ToColumns(x));
+            TextAlignment alignment = control.PrintAlignment;
+            bool right = alignment == TextAlignment.TopRight || alignment == TextAlignment.MiddleRight || alignment == TextAlignment.BottomRight;
             List<string> lines = new List<string>();
             foreach (string paragraph in text.Replace("\r\n", "\n").Replace('\r', '\n').Replace('\t', ' ').Split('\n'))
             {
                 string rest = paragraph;
-                while (wrap && rest.Length > columns)
+                while (control.WordWrap && rest.Length > columns)
                 {
                     int cut = rest.LastIndexOf(' ', columns);
-                    if (cut <= 0)
-                    {
-                        break;
-                    }
+                    cut = cut > 0 ? cut : columns;
                     lines.Add(rest.Substring(0, cut).TrimEnd());
                     rest = rest.Substring(cut).TrimStart();
                 }
+                if (rest.Length > columns)
+                {
+                    rest = right ? rest.Substring(rest.Length - columns) : rest.Substring(0, columns);
+                }
                 lines.Add(rest);
             }
-            TextAlignment alignment = control.PrintAlignment;
+            int height = Math.Max(1, ToLines(control.SizeF.Height));
+            if (!control.CanGrow && lines.Count > height)
+            {
+                lines.RemoveRange(height, lines.Count - height);
+            }
             for (int i = 0; i < lines.Count; i++)
             {
                 int space = columns - lines[i].Length;
-                if (space > 0 && (alignment == TextAlignment.TopRight || alignment == TextAlignment.MiddleRight || alignment == TextAlignment.BottomRight))
+                if (space > 0 && right)
                 {
                     lines[i] = new string(' ', space) + lines[i];
                 }
@@ -324,7 +334,7 @@ namespace DevExpress.XtraReports.UI
         /// <summary>
         /// Draws a page's lines in a fixed-width font from the top left margin (units of 1/100 inch). It draws in
         /// points, as Mono's printer places text given in 1/100 inch as if it were points, and sizes the font by
-        /// measure to the lines' grid of 15 characters an inch, as Mono's printer draws 8 point text larger.
+        /// measure to the lines' grid of 18 characters an inch, as Mono's printer draws text larger.
         /// </summary>
         internal static void DrawPage(Graphics graphics, List<string> lines, Margins margins)
         {
@@ -343,12 +353,16 @@ namespace DevExpress.XtraReports.UI
             {
                 for (int i = 0; i < lines.Count; i++)
                 {
-                    graphics.DrawString(lines[i], font, Brushes.Black, margins.Left * pointsPerUnit, (margins.Top + i * LineHeight) * pointsPerUnit);
+                    // Each run of text goes to its own column, so that the font's ligatures do not move the text after it.
+                    foreach (Match run in Regex.Matches(lines[i], @"\S+"))
+                    {
+                        graphics.DrawString(run.Value, font, Brushes.Black, (margins.Left + run.Index * CharWidth) * pointsPerUnit, (margins.Top + i * LineHeight) * pointsPerUnit);
+                    }
                 }
             }
         }
 
-        /// <summary>Writes the pages as a PDF file: one PDF page a page, the lines in Courier 8 point.</summary>
+        /// <summary>Writes the pages as a PDF file: one PDF page a page, the lines in Courier sized to the grid.</summary>
         internal static void WritePdf(string path, List<List<string>> pages, SizeF pageSize, Margins margins)
         {
             Encoding ansi = Encoding.GetEncoding(1252);
@@ -378,7 +392,7 @@ namespace DevExpress.XtraReports.UI
                     writeObject(string.Format(inv, "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 {0:0.##} {1:0.##}] " +
                         "/Resources << /Font << /F1 3 0 R >> >> /Contents {2} 0 R >>", width, height, 5 + 2 * i));
                     StringBuilder content = new StringBuilder();
-                    content.AppendFormat(inv, "BT /F1 8 Tf 12 TL {0:0.##} {1:0.##} Td\n", margins.Left * 0.72F, height - margins.Top * 0.72F - 10F);
+                    content.AppendFormat(inv, "BT /F1 {2:0.##} Tf 12 TL {0:0.##} {1:0.##} Td\n", margins.Left * 0.72F, height - margins.Top * 0.72F - 10F, CharWidth * 0.72F / 0.6F);
                     foreach (string line in pages[i])
                     {
                         content.Append('(').Append(line.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)")).Append(") Tj T*\n");
