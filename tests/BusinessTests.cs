@@ -240,6 +240,11 @@ namespace Tests
             import.DisplayPage = Pages.Expenses;
             dsBtr.ExpenseImportDataTable found = Field<dsBtr>(import, "_dsBtr").ExpenseImport;
             Assert.Equal("Office Store", Assert.Single(found)["Payee"]);
+            // Unselect All unticks what Select All ticked.
+            Field<DevExpress.XtraEditors.SimpleButton>(import, "btnCheckAll").PerformClick();
+            Assert.Equal(1, found[0].Checked);
+            Field<DevExpress.XtraEditors.SimpleButton>(import, "btnUncheckAll").PerformClick();
+            Assert.Equal(0, found[0].Checked);
             found[0].Checked = 1;
             Click(import, "btnOK");
             Invoke(bt, "FillRegister");

@@ -366,6 +366,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ABeautyNotePastedThroughTheAddMenuIsSavedAndShownUnderTheCustomer()
+        {
+            frmProfileBase customer = AddPerson(eContainerTypeForm.CustomerList, "Ann", "Baker", "1 Elm St");
+            var panel = Field<NORTENO.UserControls.Base.usrAddlProd>(customer, "usrAddlProd1");
+            panel.Initialise(customer.CustomerID);
+            Clipboard.SetText("Dry skin, warm tones");
+            var menu = Field<DevExpress.XtraBars.PopupMenu>(panel, "DxPopupMnuProduct");
+            DevExpress.XtraBars.BarItem paste = menu.LinksPersistInfo.Cast<DevExpress.XtraBars.LinkPersistInfo>().Select(l => l.Item).Single(i => i.Caption.Contains("Beauty"));
+            typeof(DevExpress.XtraBars.BarItem).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(paste, null);
+
+            Assert.Empty(_messages);
+            Assert.Contains(Field<TreeView>(panel, "tvAddProducts").Nodes.Cast<TreeNode>(), n => n.Name == "Beauty" && n.Text == "New Look");
+            using (var conn = new NortenoDbConnection())
+            {
+                conn.Open();
+                Assert.Equal("Dry skin, warm tones", new OleDbCommand("SELECT Memo FROM customer_beauty_profile WHERE IdCustomer = " + customer.CustomerID, conn).ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void RecruitProfileReportShowsThePerson()
         {
             int id = AddPerson(eContainerTypeForm.UnitList, "Rita", "Cole", "2 Oak St").CustomerID;

@@ -319,7 +319,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CanadaTaxDialogSetsGstAndPst()
+        public void CanadaTaxDialogSetsGstAndPstAndTheWeekSheetPrintsTheGst()
         {
             frmInvoice form = NewInvoiceFromToolbar("CANADA");
             Invoice invoice = Field<Invoice>(form, "_Invoice");
@@ -338,6 +338,22 @@ namespace Tests
             Assert.Equal(5d, invoice.CanadaTax.PctGST);
             Assert.Equal(1.00m, invoice.GSTTotal);
             Assert.Equal(22.40m, invoice.InvoiceTotal);
+
+            // Saved on New Year's Day, the invoice's GST prints in the GST column of that week's
+            // sheet, and in the year to date of the next week's.
+            DateTime newYear = new DateTime(DateTime.Today.Year, 1, 1);
+            invoice.Date = newYear;
+            Click(form, "btnOK");
+            Invoke(_main, "MenuItemOnClick_RWeeklyAccomplishment", _main, EventArgs.Empty);
+            frmWeeklyAccomplishment week = Application.OpenForms.OfType<frmWeeklyAccomplishment>().Single();
+            foreach (DateTime ending in new[] { newYear, newYear.AddDays(7) })
+            {
+                week.WeekEnding = ending;
+                week.ShowReport(eSendToOptions.Preview);
+                string sheet = Application.OpenForms.Cast<Form>().Last(f => f.Text.StartsWith("Preview - ")).Controls.OfType<TextBox>().Single().Text;
+                Assert.Contains("GST", sheet);
+                Assert.Single(sheet.Split('\n'), line => line.Contains(1.00m.ToString("C")));
+            }
         }
 
         [Fact]

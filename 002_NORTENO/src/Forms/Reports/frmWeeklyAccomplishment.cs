@@ -108,7 +108,7 @@ namespace NORTENO.Forms.Reports
             this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
             this.pnlTools.Controls.AddRange(new Control[] { this.lblWeekEnding, this.dtWeekEnding, this.btnPreview, this.btnPrint });
             this.pnlTools.Dock = DockStyle.Fill;
-            this.ClientSize = new Size(420, 40);
+            this.ClientSize = new Size(480, 40);
             this.Controls.Add(this.pnlTools);
             this.Name = "frmWeeklyAccomplishment";
             this.Text = "Weekly Accomplishment";

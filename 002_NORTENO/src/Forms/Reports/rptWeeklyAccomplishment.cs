@@ -1,13 +1,15 @@
 using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
+using LorleRen.Tools;
 
 namespace NORTENO.Forms.Reports
 {
     /// <summary>
     /// The weekly accomplishment sheet in its plainest form: the base report's header, a column
     /// heading, one line for each sales summary line of the week and the year to date at the foot,
-    /// each cell through the base report's BeforePrint handlers.
+    /// each cell through the base report's BeforePrint handlers. A Canadian sheet has a GST column
+    /// after the sales tax.
     /// </summary>
     public class rptWeeklyAccomplishment : rptWeeklyAccomplishmentBase
     {
@@ -31,6 +33,8 @@ namespace NORTENO.Forms.Reports
             AddColumn(HeaderShowSales, "ShowSales", "{0:c}", xrShowSales_BeforePrint, lblYtdShowSales_BeforePrint);
             AddColumn(HeaderOtherSales, "OtherDollars", "{0:c}", xrOtherSales_BeforePrint, lblYtdOtherSales_BeforePrint);
             AddColumn(HeaderSalesTax, "SalesTax", "{0:c}", xrSalesTax_BeforePrint, lblYtdSalesTax_BeforePrint);
+            if (Utility.GetMyRegion() == eRegion.CANADA)
+                AddColumn("GST", "GST", "{0:c}", xrGST_BeforePrint, lblYtdGST_BeforePrint);
             AddColumn(HeaderSec2Gifts, "GiftDollar2", "{0:c}", xrSec2Gifts_BeforePrint, lblYtdSec2Gifts_BeforePrint);
             AddColumn(HeaderSec1Gifts, "GiftDollar1", "{0:c}", xrSec1Gifts_BeforePrint, lblYtdSec1Gifts_BeforePrint);
             AddColumn(HeaderNonRecoveredSaleTax, "SalesTaxNR", "{0:c}", xrNonRecoveredSalesTax_BeforePrint, lblYtdNonrecoveredSalesTax_BeforePrint);

@@ -38,6 +38,7 @@ namespace NORTENO.UserControls.Base
             this.drpbtnAdd = new DevExpress.XtraEditors.DropDownButton();
             this.DxPopupMnuProduct = new DevExpress.XtraBars.PopupMenu(this.components);
             this.barAddProdItem = new DevExpress.XtraBars.BarButtonItem();
+            this.barAddBeautyProfileItem = new DevExpress.XtraBars.BarButtonItem();
             this.BarMgrProduct = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -165,7 +166,8 @@ namespace NORTENO.UserControls.Base
             // DxPopupMnuProduct
             // 
             this.DxPopupMnuProduct.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-            new DevExpress.XtraBars.LinkPersistInfo(this.barAddProdItem)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.barAddProdItem),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barAddBeautyProfileItem)});
             this.DxPopupMnuProduct.Manager = this.BarMgrProduct;
             this.DxPopupMnuProduct.Name = "DxPopupMnuProduct";
             // 
@@ -176,6 +178,13 @@ namespace NORTENO.UserControls.Base
             this.barAddProdItem.Name = "barAddProdItem";
             this.barAddProdItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BarAddProdItem_Click);
             // 
+            // barAddBeautyProfileItem
+            // 
+            this.barAddBeautyProfileItem.Caption = "Add Beauty Profile from Clipboard";
+            this.barAddBeautyProfileItem.Id = 1;
+            this.barAddBeautyProfileItem.Name = "barAddBeautyProfileItem";
+            this.barAddBeautyProfileItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tsmAddBeautyProfile_Click);
+            // 
             // BarMgrProduct
             // 
             this.BarMgrProduct.DockControls.Add(this.barDockControlTop);
@@ -184,7 +193,8 @@ namespace NORTENO.UserControls.Base
             this.BarMgrProduct.DockControls.Add(this.barDockControlRight);
             this.BarMgrProduct.Form = this;
             this.BarMgrProduct.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.barAddProdItem});
+            this.barAddProdItem,
+            this.barAddBeautyProfileItem});
             this.BarMgrProduct.MaxItemId = 2;
             // 
             // barDockControlTop
@@ -252,6 +262,7 @@ namespace NORTENO.UserControls.Base
         private DevExpress.XtraBars.PopupMenu DxPopupMnuProduct;
         private DevExpress.XtraBars.BarManager BarMgrProduct;
         private DevExpress.XtraBars.BarButtonItem barAddProdItem;
+        private DevExpress.XtraBars.BarButtonItem barAddBeautyProfileItem;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
         private DevExpress.XtraBars.BarDockControl barDockControlLeft;

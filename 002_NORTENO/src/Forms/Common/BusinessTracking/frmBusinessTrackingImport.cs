@@ -30,6 +30,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
 		private System.Windows.Forms.TabPage pageProductOrders;
 		private System.Windows.Forms.TabPage pageExpenses;
 		private DevExpress.XtraEditors.SimpleButton btnCheckAll;
+		private DevExpress.XtraEditors.SimpleButton btnUncheckAll;
 		private DevExpress.XtraEditors.SimpleButton btnOK;
 		private DevExpress.XtraEditors.SimpleButton btnCancel;
 		private System.Windows.Forms.TabPage pageDeposits;
@@ -98,6 +99,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
             this.pageDeposits = new System.Windows.Forms.TabPage();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
             this.btnCheckAll = new DevExpress.XtraEditors.SimpleButton();
+            this.btnUncheckAll = new DevExpress.XtraEditors.SimpleButton();
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.gcProductOrders = new DevExpress.XtraGrid.GridControl();
@@ -727,6 +729,17 @@ namespace NORTENO.Forms.Common.BusinessTracking
             this.btnCheckAll.Text = "Select All";
             this.btnCheckAll.Click += new System.EventHandler(this.btnCheckAll_Click);
             // 
+            // btnUncheckAll
+            // 
+            this.btnUncheckAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnUncheckAll.Location = new System.Drawing.Point(88, 287);
+            this.btnUncheckAll.Margin = new System.Windows.Forms.Padding(2);
+            this.btnUncheckAll.Name = "btnUncheckAll";
+            this.btnUncheckAll.Size = new System.Drawing.Size(75, 24);
+            this.btnUncheckAll.TabIndex = 2;
+            this.btnUncheckAll.Text = "Unselect All";
+            this.btnUncheckAll.Click += new System.EventHandler(this.btnUncheckAll_Click);
+            // 
             // btnOK
             // 
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
@@ -759,6 +772,7 @@ namespace NORTENO.Forms.Common.BusinessTracking
             this.ClientSize = new System.Drawing.Size(398, 321);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnUncheckAll);
             this.Controls.Add(this.btnCheckAll);
             this.Controls.Add(this.tabControl);
             this.Margin = new System.Windows.Forms.Padding(2);
