@@ -117,6 +117,24 @@ namespace Tests
         }
 
         [Fact]
+        public void TwoDeviceInvoicesTakeTwoNumbersAndAChangedInvoiceKeepsItsCustomerOnItsItems()
+        {
+            _server.DeviceChange("CUSTOMER", "I", Row("ID", 9001, "FirstName", "Dana", "LastName", "Device", "Type", "C"));
+            _server.DeviceChange("INVOICE", "I", Row("ID", 7, "IdCustomer", 9001, "Date", "2026-03-02", "Total", 24.5m, "NeedsProcess", 0));
+            _server.DeviceChange("INVOICE", "I", Row("ID", 8, "IdCustomer", 9001, "Date", "2026-03-03", "Total", 10m, "NeedsProcess", 0));
+            Assert.True(NewDataSync(out _).TransferPPCData(Email, Password));
+            int last = Convert.ToInt32(Query("SELECT MAX(Id) FROM invoice").Rows[0][0]);
+            Assert.Equal(last + 1, Convert.ToInt32(Query("SELECT NextInvoiceId FROM info").Rows[0][0]));
+
+            int customer = Convert.ToInt32(Query("SELECT Id FROM customer WHERE LastName = 'Device'").Rows[0][0]);
+            _server.DeviceChange("INVOICE", "U", Row("ID", last, "IdCustomer", customer, "Date", "2026-03-03", "Total", 12m, "NeedsProcess", 0));
+            _server.DeviceChange("INVOICE_ITEM", "I", Row("IdInvoice", last, "ID", 1, "IdCustomer", 9001, "ProdDesc", "Lip gloss", "Price", 12m, "Quanitiy", 1));
+            Assert.True(NewDataSync(out _).TransferPPCData(Email, Password));
+            DataTable item = Query("SELECT IdCustomer FROM invoice_item WHERE IdInvoice = " + last);
+            Assert.Equal(customer, Convert.ToInt32(item.Rows[0]["IdCustomer"]));
+        }
+
+        [Fact]
         public void SynchronizeAvenueInTheMainWindowTakesTheDeviceChangesAndSendsTheProgramsTables()
         {
             NORTENO.Properties.Settings.Default.ShowStartupPage = false;

@@ -156,6 +156,7 @@ namespace SolbeDex.Classes
                         }
                         catch (Exception ex)
                         {
+                            _tblCustomers.RejectChanges();
                             string customername = string.Empty;
                             if (!drSrc.IsNull("LastName"))
                                 customername += drSrc["LastName"] + ", ";
@@ -352,7 +353,7 @@ namespace SolbeDex.Classes
                         else
                         {
                             string notes = drSrc[dc.Ordinal].ToString();
-                            notes = notes.Replace("\n\r", "\n"); // Replace return, line feed with just line feed
+                            notes = notes.Replace("\r\n", "\n"); // Replace return, line feed with just line feed
                             notes = notes.Replace("\n", Environment.NewLine); // Replace line feed with environment.newline
                             drCustomer.Notes = notes;
                         }
@@ -651,14 +652,15 @@ namespace SolbeDex.Classes
                             }
                             UpdateCustomer(drSrc, drCustomer, drCustomerProfile, tblCustomerProfiles);
                             // Update pushes every pending change in _tblCustomers, not only this
-                            // row. A change left over from an earlier failed row is tried again
-                            // here.
+                            // row. A failed row's changes are rejected below, so they are not
+                            // tried again here.
                             adp.Update(_tblCustomers);
                             adpProfies.Update(tblCustomerProfiles);
                             succCount++;
                         }
                         catch (Exception ex)
                         {
+                            _tblCustomers.RejectChanges();
                             customername = string.Empty;
                             if (!drSrc.IsNull("LastName"))
                                 customername += drSrc["LastName"] + ", ";
@@ -1766,6 +1768,7 @@ namespace SolbeDex.Classes
                     }
                     // Saves settings, including the advanced invoice counter. It runs once after
                     // the loop, even when some rows failed.
+                    _settings.NextInvoiceId = nextInvoiceId;
                     UpdateNextInvoiceID();
                     if (succCount > 0)
                     {
@@ -1816,7 +1819,11 @@ namespace SolbeDex.Classes
                                         break;
                                     case "IDCUSTOMER":
                                         if (!drSrc.IsNull(dc.Ordinal))
-                                            sb.Append(QuoteColumn(tblColumns, dc) + " = " + GetMappedCustomerID(System.Convert.ToInt32(drSrc[dc.Ordinal])) + ", ");
+                                            pMDBCustomerID = GetMappedCustomerID(System.Convert.ToInt32(drSrc[dc.Ordinal]));
+                                        else
+                                            pMDBCustomerID = DBNull.Value;
+                                        if (!Convert.IsDBNull(pMDBCustomerID))
+                                            sb.Append(QuoteColumn(tblColumns, dc) + " = " + pMDBCustomerID + ", ");
                                         else
                                             sb.Append(QuoteColumn(tblColumns, dc) + " = NULL, ");
                                         break;
@@ -1891,7 +1898,7 @@ namespace SolbeDex.Classes
                             sbParams = null;
                             // Updated invoices keep their ID, so the device ID is passed as both
                             // the source and the target invoice ID. The customer argument is the
-                            // value held in pMDBCustomerID, which this method never assigns.
+                            // mapped customer ID set in the IDCUSTOMER case above.
                             InsertInvoiceItems(pInvoiceItems, Convert.ToInt32(drSrc["ID"]), Convert.ToInt32(drSrc["ID"]), pMDBCustomerID);
                             succCount++;
                         }
