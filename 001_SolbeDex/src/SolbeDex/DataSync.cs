@@ -87,6 +87,7 @@ namespace SolbeDex
                     }
 
                     DataTable dtInvoiceItems;
+                    bool fetchFailed = false;
 
                     WriteLog("Client Id: " + ClientId + " Transfer of mobile device data to desktop is started: " + DateTime.Now);
 
@@ -94,80 +95,83 @@ namespace SolbeDex
                     // does not stop the later ones. The method can therefore return true after
                     // errors were written; HasError records them.
                     objMDB.InsertNewCustomers(pLoginService1.GetInsertedEntities(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.UpdateCustomers(pLoginService1.GetUpdatedEntities(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.InsertNewRecruitDetails(pLoginService1.GetInsertedRecruitDetails(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.UpdateRecruitDetails(pLoginService1.GetUpdatedRecruitDetails(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.InsertNewCalls(pLoginService1.GetInsertedCalls(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.UpdateCalls(pLoginService1.GetUpdatedCalls(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     // Invoice items are fetched once and passed to both the invoice insert and the
                     // invoice update.
                     dtInvoiceItems = pLoginService1.GetInvoiceItems(mEmailId, mPassword, ref exError);
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     // The service client and the encrypted credentials are passed on, so MDB can
                     // make its own further service calls during the insert.
                     objMDB.InsertNewInvoices(pLoginService1.GetInsertedInvoices(mEmailId, mPassword, ref exError), dtInvoiceItems, pLoginService1, mEmailId, mPassword);
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.UpdateInvoices(pLoginService1.GetUpdatedInvoices(mEmailId, mPassword, ref exError), dtInvoiceItems);
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.InsertNewAppointments(pLoginService1.GetInsertedAppointments(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.UpdateAppointments(pLoginService1.GetUpdatedAppointments(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.InsertNewTasks(pLoginService1.GetInsertedTasks(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.UpdateTasks(pLoginService1.GetUpdatedTasks(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     // Both trip fetches share one error string, and it is checked once after both
                     // calls.
                     objMDB.InsertNewTrips(pLoginService1.GetInsertedTrip_Log(mEmailId, mPassword, ref exError), pLoginService1.GetInsertedTrip_Segment(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
 
                     objMDB.UpdateProdOnHandQty(pLoginService1.GetUpdatedProdOnHandQty(mEmailId, mPassword, ref exError));
-                    if (exError != string.Empty) WriteError(exError);
+                    if (exError != string.Empty) { WriteError(exError); fetchFailed = true; }
                     exError = string.Empty;
                     
                     // The device change tables are cleared only after every insert and update
-                    // above has run without throwing.
-                    pLoginService1.RemoveAllRecordsFromTable("ProductDelta", mEmailId, mPassword, ref exError);
-                    if (exError != string.Empty) WriteError(exError);
-                    exError = string.Empty;
+                    // above has run without throwing or reporting a service error.
+                    if (!fetchFailed)
+                    {
+                        pLoginService1.RemoveAllRecordsFromTable("ProductDelta", mEmailId, mPassword, ref exError);
+                        if (exError != string.Empty) WriteError(exError);
+                        exError = string.Empty;
                     
-                    pLoginService1.RemoveAllRecordsFromTable("DataSync", mEmailId, mPassword, ref exError);
-                    if (exError != string.Empty) WriteError(exError);
-                    exError = string.Empty;
+                        pLoginService1.RemoveAllRecordsFromTable("DataSync", mEmailId, mPassword, ref exError);
+                        if (exError != string.Empty) WriteError(exError);
+                        exError = string.Empty;
+                    }
 
                     // This is reached only if nothing above threw. An exception propagates to the
                     // caller with flag still false.
