@@ -17,10 +17,11 @@ namespace NORTENO.Classes
         {
             // Address needs to be printed in reversed order.
             string[] lines = address.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+            // Each PrintLabel call starts from an empty address, so every label holds only
+            // its own text.
+            _address = string.Empty;
             for (int i = 0; i < lines.Length; i++)
             {
-                // The text is appended to the existing address, so a second PrintLabel call on the
-                // same instance prints both addresses together. Use a new instance for each label.
                 if (_address.Length > 0)
                 {
                     _address += Environment.NewLine;
