@@ -86,7 +86,7 @@ namespace NORTENO.Classes
             {
                 // A missing item or one with too few sub-items sorts before the other, so ragged
                 // rows group at the start in ascending order.
-                compareResult = -1;
+                compareResult = ((listviewY == null) || (listviewY.SubItems.Count <= m_column)) ? 0 : -1;
             }
             else if ((listviewY == null) || (listviewY.SubItems.Count <= m_column))
             {
@@ -122,9 +122,8 @@ namespace NORTENO.Classes
                                 decimal decListViewY = decimal.Parse(listviewY.SubItems[m_column].Text);
                                 compareResult = decimal.Compare(decListViewX, decListViewY);
 
-                                // The symbol is restored only after both values parse. If either
-                                // parse throws, the catch below runs with the stripped text, and
-                                // the cell keeps showing the value without its symbol.
+                                // The symbol is restored after both values parse. If either
+                                // parse throws, the catch below restores it before comparing.
                                 if (xIsCurrency)
                                 {
                                     listviewX.SubItems[m_column].Text = NortenoRegionalSettings.GetRegionalCurrency() + listviewX.SubItems[m_column].Text;
@@ -138,6 +137,14 @@ namespace NORTENO.Classes
                             {
                                 // Cells that do not parse as numbers fall back to a
                                 // case-insensitive text comparison.
+                                if (xIsCurrency)
+                                {
+                                    listviewX.SubItems[m_column].Text = NortenoRegionalSettings.GetRegionalCurrency() + listviewX.SubItems[m_column].Text;
+                                }
+                                if (yIsCurrency)
+                                {
+                                    listviewY.SubItems[m_column].Text = NortenoRegionalSettings.GetRegionalCurrency() + listviewY.SubItems[m_column].Text;
+                                }
                                 compareResult = ObjectCompare.Compare(listviewX.SubItems[m_column].Text, listviewY.SubItems[m_column].Text);
                             }
                             break;
