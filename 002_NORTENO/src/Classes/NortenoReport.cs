@@ -500,10 +500,9 @@ namespace NORTENO.Classes {
                             lprasSortFields_2.Invoke(_lrrasSortFields, new object[] { newsortclass });
                             lpcsisortclassfield.Invoke(newsortclass, new object[] { ldfieldraw });
                             int sortFieldCount = rpt.DataDefinition.SortFields.Count - 1;
-                            // A new sort is always set ascending here, whatever direction was
-                            // asked for. Only the first sort takes its direction from the sorting
-                            // pair.
-                            rpt.DataDefinition.SortFields[sortFieldCount].SortDirection = SortDirection.AscendingOrder;
+                            // A new sort takes its direction from the sorting pair, as the first
+                            // sort does.
+                            rpt.DataDefinition.SortFields[sortFieldCount].SortDirection = (int)lpSortingPair._value == 0 ? SortDirection.AscendingOrder : SortDirection.DescendingOrder;
                             rpt.DataDefinition.SortFields[sortFieldCount].Field = rasField;
                         }
                         idx += 1;
@@ -602,10 +601,9 @@ namespace NORTENO.Classes {
 				return retVal;
 			}
 
-			// When nothing is found, the last path tried is returned, not an empty string. For
-			// these regions the empty-path check in Print and Preview never fires, and Load fails
-			// on the missing file.
-			return retVal;
+			// When nothing is found, an empty string is returned, so Print and Preview show the
+			// not-found message.
+			return string.Empty;
 
 		}
 
@@ -615,7 +613,7 @@ namespace NORTENO.Classes {
 
             // A report placed next to the database file takes priority over every copy in the
             // program folders.
-            retVal = Path.Combine(Path.GetDirectoryName(NortenoApp.DatabasePath), reportName);
+            retVal = NortenoApp.DatabasePath.Length > 0 ? Path.Combine(Path.GetDirectoryName(NortenoApp.DatabasePath), reportName) : string.Empty;
             if (File.Exists(retVal)) {
                 return retVal;
             }
@@ -649,7 +647,7 @@ namespace NORTENO.Classes {
                     if (File.Exists(retVal)) {
                         return retVal;
                     }
-                    // Only this branch gives an empty string when the file is missing. Print and
+                    // An empty string is given when the file is missing. Print and
                     // Preview treat that as "not found".
                     return string.Empty;
             }
