@@ -353,10 +353,14 @@ namespace NORTENO.Classes
             ppId.AuthenticationToken = LORREVEX_AuthenticationToken_Live;
             ppId.BillerAccountId = LORREVEX_BillerID_Live;
 
-            // The result code is not checked here. A failed call may return null PaymentMethods,
-            // which would throw in the foreach. The method always returns Success; PayerNotFound
-            // is never produced.
+            // Any result code other than "00" returns PayerNotFound before PaymentMethods is
+            // touched.
             ProtectPayLive.PaymentMethodsResult paymentMethodsResult = client.GetAllPayerPaymentMethods(ppId, payerAccountId);
+
+            if (paymentMethodsResult.RequestResult.ResultCode != "00")
+            {
+                return ProtectPayResults.PayerNotFound;
+            }
 
             foreach (ProtectPayLive.PaymentMethodInformation paymentMethod in paymentMethodsResult.PaymentMethods)
             {
