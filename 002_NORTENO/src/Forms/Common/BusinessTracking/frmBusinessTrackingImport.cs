@@ -1304,7 +1304,10 @@ namespace NORTENO.Forms.Common.BusinessTracking
             if (tabControl.SelectedTab == pageProductOrders)
                 CheckProductOrders(true);
             else if (tabControl.SelectedTab == pageExpenses)
-                CheckExpenses(true);
+            {
+                if (gcExpenses.Visible)
+                    CheckExpenses(true);
+            }
             else
                 CheckDeposits(true);
         }
