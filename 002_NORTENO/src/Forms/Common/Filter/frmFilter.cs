@@ -448,9 +448,6 @@ namespace NORTENO.Forms.Common.Filter
               _strFormCriteria = _strFormCriteria.Replace("{", "");
               _strFormCriteria = _strFormCriteria.Replace("}", "");
               _strFormCriteria = _strFormCriteria.Replace("UpperCase", "");
-              _strFormCriteria = _strFormCriteria.Replace("(", "");
-              _strFormCriteria = _strFormCriteria.Replace(")", "");
-            }
             using (DataTable dtCustomer = new DataTable())
             {
               using (NortenoDbConnection dbConnect = new NortenoDbConnection())
@@ -473,6 +470,7 @@ namespace NORTENO.Forms.Common.Filter
                   _strFormCriteria = _strFormCriteria + "{invoice.IdCustomer} IN [" + idCustomer + "]";
                 }
               }
+            }
             }
 
           }
@@ -663,9 +661,9 @@ namespace NORTENO.Forms.Common.Filter
             break;
         }
         if (edtIgnoreCase.Checked)
-          _blnIsIgnoreCase = false;
-        else
           _blnIsIgnoreCase = true;
+        else
+          _blnIsIgnoreCase = false;
         Settings.Default.IgnoreCase = edtIgnoreCase.Checked;
 				Settings.Default.Save();
 				
