@@ -592,7 +592,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
                 else if (e.Column == colCurPartNo || e.Column == colHistPartNo)
                 {
                     // If the product is not found, Part# stays blank.
-                    dsProduct.ProductRow rowProduct = NortenoApp.frmMain.Products.FindById(row.IdProduct);
+                    dsProduct.ProductRow rowProduct = row.IsIdProductNull() ? null : NortenoApp.frmMain.Products.FindById(row.IdProduct);
                     if (rowProduct != null)
                     {
                         e.Value = rowProduct.IsPartNumberNull() ? string.Empty : rowProduct.PartNumber;
@@ -600,7 +600,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
                 }
                 else if (e.Column == colCurDescription || e.Column == colHistDescription)
                 {
-                    dsProduct.ProductRow rowProduct = NortenoApp.frmMain.Products.FindById(row.IdProduct);
+                    dsProduct.ProductRow rowProduct = row.IsIdProductNull() ? null : NortenoApp.frmMain.Products.FindById(row.IdProduct);
                     if (rowProduct != null)
                     {
                         // Prefer the live product description, and fall back to the text stored on
