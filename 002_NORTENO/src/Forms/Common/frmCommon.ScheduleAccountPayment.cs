@@ -127,7 +127,7 @@ namespace NORTENO.Forms.Common
                         {
                             str = "Credit card processing";
                         }
-                        else if (str == LorleRen.Tools.eFeesType.Merchant_Services.ToString().Replace("_", " "))
+                        else if (this.cmbFees.SelectedItem.ToString() == LorleRen.Tools.eFeesType.Merchant_Services.ToString().Replace("_", " "))
                         {
                             str = "Credit card processing";
                         }
@@ -678,7 +678,7 @@ namespace NORTENO.Forms.Common
                         str = str.Substring(0, 6);
                     }
                 }
-                if ((this.cmbFees.SelectedItem != null) && (this.cmbFees.SelectedItem.ToString() == LorleRen.Tools.eFeesType.Merchant_Fifth_Third.ToString().Replace("_", " ")))
+                if ((this.cmbFees.SelectedItem != null) && (this.cmbFees.SelectedItem.ToString() == LorleRen.Tools.eFeesType.ProPay_American_Express.ToString().Replace("_", " ")))
                 {
                     num = Convert.ToDecimal(NORTENO.Classes.NortenoApp.DbSettings.AmericanExpressPercentage);
                 }
