@@ -340,6 +340,10 @@ namespace Tests
             categories.Show();
             Application.DoEvents();
             gvCategories = Field<DevExpress.XtraGrid.Views.Grid.GridView>(categories, "gvCategories");
+            // 40 is taken now, so the next one above 50 goes halfway between.
+            Focus(gvCategories, "Id", 50);
+            Invoke(categories, "btnInsrtCategory_Click", categories, EventArgs.Empty);
+            Assert.NotNull(_main.ProductCategories.FindById(45));
             Focus(gvCategories, "Id", 20);
             Invoke(categories, "btnDeleteCategory_Click", categories, EventArgs.Empty);
             Assert.Single(_messages);

@@ -392,6 +392,19 @@ namespace NORTENO.Forms.Masters
                     return;
 
                 dsProduct.CategoryDataTable categories = NortenoApp.frmMain.ProductCategories;
+                // If the row above already holds that Order or a higher one, the new row goes
+                // halfway between it and the selected row; with no gap left, nothing is inserted.
+                int prevId = 0;
+                foreach (dsProduct.CategoryRow cat in categories)
+                {
+                    if ((cat.RowState != DataRowState.Deleted) && (cat.Id < categoryRow.Id) && (cat.Id > prevId))
+                        prevId = cat.Id;
+                }
+                if (newCatId <= prevId)
+                    newCatId = (prevId + categoryRow.Id) / 2;
+                if (newCatId <= prevId)
+                    return;
+
                 dsProduct.CategoryRow newCategory = categories.NewCategoryRow();
                 newCategory.Id = newCatId;
                 newCategory.Name = "New Category";
