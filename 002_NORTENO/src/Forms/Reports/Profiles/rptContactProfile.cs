@@ -66,7 +66,7 @@ namespace NORTENO.Forms.Reports.Profiles
             // 
             // lblReportTitle
             // 
-            this.lblReportTitle.Text = "Address Profile";
+            this.lblReportTitle.Text = "Contact Profile";
             // 
             // pnlUserCodes
             // 
