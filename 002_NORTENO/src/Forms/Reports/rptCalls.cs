@@ -36,8 +36,10 @@ namespace NORTENO.Forms.Reports {
 
         public rptCalls() {
             InitializeComponent();
-            // Orders the table's default view by date, newest first.
+            // Orders the table's default view, and the data set's view that the report reads, by
+            // date, newest first.
             dsCustomerCalls.CustomerCalls.DefaultView.Sort = dsCustomerCalls.CustomerCalls.DateColumn.ColumnName + " DESC";
+            dsCustomerCalls.DefaultViewManager.DataViewSettings[dsCustomerCalls.CustomerCalls].Sort = dsCustomerCalls.CustomerCalls.DateColumn.ColumnName + " DESC";
         }
 
         public void FillByCustomerId(int Id) {
@@ -60,10 +62,13 @@ namespace NORTENO.Forms.Reports {
 
         private void rptCalls_BeforePrint(object sender, PrintEventArgs e) {
             DataSource = dsCustomerCalls;
+            xrDateVal.DataBindings.Clear();
+            xrInitialsVal.DataBindings.Clear();
+            xrMemoVal.DataBindings.Clear();
             // "{0:d}" prints the call date in the short date format, without the time.
-            xrDateVal.DataBindings.Add("Text", dsCustomerCalls.CustomerCalls, dsCustomerCalls.CustomerCalls.DateColumn.ColumnName, "{0:d}");
-            xrInitialsVal.DataBindings.Add("Text", dsCustomerCalls.CustomerCalls, dsCustomerCalls.CustomerCalls.InitialsColumn.ColumnName);
-            xrMemoVal.DataBindings.Add("Text", dsCustomerCalls.CustomerCalls, dsCustomerCalls.CustomerCalls.MemoColumn.ColumnName);
+            xrDateVal.DataBindings.Add("Text", dsCustomerCalls, DataMember + "." + dsCustomerCalls.CustomerCalls.DateColumn.ColumnName, "{0:d}");
+            xrInitialsVal.DataBindings.Add("Text", dsCustomerCalls, DataMember + "." + dsCustomerCalls.CustomerCalls.InitialsColumn.ColumnName);
+            xrMemoVal.DataBindings.Add("Text", dsCustomerCalls, DataMember + "." + dsCustomerCalls.CustomerCalls.MemoColumn.ColumnName);
         }
 
         protected override void Dispose(bool disposing) {
