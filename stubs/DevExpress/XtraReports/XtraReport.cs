@@ -54,8 +54,9 @@ namespace DevExpress.XtraReports.UI
 
     /// <summary>
     /// A report over a list of rows: DataSource with DataMember (a DataSet and a table name, a DataTable,
-    /// a DataView or any list; a detail report names a relation of its parent's row). The rows are sorted
-    /// by the group fields, then the detail sort fields, and walked band by band.
+    /// a DataView or any list; a detail report names a relation of its parent's row). A DataSet's table is
+    /// read through the set's DefaultViewManager, so its DataViewSettings apply, not the table's DefaultView.
+    /// The rows are sorted by the group fields, then the detail sort fields, and walked band by band.
     /// </summary>
     public abstract class XtraReportBase : Band
     {
@@ -179,7 +180,7 @@ namespace DevExpress.XtraReports.UI
             if (set != null)
             {
                 DataTable t = parts.Length > 0 ? set.Tables[parts[0]] : (set.Tables.Count > 0 ? set.Tables[0] : null);
-                return t != null ? t.DefaultView : null;
+                return t != null ? set.DefaultViewManager.CreateDataView(t) : null;
             }
             DataTable table = source as DataTable;
             if (table != null)

@@ -288,9 +288,10 @@ namespace NORTENO.Forms.Reports
                 {
                     ta.Connection = conn;
                     // Fill replaces the Invoice table contents with the chosen date range. The
-                    // filter below is then applied on the default view the report reads through.
+                    // filter below is then applied on the data set's view settings the report reads
+                    // through.
                     ta.FillByDateRange(dsSales1.Invoice, _periodStart, _periodEnd);
-                    dsSales1.Invoice.DefaultView.RowFilter = filter;
+                    dsSales1.DefaultViewManager.DataViewSettings[dsSales1.Invoice].RowFilter = filter;
                 }
             }
         }
