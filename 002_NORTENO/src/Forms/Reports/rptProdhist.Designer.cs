@@ -398,9 +398,11 @@ namespace NORTENO.Forms.Reports {
                         }
                 }
             }
-            xrDetailDate.DataBindings.Add("Text", dsSales.CustomerProductHistory, dsSales.CustomerProductHistory.DateColumn.ColumnName,
+            xrDetailDate.DataBindings.Clear();
+            xrDetailDate.DataBindings.Add("Text", dsSales, DataMember + "." + dsSales.CustomerProductHistory.DateColumn.ColumnName,
                                           "{0:d}");
-            xrDetailQty.DataBindings.Add("Text", dsSales.CustomerProductHistory, dsSales.CustomerProductHistory.QuanitiyColumn.ColumnName);
+            xrDetailQty.DataBindings.Clear();
+            xrDetailQty.DataBindings.Add("Text", dsSales, DataMember + "." + dsSales.CustomerProductHistory.QuanitiyColumn.ColumnName);
         }
 
         public void FillByCustomerId(int Id) {
@@ -439,7 +441,7 @@ namespace NORTENO.Forms.Reports {
                         taSales.Connection = (System.Data.OleDb.OleDbConnection)sqlCon;
                         taSales.Fill(dsSales.CustomerProductHistory, Id);
                         //filter rows by the passed in dates 
-                        dsSales.CustomerProductHistory.DefaultView.RowFilter = string.Format("{0} >= {1} AND {0} <= {2}", dsSales.CustomerProductHistory.DateColumn.ColumnName, LorleRen.Tools.Utility.ToQueryString(dtStart), LorleRen.Tools.Utility.ToQueryString(dtEnd));
+                        dsSales.DefaultViewManager.DataViewSettings[dsSales.CustomerProductHistory].RowFilter = string.Format("{0} >= {1} AND {0} <= {2}", dsSales.CustomerProductHistory.DateColumn.ColumnName, LorleRen.Tools.Utility.ToQueryString(dtStart), LorleRen.Tools.Utility.ToQueryString(dtEnd));
                     }
                 }
                 foreach (VELDERIA.DataSets.dsSales.CustomerProductHistoryRow row in dsSales.CustomerProductHistory.Rows) {
@@ -462,7 +464,7 @@ namespace NORTENO.Forms.Reports {
             var strSo = so == DevExpress.Data.ColumnSortOrder.Descending ? " DESC" : string.Empty;
             switch (order) {
                 case SortColumns.Description: {
-                        dsSales.CustomerProductHistory.DefaultView.Sort = dsSales.CustomerProductHistory.DescriptionColumn.ColumnName + strSo +
+                        dsSales.DefaultViewManager.DataViewSettings[dsSales.CustomerProductHistory].Sort = dsSales.CustomerProductHistory.DescriptionColumn.ColumnName + strSo +
                                                              ", " + dsSales.CustomerProductHistory.DateColumn.ColumnName + " DESC";
                         break;
                     }
