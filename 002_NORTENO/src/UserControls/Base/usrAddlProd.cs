@@ -191,11 +191,11 @@ namespace NORTENO.UserControls.Base
             {
                 // Existing "Beauty" nodes are removed before the notes are re-added from
                 // _tblBeautyProfiles, so that calling this again after a save reflects the table.
-                foreach (TreeNode tn in tvAddProducts.Nodes)
+                for (int i = tvAddProducts.Nodes.Count - 1; i >= 0; i--)
                 {
-                    if (tn.Name == "Beauty")
+                    if (tvAddProducts.Nodes[i].Name == "Beauty")
                     {
-                        tn.Remove();
+                        tvAddProducts.Nodes[i].Remove();
                     }
                 }
 
