@@ -22,8 +22,8 @@ namespace NORTENO.UserControls.Base
         private Label label1;
         private Label label2;
         /// <summary>
-        /// Accepts null input, so it can be empty. The constructor and Load both leave it blank
-        /// until a user or a preset fills it.
+        /// Accepts null input, so it can be empty. The constructor leaves it blank until a user,
+        /// the host form or a preset fills it.
         /// </summary>
         private DateEdit dtpStart;
         private DateEdit dtpEnd;
@@ -468,10 +468,12 @@ namespace NORTENO.UserControls.Base
             {
                 // Initialize the EditValue property for the table fields
 
-                dtpStart.EditValue = null;
-                // Cleared again on Load, so any start or end set through the properties between
-                // construction and Load is discarded.
-                dtpEnd.EditValue = null;
+                if (dtpStart.EditValue is DateTime && (DateTime)dtpStart.EditValue == DateTime.MinValue)
+                    dtpStart.EditValue = null;
+                // Cleared on Load only while still holding the designer's zero-tick seed, so a
+                // start or end set through the properties before Load is kept.
+                if (dtpEnd.EditValue is DateTime && (DateTime)dtpEnd.EditValue == DateTime.MinValue)
+                    dtpEnd.EditValue = null;
 
                 // Adjust the size of this form based on the DPI of the monitor being used
                 // This called needs to occur right before the form is shown
