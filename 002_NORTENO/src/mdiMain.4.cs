@@ -553,12 +553,12 @@ namespace NORTENO
                     else if (this.ActiveMdiChild is frmListBuilder)
                     {
 
-                        // Uses the first list builder among the MDI children, which may not be the
-                        // active one when several are open.
+                        // Uses the list builder among the MDI children that is the active one,
+                        // even when several are open.
                         frmListBuilder tempF = null;
                         foreach (Form currentChildForm in this.MdiChildren)
                         {
-                            if (currentChildForm is frmListBuilder)
+                            if (currentChildForm is frmListBuilder && currentChildForm == this.ActiveMdiChild)
                                 tempF = (frmListBuilder)currentChildForm;
 
                             if (tempF != null)
