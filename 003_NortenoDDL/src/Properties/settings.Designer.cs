@@ -1130,7 +1130,7 @@ WHERE (((name_list_detail.IdList)=[ListId]))
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"CREATE PROCEDURE [TeamMembers] ([Enter Recruiter] INT) AS
+        [global::System.Configuration.DefaultSettingValueAttribute(@"CREATE PROCEDURE [TeamMembers] ([Enter Recruiter] VARCHAR) AS
 SELECT unit_members.IdCustomer, unit_members.RecruiterNo, unit_members.ConsultantNo, customer.LastName, customer.FirstName
 FROM customer INNER JOIN unit_members ON customer.Id = unit_members.IdCustomer
 WHERE (((unit_members.RecruiterNo)=[Enter Recruiter]))
