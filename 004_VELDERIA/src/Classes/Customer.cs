@@ -804,7 +804,7 @@ namespace VELDERIA.Classes
                     {
                         // Balance per customer is SUM(Amount) - SUM(PaymentAmt); customers already
                         // at zero are skipped.
-                        using (OleDbDataAdapter da = new OleDbDataAdapter("SELECT IdCustomer, SUM(Amount) - SUM(PaymentAmt) AS AccountBalance FROM account GROUP BY IdCustomer HAVING SUM(Amount) - SUM(PaymentAmt) <> 0", conn))
+                        using (OleDbDataAdapter da = new OleDbDataAdapter("SELECT IdCustomer, SUM(IIF(Amount IS NULL, 0, Amount)) - SUM(IIF(PaymentAmt IS NULL, 0, PaymentAmt)) AS AccountBalance FROM account GROUP BY IdCustomer HAVING SUM(IIF(Amount IS NULL, 0, Amount)) - SUM(IIF(PaymentAmt IS NULL, 0, PaymentAmt)) <> 0", conn))
                             da.Fill(tblBalances);
 
                         foreach (DataRow dr in tblBalances.Rows)
