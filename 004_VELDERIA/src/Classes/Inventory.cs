@@ -150,6 +150,18 @@ namespace VELDERIA.Classes
                     cmd.ExecuteNonQuery();
                 }
 
+                // Every remaining row is written again as a new row; rows marked deleted are dropped
+                for (int i = tblInventory.Rows.Count - 1; i >= 0; i--)
+                {
+                    DataRow row = tblInventory.Rows[i];
+                    if (row.RowState == DataRowState.Deleted) row.AcceptChanges();
+                    else if (row.RowState != DataRowState.Added)
+                    {
+                        row.AcceptChanges();
+                        row.SetAdded();
+                    }
+                }
+
                 // Next, update the inventory table
                 using (DataSets.dsInventoryTableAdapters.InventoryTableAdapter taInventory = new VELDERIA.DataSets.dsInventoryTableAdapters.InventoryTableAdapter())
                 {
