@@ -175,6 +175,7 @@ namespace VELDERIA.Classes
                                         // delete this return, otherwise we'll adjust it twice.
                                         //
                                         drCurrent.Delete();
+                                        break;
                                     }
                                 }
                             }
