@@ -180,8 +180,8 @@ namespace VELDERIA.Classes
 		private void WriteSettingsDate(int id, object value)
 		{
 			DataSets.dsSettings.SettingsRow settingsRow = _ds.Settings.FindById(id);
-			// With no row and a null value nothing is added. If a row already exists, the value is
-			// converted with Convert.ToDateTime whatever it is.
+			// With no row and a null value nothing is added. If a row already exists, a null value
+			// clears it and any other value is converted with Convert.ToDateTime.
 			if (settingsRow == null)
 			{
 				if (value == null)
@@ -190,7 +190,10 @@ namespace VELDERIA.Classes
 				settingsRow.Id = id;
 				_ds.Settings.AddSettingsRow(settingsRow);
 			}
-			settingsRow.Value = Utility.DateTimeToYMD(Convert.ToDateTime(value));
+			if (value == null)
+				settingsRow.SetValueNull();
+			else
+				settingsRow.Value = Utility.DateTimeToYMD(Convert.ToDateTime(value));
 		}
 
 		private DateTime? GetSettingsDateTime(int id)
@@ -218,7 +221,10 @@ namespace VELDERIA.Classes
 			}
 			// The "s" sortable format, for example 2000-01-31T13:45:00, round-trips through
 			// DateTime.Parse with the invariant culture in GetSettingsDateTime.
-			settingsRow.Value = value.Value.ToString("s", CultureInfo.InvariantCulture);
+			if (!value.HasValue)
+				settingsRow.SetValueNull();
+			else
+				settingsRow.Value = value.Value.ToString("s", CultureInfo.InvariantCulture);
 		}
 
 		#endregion
@@ -691,10 +697,9 @@ namespace VELDERIA.Classes
                 if (!CurrentInfoRow.IsInvoiceImgNull())
                 {
                     byte[] b = CurrentInfoRow.InvoiceImg;
-                    using (MemoryStream ms = new MemoryStream(b))
-                    {
-                        return Image.FromStream(ms);
-                    }
+                    // The stream stays open for the image's lifetime, as GDI+ requires.
+                    MemoryStream ms = new MemoryStream(b);
+                    return Image.FromStream(ms);
                 }
                 return null;
 			}
