@@ -664,7 +664,7 @@ namespace VELDERIA.Classes
                     ta.Connection = conn;
                     ta.FillByOrderId(_dsOrder.Order, OrderId);
                     // An Id that is not found throws here. The finally block then re-attaches
-                    // handlers and calls EndUpdate while _drOrder is null.
+                    // handlers and skips the recalculation while _drOrder is null.
                     if (_dsOrder.Order.Rows.Count == 0) throw new Exception(string.Format("Product Order with ID = {0} not found", OrderId));
                     _drOrder = _dsOrder.Order.Rows[0] as DataSets.dsProductOrders.OrderRow;
                     // Null columns are given defaults so the typed getters used later do not throw
@@ -735,7 +735,7 @@ namespace VELDERIA.Classes
                 AddDataHandlers();
                 // Updating is turned back on only after handlers are attached, so one
                 // recalculation follows the load.
-                EndUpdate();
+                if (_drOrder != null) EndUpdate(); else _suspendUpdate = false;
             }
         }
 
