@@ -44,10 +44,10 @@ namespace VELDERIA.Classes
                     if (mstrSumPurchasedQueryName.Length > 0)
                     {
                         strSQL = "CREATE PROCEDURE " + mstrSumPurchasedQueryName + " AS SELECT order_detail.IdProduct, Sum(order_detail.Quantity) AS SumOfQuantity ";
-                        strSQL += " FROM [order] INNER JOIN order_detail ON order.Id = order_detail.IdOrder";
+                        strSQL += " FROM [order] INNER JOIN order_detail ON [order].Id = order_detail.IdOrder";
                         if (useDateRange)
                         {
-                            strSQL += " WHERE (((order.[Date]) BETWEEN " + dateWhere + " AND " + dateWhere2 + "))";
+                            strSQL += " WHERE ((([order].[Date]) BETWEEN " + dateWhere + " AND " + dateWhere2 + "))";
                         }
                         strSQL += " GROUP BY order_detail.IdProduct ORDER BY order_detail.IdProduct";
                         using (OleDbCommand cmd = new OleDbCommand(strSQL, conn))
