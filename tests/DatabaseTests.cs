@@ -10,7 +10,7 @@ using OleDbConnection = norteno::System.Data.OleDb.OleDbConnection;
 
 namespace Tests
 {
-    /// <summary>003_NortenoDDL: a new database, Verify, Convert and compact.</summary>
+    /// <summary>NortenoDDL: a new database, Verify, Convert and compact.</summary>
     public class DatabaseTests : IDisposable
     {
         readonly string _dir = Path.Combine(Path.GetTempPath(), "db-" + Guid.NewGuid().ToString("N"));

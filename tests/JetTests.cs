@@ -14,7 +14,7 @@ using OleDbType = System.Data.OleDb.OleDbType;
 
 namespace Tests
 {
-    /// <summary>The Jet stand-in, run with the schema and query texts of 003_NortenoDDL.</summary>
+    /// <summary>The Jet stand-in, run with the schema and query texts of NortenoDDL.</summary>
     public class JetTests : IDisposable
     {
         readonly string _file = Path.Combine(Path.GetTempPath(), "jet-" + Guid.NewGuid().ToString("N") + ".mdb");
