@@ -488,17 +488,17 @@ namespace NORTENO.Classes {
                             // collection has no Add. If the engine renames get_RasSorts,
                             // get_RasField or SortClass, these lookups return null and the call
                             // throws into the catch below.
-                            System.Reflection.MethodInfo lprasSortFields_1 = lrsSortFields.GetType().GetMethod("get_RasSorts", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
-                            object _lrrasSortFields = lprasSortFields_1.Invoke(lrsSortFields, new object[] { });
-                            System.Reflection.MethodInfo lprasSortFields_2 = _lrrasSortFields.GetType().GetMethod("Add");
-                            System.Reflection.Assembly lparasembly = lprasSortFields_1.ReturnType.Assembly;
-                            System.Reflection.ConstructorInfo lpccisortclass = lparasembly.GetType("CrystalDecisions.ReportAppServer.DataDefModel.SortClass").GetConstructor((System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new Type[] { }, null);
-                            object newsortclass = lpccisortclass.Invoke(new object[] { });
-                            System.Reflection.MethodInfo lpcsisortclassfield = newsortclass.GetType().GetMethod("set_SortField", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public));
-                            System.Reflection.MethodInfo lpfieldraw = rasField.GetType().GetMethod("get_RasField", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
-                            object ldfieldraw = lpfieldraw.Invoke(rasField, new object[] { });
-                            lprasSortFields_2.Invoke(_lrrasSortFields, new object[] { newsortclass });
-                            lpcsisortclassfield.Invoke(newsortclass, new object[] { ldfieldraw });
+                            System.Reflection.MethodInfo getRasSortsMethod = lrsSortFields.GetType().GetMethod("get_RasSorts", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
+                            object rasSorts = getRasSortsMethod.Invoke(lrsSortFields, new object[] { });
+                            System.Reflection.MethodInfo addSortMethod = rasSorts.GetType().GetMethod("Add");
+                            System.Reflection.Assembly rasAssembly = getRasSortsMethod.ReturnType.Assembly;
+                            System.Reflection.ConstructorInfo sortClassConstructor = rasAssembly.GetType("CrystalDecisions.ReportAppServer.DataDefModel.SortClass").GetConstructor((System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new Type[] { }, null);
+                            object newSort = sortClassConstructor.Invoke(new object[] { });
+                            System.Reflection.MethodInfo setSortFieldMethod = newSort.GetType().GetMethod("set_SortField", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public));
+                            System.Reflection.MethodInfo getRasFieldMethod = rasField.GetType().GetMethod("get_RasField", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
+                            object rasFieldValue = getRasFieldMethod.Invoke(rasField, new object[] { });
+                            addSortMethod.Invoke(rasSorts, new object[] { newSort });
+                            setSortFieldMethod.Invoke(newSort, new object[] { rasFieldValue });
                             int sortFieldCount = rpt.DataDefinition.SortFields.Count - 1;
                             // A new sort takes its direction from the sorting pair, as the first
                             // sort does.
