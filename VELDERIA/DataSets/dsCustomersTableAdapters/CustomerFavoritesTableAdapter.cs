@@ -187,14 +187,14 @@ namespace VELDERIA.DataSets.dsCustomersTableAdapters {
             }
         }
         
-        void _adapter_RowUpdated(object pender, global::System.Data.OleDb.OleDbRowUpdatedEventArgs els) {
-            if ((els.StatementType == global::System.Data.StatementType.Insert)) {
-                global::System.Data.OleDb.OleDbCommand identityCommand = new global::System.Data.OleDb.OleDbCommand("SELECT @@Identity", els.Command.Connection);
+        void _adapter_RowUpdated(object sender, global::System.Data.OleDb.OleDbRowUpdatedEventArgs e) {
+            if ((e.StatementType == global::System.Data.StatementType.Insert)) {
+                global::System.Data.OleDb.OleDbCommand identityCommand = new global::System.Data.OleDb.OleDbCommand("SELECT @@Identity", e.Command.Connection);
                 try {
-                    if ((els.Command.Transaction != null)) {
-                        identityCommand.Transaction = els.Command.Transaction;
+                    if ((e.Command.Transaction != null)) {
+                        identityCommand.Transaction = e.Command.Transaction;
                     }
-                    els.Row["Id"] = global::System.Convert.ToInt32(identityCommand.ExecuteScalar());
+                    e.Row["Id"] = global::System.Convert.ToInt32(identityCommand.ExecuteScalar());
                 }
                 finally {
                     identityCommand.Dispose();

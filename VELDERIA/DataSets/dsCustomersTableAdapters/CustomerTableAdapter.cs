@@ -25,17 +25,17 @@ namespace VELDERIA.DataSets.dsCustomersTableAdapters {
                 this._adapter.RowUpdated -= returnIdentity;
             }
         }
-        void _adapter_RowUpdated(object pender, System.Data.OleDb.OleDbRowUpdatedEventArgs els) {
-            if ((els.StatementType == System.Data.StatementType.Insert)) {
+        void _adapter_RowUpdated(object sender, System.Data.OleDb.OleDbRowUpdatedEventArgs e) {
+            if ((e.StatementType == System.Data.StatementType.Insert)) {
                 // @@Identity is kept per connection, so it must run on the insert's own
                 // connection.
-                System.Data.OleDb.OleDbCommand identityCommand = new System.Data.OleDb.OleDbCommand("SELECT @@Identity", els.Command.Connection);
+                System.Data.OleDb.OleDbCommand identityCommand = new System.Data.OleDb.OleDbCommand("SELECT @@Identity", e.Command.Connection);
                 try {
                     // OleDb rejects a command left outside the connection's pending transaction.
-                    if ((els.Command.Transaction != null)) {
-                        identityCommand.Transaction = els.Command.Transaction;
+                    if ((e.Command.Transaction != null)) {
+                        identityCommand.Transaction = e.Command.Transaction;
                     }
-                    els.Row["Id"] = System.Convert.ToInt32(identityCommand.ExecuteScalar());
+                    e.Row["Id"] = System.Convert.ToInt32(identityCommand.ExecuteScalar());
                 }
                 finally {
                     if ((identityCommand != null)) {

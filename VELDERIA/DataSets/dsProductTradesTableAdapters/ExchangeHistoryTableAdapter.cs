@@ -188,14 +188,14 @@ namespace VELDERIA.DataSets.dsProductTradesTableAdapters {
             }
         }
         
-        void _adapter_RowUpdated(object pender, System.Data.OleDb.OleDbRowUpdatedEventArgs els) {
-            if ((els.StatementType == System.Data.StatementType.Insert)) {
-                System.Data.OleDb.OleDbCommand identityCommand = new System.Data.OleDb.OleDbCommand("SELECT @@Identity", els.Command.Connection);
+        void _adapter_RowUpdated(object sender, System.Data.OleDb.OleDbRowUpdatedEventArgs e) {
+            if ((e.StatementType == System.Data.StatementType.Insert)) {
+                System.Data.OleDb.OleDbCommand identityCommand = new System.Data.OleDb.OleDbCommand("SELECT @@Identity", e.Command.Connection);
                 try {
-                    if ((els.Command.Transaction != null)) {
-                        identityCommand.Transaction = els.Command.Transaction;
+                    if ((e.Command.Transaction != null)) {
+                        identityCommand.Transaction = e.Command.Transaction;
                     }
-                    els.Row["Id"] = System.Convert.ToInt32(identityCommand.ExecuteScalar());
+                    e.Row["Id"] = System.Convert.ToInt32(identityCommand.ExecuteScalar());
                 }
                 finally {
                     if ((identityCommand != null)) {
