@@ -178,14 +178,14 @@ namespace VELDERIA.Classes
                                       "GROUP BY IdCustomer",
                 Section1, settings.QualifiedOrderAmt.ToString(CultureInfo.InvariantCulture));
 
-            using (var sdapnt = new DataTable())
+            using (var tblLastOrders = new DataTable())
             {
                 using (var adapter = new OleDbDataAdapter(query, conn))
                 {
-                    adapter.Fill(sdapnt);
+                    adapter.Fill(tblLastOrders);
                     // The key on IdCustomer lets Rows.Find below match people by Id. GROUP BY
                     // returns at most one row per customer, so the key cannot be duplicated.
-                    sdapnt.PrimaryKey = new[] {sdapnt.Columns[0]};
+                    tblLastOrders.PrimaryKey = new[] {tblLastOrders.Columns[0]};
 
                     foreach (PeopleRow dr in dtPeople.Rows)
                     {
@@ -193,8 +193,8 @@ namespace VELDERIA.Classes
                         // left over from an earlier run cannot stay behind.
                         if (dr.Type == "R")
                         {
-                            var spntrow = sdapnt.Rows.Find(dr.Id);
-                            if (spntrow == null)
+                            var drLastOrder = tblLastOrders.Rows.Find(dr.Id);
+                            if (drLastOrder == null)
                             {
                                 dr.SetRecruitLastOrderedNull();
                             }
@@ -202,10 +202,10 @@ namespace VELDERIA.Classes
                             {
                                 // MAX(Date) may come back as DBNull, so it is checked before
                                 // converting.
-                                if (Convert.IsDBNull(spntrow[1]))
+                                if (Convert.IsDBNull(drLastOrder[1]))
                                     dr.SetRecruitLastOrderedNull();
                                 else
-                                    dr.RecruitLastOrdered = Convert.ToDateTime(spntrow[1]);
+                                    dr.RecruitLastOrdered = Convert.ToDateTime(drLastOrder[1]);
                             }
                         }
                         else
@@ -235,19 +235,19 @@ namespace VELDERIA.Classes
                 "GROUP BY tmp.{1}"
                 , "unit_orders", "IdCustomer", Section1, settings.QualifiedOrderAmt.ToString(CultureInfo.InvariantCulture));
 
-            using (var sdapnt = new DataTable())
+            using (var tblMonthsSinceOrder = new DataTable())
             {
                 using (var adapter = new OleDbDataAdapter(query, conn))
                 {
-                    adapter.Fill(sdapnt);
-                    sdapnt.PrimaryKey = new[] {sdapnt.Columns[0]};
+                    adapter.Fill(tblMonthsSinceOrder);
+                    tblMonthsSinceOrder.PrimaryKey = new[] {tblMonthsSinceOrder.Columns[0]};
 
                     foreach (PeopleRow dr in dtPeople.Rows)
                     {
                         if (dr.Type == "R")
                         {
-                            var spntrow = sdapnt.Rows.Find(dr.Id);
-                            if (spntrow == null)
+                            var drMonths = tblMonthsSinceOrder.Rows.Find(dr.Id);
+                            if (drMonths == null)
                             {
                                 // No qualifying month is found here. A missing anniversary gives
                                 // status 0, and so does an anniversary 2 or fewer steps back,
@@ -267,8 +267,8 @@ namespace VELDERIA.Classes
                                 // The months value is shifted by one so it matches the 1..13 scale
                                 // of CalculateMonthsSinceLastOrder. For example, qualifying this
                                 // month gives 1, and anything above 13 is capped at 13.
-                                dr.ConsultantStatus = Convert.ToInt32(spntrow[1]) + 1 <= 13
-                                        ? Convert.ToInt32(spntrow[1]) + 1 : 13;
+                                dr.ConsultantStatus = Convert.ToInt32(drMonths[1]) + 1 <= 13
+                                        ? Convert.ToInt32(drMonths[1]) + 1 : 13;
                             }
                         }
                         else
