@@ -25,7 +25,7 @@ using ProfitAndLossOrdersRow = VELDERIA.DataSets.dsProductOrders.ProfitAndLossOr
 
 using ProfitAndLossOrders = VELDERIA.DataSets.dsProductOrders.ProfitAndLossOrdersDataTable;
 
-using AcquireOrders = VELDERIA.DataSets.dsExpenses.ProfitAntLossExpensesDataTable;
+using ProfitAndLossExpenses = VELDERIA.DataSets.dsExpenses.ProfitAntLossExpensesDataTable;
 
 
 namespace NORTENO.Forms.Common.Expenses
@@ -157,7 +157,7 @@ namespace NORTENO.Forms.Common.Expenses
                 dt.BeginLoadData();
                 dt.Clear();
 
-                using (AcquireOrders dtExpenses = new AcquireOrders())
+                using (ProfitAndLossExpenses dtExpenses = new ProfitAndLossExpenses())
                 {
                     using (VELDERIA.DataSets.dsExpensesTableAdapters.
                         ProfitAntLossExpensesTableAdapter ta = new VELDERIA.DataSets.dsExpensesTableAdapters.
