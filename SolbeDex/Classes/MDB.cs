@@ -2049,10 +2049,10 @@ namespace SolbeDex.Classes
                             {
                                 int onHand = System.Convert.ToInt32(drSrc["OnHandDelta"]);
                                 decimal pricePaid = 0;
-                                string descition = string.Format("Handheld changed by {0}", onHand);
+                                string description = string.Format("Handheld changed by {0}", onHand);
                                 if (!prodRow.IsRetailPriceNull())
                                     pricePaid = Utility.RoundCurrency(prodRow.RetailPrice / 2);
-                                invTransaction.ChangeInventoryOnHand(prodRow, onHand, DateTime.Today, pricePaid, eAuditTransactionType.PPC, descition, null);
+                                invTransaction.ChangeInventoryOnHand(prodRow, onHand, DateTime.Today, pricePaid, eAuditTransactionType.PPC, description, null);
                             }
                             succCount++;
                         }

@@ -204,7 +204,7 @@ namespace VELDERIA.Classes
             string _filterPusSeason = string.Empty;
             string _filterVersion = string.Empty;
 
-            bool Int32RangeMatch(Int32 soruce, string exp)
+            bool Int32RangeMatch(Int32 source, string exp)
             {
                 string lower = string.Empty;
                 string upper = string.Empty;
@@ -222,21 +222,21 @@ namespace VELDERIA.Classes
                 if (lower.Length > 0 && LorleRen.Tools.Utility.isAllDigits(lower) &&
                     upper.Length > 0 && LorleRen.Tools.Utility.isAllDigits(upper))
                 {
-                    if (soruce >= Convert.ToInt32(lower) && soruce <= Convert.ToInt32(upper))
+                    if (source >= Convert.ToInt32(lower) && source <= Convert.ToInt32(upper))
                         return true;
                 }
 
                 return false;
             }
 
-            bool Int32RangeMatch(string soruce, string exp)
+            bool Int32RangeMatch(string source, string exp)
             {
                 // Source text that is not all digits, such as a postcode with letters, can never
                 // fall inside a numeric range.
-                if (!LorleRen.Tools.Utility.isAllDigits(soruce))
+                if (!LorleRen.Tools.Utility.isAllDigits(source))
                     return false;
 
-                return Int32RangeMatch(Convert.ToInt32(soruce), exp);
+                return Int32RangeMatch(Convert.ToInt32(source), exp);
             }
 
             /// <summary>

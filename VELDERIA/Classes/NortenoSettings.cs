@@ -2667,9 +2667,9 @@ namespace VELDERIA.Classes
 				// When city, state and zip are all empty, the format gives ",   ", which trims to
 				// ",". That case is skipped so no lone comma is printed. A partly empty line is
 				// still printed, for example ", ST  12345".
-				string cityseczip = string.Format("{0}, {1}  {2}", UserCity, UserState, UserZip ).Trim();
-				if (cityseczip != ",")
-					s += Environment.NewLine + cityseczip;
+				string cityStateZip = string.Format("{0}, {1}  {2}", UserCity, UserState, UserZip ).Trim();
+				if (cityStateZip != ",")
+					s += Environment.NewLine + cityStateZip;
 			}
 			if (includeContactInfo)
 			{
