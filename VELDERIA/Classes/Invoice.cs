@@ -893,13 +893,13 @@ namespace VELDERIA.Classes
                 bool isTaxable = dr.IsNull(_dsInvoice.InvoiceItem.TaxableColumn) || dr.Taxable;
                 short type = dr.IsTypeNull() ? (short)1 : dr.Type;
 
-                if (type == 2 || type == 3)
+                if (type == (short)eItemTypes.Gift || type == (short)eItemTypes.Demo)
                 {
                     if (!dr.IsNull(_dsInvoice.InvoiceItem.SectionColumn) && dr.Section == 2) gift2 += ext; else gift1 += ext;
                     if (isTaxable) giftTaxable += ext;
                     continue;
                 }
-                if (type == 4 || type == 5) ext = -ext;
+                if (type == (short)eItemTypes.Return || type == (short)eItemTypes.ReturnInventory) ext = -ext;
 
                 decimal lineDiscount = 0;
                 if (UseDiscountPct && !dr.IsPctDiscountNull())

@@ -66,7 +66,7 @@ namespace VELDERIA.Classes
             if (drDetail.IsCollection || drDetail.IsQuanitiyNull() || drDetail.Quanitiy == 0) { return; }
 
             // Type 4 lines are returns, which go to a queue instead of straight to stock.
-            if (drDetail.Type == 4)
+            if (drDetail.Type == (short)LorleRen.Tools.eItemTypes.Return)
             {
                 //
                 // This is a return, so add to the list as such.
@@ -112,7 +112,7 @@ namespace VELDERIA.Classes
                 int count = drDetail.Quanitiy;
                 // Type 5 adds stock and every other type removes it, so a sale of 3 is recorded as
                 // -3.
-                if (drDetail.Type != 5) { count = count * -1; }
+                if (drDetail.Type != (short)LorleRen.Tools.eItemTypes.ReturnInventory) { count = count * -1; }
 
                 if (_ProductCounts.ContainsKey(drDetail.IdProduct))
                 {

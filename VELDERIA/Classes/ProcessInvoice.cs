@@ -288,10 +288,10 @@ namespace VELDERIA.Classes
 
                 // Type 13 invoices create a product order instead of changing inventory. The two
                 // steps are mutually exclusive, and ReverseInvoice mirrors this split.
-                if (drInvoice != null && drInvoice.Type == 13)
+                if (drInvoice != null && drInvoice.Type == (short)LorleRen.Tools.eTypes.Direct_Ship)
                     AddDirectShipProductOrder(conn, invoice);
 
-                if (drInvoice != null && options.ProcessInventory && drInvoice.Type != 13)
+                if (drInvoice != null && options.ProcessInventory && drInvoice.Type != (short)LorleRen.Tools.eTypes.Direct_Ship)
                     UpdateInventory(conn, drInvoice, tblDetails);
             }
         } // Process
@@ -331,9 +331,9 @@ namespace VELDERIA.Classes
                     ReverseCustomerAccount(conn, drInvoice, results);
                     ReverseProductSamples(conn, drInvoice, results);
                     ReverseDeliveryEntry(conn, drInvoice, results);
-                    if (drInvoice.Type == 13)
+                    if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Direct_Ship)
                         ReverseDirectShipProductOrder(conn, drInvoice, results);
-                    if (drInvoice.Type != 13)
+                    if (drInvoice.Type != (short)LorleRen.Tools.eTypes.Direct_Ship)
                         ReverseInventory(conn, drInvoice, tblDetails, results);
 
                     if (deleteInvoiceRecord)
@@ -380,9 +380,9 @@ namespace VELDERIA.Classes
                 using (dsSalesTableAdapters.SummaryTableAdapter da = new dsSalesTableAdapters.SummaryTableAdapter())
                 {
                     da.Connection = (OleDbConnection)conn;
-                    if (invoiceType == 6 ||
-                        invoiceType == 3 ||
-                        invoiceType == 11)
+                    if (invoiceType == (short)LorleRen.Tools.eTypes.Double_Facial ||
+                        invoiceType == (short)LorleRen.Tools.eTypes.Class ||
+                        invoiceType == (short)LorleRen.Tools.eTypes.Shows)
                     {
                         da.FillByDateAndHostess(tblSummary, drInvoice.Date, (drInvoice.IssumHostessNull()) ? String.Empty : drInvoice.sumHostess);
                     }
@@ -439,27 +439,27 @@ namespace VELDERIA.Classes
                     // Type 2 is counted as facial dollars here, but DeductSummaryInvoice deducts
                     // only types 3, 6 and 11. Types 2, 9 and 10 are not merged into a shared row;
                     // their summary row is deleted outright when the invoice is reversed.
-                    if (drInvoice.Type == 3)
+                    if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Class)
                     {
                         if (drSummary.IsClassDollarsNull()) drSummary.ClassDollars = summary.Sales;
                         else drSummary.ClassDollars = drSummary.ClassDollars + summary.Sales;
                     }
-                    else if (drInvoice.Type == 6 || drInvoice.Type == 2)
+                    else if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Double_Facial || drInvoice.Type == (short)LorleRen.Tools.eTypes.Facial)
                     {
                         if (drSummary.IsFacialDollarsNull()) drSummary.FacialDollars = summary.Sales;
                         else drSummary.FacialDollars = drSummary.FacialDollars + summary.Sales;
                     }
-                    else if (drInvoice.Type == 9 && drInvoice.TaxMethod != 2)
+                    else if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Web && drInvoice.TaxMethod != (short)LorleRen.Tools.eTaxCalculateMethod.Canada)
                     {
                         if (drSummary.IsWebSalesNull()) drSummary.WebSales = summary.Sales;
                         else drSummary.WebSales = drSummary.WebSales + summary.Sales;
                     }
-                    else if (drInvoice.Type == 10)
+                    else if (drInvoice.Type == (short)LorleRen.Tools.eTypes.On_The_Go)
                     {
                         if (drSummary.IsOnTheGoSalesNull()) drSummary.OnTheGoSales = summary.Sales;
                         else drSummary.OnTheGoSales = drSummary.OnTheGoSales + summary.Sales;
                     }
-                    else if (drInvoice.Type == 11)
+                    else if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Shows)
                     {
                         if (drSummary.IsShowSalesNull()) drSummary.ShowSales = summary.Sales;
                         else drSummary.ShowSales = drSummary.ShowSales + summary.Sales;
@@ -547,7 +547,7 @@ namespace VELDERIA.Classes
                     // Only types 3, 6 and 11 may share a summary row with other invoices, so only
                     // those are deducted. The row is removed only once every figure is null or
                     // zero.
-                    if (drInvoice.Type == 3 || drInvoice.Type == 6 || drInvoice.Type == 11)
+                    if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Class || drInvoice.Type == (short)LorleRen.Tools.eTypes.Double_Facial || drInvoice.Type == (short)LorleRen.Tools.eTypes.Shows)
                     {
                         DeductSummaryInvoice(drSummary, drInvoice);
                         msg = "Weekly Accomplishment data adjusted";
@@ -647,17 +647,17 @@ namespace VELDERIA.Classes
             // ReverseSummarySales deducts rather than deletes.
             if (!drInvoice.IssumDollarsNull())
             {
-                if (drInvoice.Type == 3)
+                if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Class)
                 {
                     if (drSummary.IsClassDollarsNull()) drSummary.ClassDollars = drInvoice.sumDollars * -1;
                     else drSummary.ClassDollars = drSummary.ClassDollars - drInvoice.sumDollars;
                 }
-                else if (drInvoice.Type == 6)
+                else if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Double_Facial)
                 {
                     if (drSummary.IsFacialDollarsNull()) drSummary.FacialDollars = drInvoice.sumDollars * -1;
                     else drSummary.FacialDollars = drSummary.FacialDollars - drInvoice.sumDollars;
                 }
-                else if (drInvoice.Type == 11)
+                else if (drInvoice.Type == (short)LorleRen.Tools.eTypes.Shows)
                 {
                     if (drSummary.IsShowSalesNull()) drSummary.ShowSales = drInvoice.sumDollars * -1;
                     else drSummary.ShowSales = drSummary.ShowSales - drInvoice.sumDollars;
@@ -848,7 +848,7 @@ namespace VELDERIA.Classes
             {
                 foreach (dsSales.InvoiceItemRow drDetail in tblDetails.Rows)
                 {
-                    if (!drDetail.IsTypeNull() && drDetail.Type == 3)
+                    if (!drDetail.IsTypeNull() && drDetail.Type == (short)LorleRen.Tools.eItemTypes.Demo)
                     {
                         dsTickler.TaskRow drTask = tblTicklers.NewTaskRow();
                         drTask.StartDate = invoiceDate.AddDays(_SampleFollowupDays);

@@ -233,7 +233,7 @@ namespace NORTENO.Forms.Common {
 						}
 						// Section 1 items may be gifts (type 2) or samples (type 3) only when the
 						// GiftorDemoforsection1items setting allows it.
-						if (!NortenoApp.DbSettings.GiftorDemoforsection1items && drItem.Section == 1 && (drItem.Type == 2||drItem.Type ==3)) {
+						if (!NortenoApp.DbSettings.GiftorDemoforsection1items && drItem.Section == 1 && (drItem.Type == (short)LorleRen.Tools.eItemTypes.Gift || drItem.Type == (short)LorleRen.Tools.eItemTypes.Demo)) {
 							var frmErrorMsg = new frmInformation();
 							frmErrorMsg.ShowDialog(this);
 							return ValidateItemsResults.Section1GiftError;

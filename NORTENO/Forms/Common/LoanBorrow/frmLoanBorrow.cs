@@ -575,7 +575,7 @@ namespace NORTENO.Forms.Common.LoanBorrow
                 if (e.Column == colCurAction || e.Column == colHistAction)
                 {
                     // Null or 0 shows "Unknown". Any value other than Loan is shown as "Borrow".
-                    if (row.IsActionNull() || row.Action == 0)
+                    if (row.IsActionNull() || row.Action == (int)LorleRen.Tools.eAction.Unknown)
                         e.Value = "Unknown";
                     else if (row.Action == (int)LorleRen.Tools.eAction.Loan)
                         e.Value = "Loan";
