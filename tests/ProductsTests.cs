@@ -344,6 +344,10 @@ namespace Tests
             Focus(gvCategories, "Id", 50);
             Invoke(categories, "btnInsrtCategory_Click", categories, EventArgs.Empty);
             Assert.NotNull(_main.ProductCategories.FindById(45));
+            // A category inserted by mistake goes again with Delete Category.
+            Focus(gvCategories, "Id", 45);
+            Invoke(categories, "btnDeleteCategory_Click", categories, EventArgs.Empty);
+            Assert.Null(_main.ProductCategories.FindById(45));
             Focus(gvCategories, "Id", 20);
             Invoke(categories, "btnDeleteCategory_Click", categories, EventArgs.Empty);
             Assert.Single(_messages);
@@ -353,6 +357,11 @@ namespace Tests
             groups.Show();
             Application.DoEvents();
             var gvGroups = Field<DevExpress.XtraGrid.Views.Grid.GridView>(groups, "gvGroups");
+            Focus(gvGroups, "Id", 30);
+            Invoke(groups, "btnInsrtGroup_Click", groups, EventArgs.Empty);
+            Focus(gvGroups, "Id", 25);
+            Invoke(groups, "btnDeleteGrp_Click", groups, EventArgs.Empty);
+            Assert.Null(_main.ProductGroups.FindById(25));
             Focus(gvGroups, "Id", 30);
             Invoke(groups, "btnInsrtGroup_Click", groups, EventArgs.Empty);
             Focus(gvGroups, "Id", 10);

@@ -346,9 +346,9 @@ namespace NORTENO.Forms.Masters
             try
             {
                 dsProduct.CategoryRow categoryRow = this.gvCategories.GetFocusedDataRow() as dsProduct.CategoryRow;
-                // Rows added in this session are left as they are by this button. They have no
-                // products and are not yet in the database.
-                if((categoryRow != null)&&(categoryRow.RowState != DataRowState.Added))
+                if (categoryRow == null) return;
+                // Rows added in this session have no products, so only stored rows are checked.
+                if (categoryRow.RowState != DataRowState.Added)
                 {
                     // Products refer to a category through IdCategory. CurrentRows means products
                     // deleted but not yet saved do not block the delete.
@@ -363,10 +363,10 @@ namespace NORTENO.Forms.Masters
                             return;
                         }
                     }
-                    // This only marks the row Deleted. The database row is removed when OK runs
-                    // the adapter update.
-                    categoryRow.Delete();
                 }
+                // This only marks the row Deleted (a row added here is simply dropped). The
+                // database row is removed when OK runs the adapter update.
+                categoryRow.Delete();
             }
             catch (Exception err)
             {

@@ -127,10 +127,10 @@ namespace NORTENO.Forms.Masters
                             return;
                         }
                     }
-                    // This only marks the row as Deleted. The database row is removed when OK runs
-                    // the adapter Update.
-                    rowObject.Delete();                                                             
-                }                
+                }
+                // This only marks the row as Deleted (a group inserted here is simply dropped).
+                // The database row is removed when OK runs the adapter Update.
+                rowObject.Delete();
             }
             catch (Exception x)
             {
