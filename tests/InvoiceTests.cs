@@ -404,6 +404,15 @@ namespace Tests
             Assert.Equal(12.50m, item.Price);
             Assert.Equal(1, item.Quanitiy);
             Assert.Equal(12.50m, invoice.SubTotal);
+
+            // Sorted by price, each line's total is still its own quantity times its price.
+            AddFromLookup(form, "C1");
+            AddFromLookup(form, "M1");
+            var price = Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colPrice");
+            var total = Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colTotal");
+            grid.SortInfo.Add(price, DevExpress.Data.ColumnSortOrder.Descending);
+            for (int row = 0; row < grid.RowCount; row++)
+                Assert.Equal(Convert.ToDecimal(grid.GetRowCellValue(row, price)), Convert.ToDecimal(grid.GetRowCellValue(row, total)));
         }
 
         /// <summary>Types a value into a cell of the grid's new row, or of its focused row.</summary>

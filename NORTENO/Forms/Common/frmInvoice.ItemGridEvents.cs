@@ -586,8 +586,8 @@ namespace NORTENO.Forms.Common
                         int iQty = 0;
                         decimal dSalePrice = 0.000M;
 
-                        object oQty = gvItems.GetRowCellValue(e.ListSourceRowIndex, colQty);
-                        object oPrice = gvItems.GetRowCellValue(e.ListSourceRowIndex, colPrice);
+                        object oQty = gvItems.GetListSourceRowCellValue(e.ListSourceRowIndex, colQty);
+                        object oPrice = gvItems.GetListSourceRowCellValue(e.ListSourceRowIndex, colPrice);
 
                         // Quantity is converted to Int16, so a quantity above 32767 throws here
                         // and the error is shown instead of a total.
@@ -597,7 +597,7 @@ namespace NORTENO.Forms.Common
                         if (oPrice != null && !Convert.IsDBNull(oPrice))
                             dSalePrice = Convert.ToDecimal(oPrice);
 
-                        object oType = gvItems.GetRowCellValue(e.ListSourceRowIndex, colType);
+                        object oType = gvItems.GetListSourceRowCellValue(e.ListSourceRowIndex, colType);
                         // A null type or a collection member type totals 0, so collection parts
                         // are not charged on top of the collection line.
                         if (oType == null || (short)oType == (short)eItemTypes.BoulevardCollection || (short)oType == (short)eItemTypes.OtherManufacturerCollection)
@@ -622,7 +622,7 @@ namespace NORTENO.Forms.Common
                         // A missing customer id or a customer no longer in the list shows an empty
                         // name instead of failing.
                         VELDERIA.DataSets.dsCustomers.CustomerRow pCust = null;
-                        object oCust = gvItems.GetRowCellValue(e.ListSourceRowIndex, colIdCustomer);
+                        object oCust = gvItems.GetListSourceRowCellValue(e.ListSourceRowIndex, colIdCustomer);
                         if (oCust == null || Convert.IsDBNull(oCust))
                         {
                             e.Value = string.Empty;

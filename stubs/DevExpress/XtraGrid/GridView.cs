@@ -206,6 +206,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GetListValue(_rows[rowHandle], column);
         }
 
+        /// <summary>A cell of the row at this index of the data source, whatever the view's sorting and filters.</summary>
+        public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column)
+        {
+            if (_list == null || column == null || listSourceRowIndex < 0 || listSourceRowIndex >= _list.Count) return null;
+            return GetListValue(listSourceRowIndex, column);
+        }
+
         /// <summary>Writes a cell: a bound column into its field, an unbound one through CustomUnboundColumnData; raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
