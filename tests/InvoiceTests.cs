@@ -263,10 +263,25 @@ namespace Tests
             var without = new rptInvoiceWithoutBalance();
             without.FillByInvoiceId(id);
             Assert.Contains("Mask", Rendered(without));
+            // An invoice without tax printed before it leaves this one its Sales Tax label; a
+            // line with no price prints.
+            var two = new rptInvoiceWithoutBalance();
+            two.FillByInvoiceId(id);
+            var untaxed = two.DataSet.Invoice.NewInvoiceRow();
+            untaxed.ItemArray = two.DataSet.Invoice[0].ItemArray;
+            untaxed.Id = id - 1;
+            untaxed["TaxTotal"] = 0m;
+            two.DataSet.Invoice.Rows.InsertAt(untaxed, 0);
+            two.DataSet.InvoiceDetail.Rows[0]["Price"] = DBNull.Value;
+            Assert.Contains("Sales Tax", Rendered(two));
 
             var history = new usrInvoices();
             history.Initialise(_customerId);
             Assert.Single(Field<dsSales.InvoiceDataTable>(history, "_tblInvoices"));
+            // The setting to print the account balance previews the invoice with it.
+            NortenoApp.DbSettings.PrintAcctBalance = true;
+            Click(history, "btnView");
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Text == "Preview - rptInvoiceWithBalance");
             Click(history, "btnReverse");
             Assert.Equal(10, Convert.ToInt32(Scalar("SELECT TotalOnHand FROM product WHERE PartNumber = 'C1'")));
         }

@@ -401,9 +401,9 @@ namespace NORTENO.Forms.Common {
 				// The report class is chosen by the PrintAcctBalance setting; the same choice is
 				// made again in EmailInvoice.
 				if (NortenoApp.DbSettings.PrintAcctBalance) {
-					rptInvoice = new NORTENO.Forms.Reports.rptInvoiceWithoutBalance();
-				} else {
 					rptInvoice = new NORTENO.Forms.Reports.rptInvoiceWithBalance();
+				} else {
+					rptInvoice = new NORTENO.Forms.Reports.rptInvoiceWithoutBalance();
 				}
 				rptInvoice.SuppressSoldToLabel = !NortenoApp.DbSettings.DisplayWordsSoldTo;
 				rptInvoice.HighlightAddress = NortenoApp.DbSettings.HighlightDeliveryAddress;
@@ -515,9 +515,9 @@ namespace NORTENO.Forms.Common {
 				NORTENO.Forms.Reports.rptInvoice rptInvoice = null;
 				string strPath = string.Empty;
 				if (NortenoApp.DbSettings.PrintAcctBalance) {
-					rptInvoice = new NORTENO.Forms.Reports.rptInvoiceWithoutBalance();
-				} else {
 					rptInvoice = new NORTENO.Forms.Reports.rptInvoiceWithBalance();
+				} else {
+					rptInvoice = new NORTENO.Forms.Reports.rptInvoiceWithoutBalance();
 				}
 
 				rptInvoice.SuppressSoldToLabel = !NortenoApp.DbSettings.DisplayWordsSoldTo;

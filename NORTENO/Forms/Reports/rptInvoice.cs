@@ -749,9 +749,9 @@ namespace NORTENO.Forms.Reports
 		{
 			int type = GetDetailType();
 			object price = this.DetailReport.GetCurrentColumnValue("Price");
-			// Gifts and samples always print a price of zero, whatever the Price column holds.
-			// This zero also feeds the extended amount, so those lines print $0.00.
-			if (type == (int)eItemTypes.Gift || type == (int)eItemTypes.Demo || Convert.IsDBNull(type))
+			// Gifts, samples and lines with no price print a price of zero, whatever the Price
+			// column holds. This zero also feeds the extended amount, so those lines print $0.00.
+			if (type == (int)eItemTypes.Gift || type == (int)eItemTypes.Demo || Convert.IsDBNull(price))
 			{
 				return Convert.ToDecimal(0);
 			}
@@ -1019,6 +1019,10 @@ namespace NORTENO.Forms.Reports
 			if (Utility.GetMyRegion() == eRegion.CANADA || amt == null || Convert.IsDBNull(amt) || Convert.ToDecimal(amt) == 0.0m)
 			{
 				xrSalesTaxLabel.Text = string.Empty;
+			}
+			else
+			{
+				xrSalesTaxLabel.Text = "Sales Tax";
 			}
 		}
 

@@ -135,11 +135,11 @@ namespace NORTENO.UserControls.Base
                 {
                     if (NortenoApp.DbSettings.PrintAcctBalance == true)
                     {
-                        objView = new rptInvoiceWithoutBalance();
+                        objView = new rptInvoiceWithBalance();
                     }
                     else
                     {
-                        objView = new rptInvoiceWithBalance();
+                        objView = new rptInvoiceWithoutBalance();
                     }
 
                     objView.SuppressSoldToLabel = !NortenoApp.DbSettings.DisplayWordsSoldTo;
