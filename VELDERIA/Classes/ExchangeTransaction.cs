@@ -7,6 +7,7 @@ using dsProductTradesTableAdapters = VELDERIA.DataSets.dsProductTradesTableAdapt
 using LorleRen;
 using LorleRen.Tools;
 using Tools = LorleRen.Tools;
+using VELDERIA.Helper;
 
 namespace VELDERIA.Classes
 {
@@ -172,43 +173,54 @@ namespace VELDERIA.Classes
 
         public override void CommitTransactions(NortenoDbConnection conn)
         {
-            // Joins the ids as "3,7,9". These are ints, so only digits and commas reach the SQL
-            // text.
-            if (_LoanBorrowDeletions.Count > 0)
+            // The loan rows, the exchange and its lines are written in the transaction that
+            // base.CommitTransactions commits with the stock, or rolls back if that save fails.
+            _transaction = conn.BeginTransaction();
+            try
             {
-                string ids = String.Empty;
-                foreach (int id in _LoanBorrowDeletions)
+                // Joins the ids as "3,7,9". These are ints, so only digits and commas reach the SQL
+                // text.
+                if (_LoanBorrowDeletions.Count > 0)
                 {
-                    if (ids.Length > 0)
-                        ids += ",";
-                    ids += id.ToString();
+                    string ids = String.Empty;
+                    foreach (int id in _LoanBorrowDeletions)
+                    {
+                        if (ids.Length > 0)
+                            ids += ",";
+                        ids += id.ToString();
+                    }
+
+                    string strSQL = "DELETE FROM [loan_borrow] WHERE Id IN (" + ids + ")";
+                    using (OleDbCommand cmd = new OleDbCommand(strSQL, conn, _transaction))
+                    {
+                        cmd.ExecuteNonQuery();
+                    }
                 }
 
-                // Runs outside the base transaction, so these deletions persist even if the later
-                // inventory save rolls back.
-                string strSQL = "DELETE FROM [loan_borrow] WHERE Id IN (" + ids + ")";
-                using (OleDbCommand cmd = new OleDbCommand(strSQL, conn))
+                using (dsProductTradesTableAdapters.ExchangeHistoryTableAdapter taExchange = new dsProductTradesTableAdapters.ExchangeHistoryTableAdapter())
                 {
-                    cmd.ExecuteNonQuery();
+                    taExchange.Connection = conn;
+                    HelperTA.SetTransaction(taExchange, _transaction);
+                    // UpdateEx must leave the saved id in _drMaster, since the detail rows are
+                    // repointed to it below.
+                    taExchange.UpdateEx(_tblMaster);
+                }
+
+                foreach (dsProductTrades.ExchangeDetailRow dr in _tblDetail.Rows)
+                    if (dr.RowState != DataRowState.Deleted)
+                        dr.IdExchange = _drMaster.Id;
+
+                using (dsProductTradesTableAdapters.ExchangeDetailTableAdapter taExchange = new dsProductTradesTableAdapters.ExchangeDetailTableAdapter())
+                {
+                    taExchange.Connection = conn;
+                    HelperTA.SetTransaction(taExchange, _transaction);
+                    taExchange.Update(_tblDetail);
                 }
             }
-
-            using (dsProductTradesTableAdapters.ExchangeHistoryTableAdapter taExchange = new dsProductTradesTableAdapters.ExchangeHistoryTableAdapter())
+            catch
             {
-                taExchange.Connection = conn;
-                // UpdateEx must leave the saved id in _drMaster, since the detail rows are
-                // repointed to it below.
-                taExchange.UpdateEx(_tblMaster);
-            }
-
-            foreach (dsProductTrades.ExchangeDetailRow dr in _tblDetail.Rows)
-                if (dr.RowState != DataRowState.Deleted)
-                    dr.IdExchange = _drMaster.Id;
-
-            using (dsProductTradesTableAdapters.ExchangeDetailTableAdapter taExchange = new dsProductTradesTableAdapters.ExchangeDetailTableAdapter())
-            {
-                taExchange.Connection = conn;
-                taExchange.Update(_tblDetail);
+                _transaction.Rollback();
+                throw;
             }
 
             base.CommitTransactions(conn);

@@ -26,6 +26,9 @@ namespace VELDERIA.Classes
         private List<dsProduct.ProductRow> _updatedProducts = new List<dsProduct.ProductRow>();
         private bool _audit = false;
         private bool _isUnitedKingdom = false;
+        // Begun by a subclass that writes its own rows first, so that they are committed or
+        // rolled back together with the stock below.
+        protected OleDbTransaction _transaction = null;
 
         #endregion
 
@@ -81,7 +84,7 @@ namespace VELDERIA.Classes
 
         public virtual void CommitTransactions(NortenoDbConnection conn)
         {
-            OleDbTransaction tx = conn.BeginTransaction();
+            OleDbTransaction tx = _transaction ?? conn.BeginTransaction();
             try
             {
                 using (dsInventoryTableAdapters.InventoryTableAdapter taInventory = new dsInventoryTableAdapters.InventoryTableAdapter())

@@ -5,6 +5,7 @@ using dsProductTradesTableAdapters = VELDERIA.DataSets.dsProductTradesTableAdapt
 using LorleRen;
 using LorleRen.Tools;
 using Tools = LorleRen.Tools;
+using VELDERIA.Helper;
 
 namespace VELDERIA.Classes
 {
@@ -153,12 +154,22 @@ namespace VELDERIA.Classes
 
         public override void CommitTransactions(NortenoDbConnection conn)
         {
-            // Writes the loan rows on the connection before base.CommitTransactions starts its own
-            // transaction, so they are not rolled back if that later save fails.
-            using (dsProductTradesTableAdapters.LoanBorrowTableAdapter taLoanBorrow = new dsProductTradesTableAdapters.LoanBorrowTableAdapter())
+            // Writes the loan rows in the transaction that base.CommitTransactions commits, or
+            // rolls back if its later save fails.
+            _transaction = conn.BeginTransaction();
+            try
             {
-                taLoanBorrow.Connection = conn;
-                taLoanBorrow.Update(_tblLoanBorrow);
+                using (dsProductTradesTableAdapters.LoanBorrowTableAdapter taLoanBorrow = new dsProductTradesTableAdapters.LoanBorrowTableAdapter())
+                {
+                    taLoanBorrow.Connection = conn;
+                    HelperTA.SetTransaction(taLoanBorrow, _transaction);
+                    taLoanBorrow.Update(_tblLoanBorrow);
+                }
+            }
+            catch
+            {
+                _transaction.Rollback();
+                throw;
             }
 
             base.CommitTransactions(conn);

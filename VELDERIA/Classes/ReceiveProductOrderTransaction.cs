@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using VELDERIA.DataSets;
+using VELDERIA.Helper;
 using dsProductOrdersTableAdapters = VELDERIA.DataSets.dsProductOrdersTableAdapters;
 
 namespace VELDERIA.Classes
@@ -162,12 +163,13 @@ namespace VELDERIA.Classes
 
             if (receivedQty > 0)
             {
-                // Received stock is costed at list price times the order discount factor, and
-                // unlike ChangeProduct it is not divided by lot size. The received quantity is
-                // passed as is, not multiplied by the lot size.
+                // Received stock is costed at list price times the order discount factor. As in
+                // ChangeProduct, the price is per lot and the quantity counts lots, so stock rises
+                // by units at the unit cost.
                 decimal dPrice = LorleRen.Tools.Utility.RoundCurrency(Convert.ToDecimal((double)drDetail.Price * _OrderActualPct));
+                if (drDetail.LotSize > 1) { dPrice = LorleRen.Tools.Utility.RoundCurrency(dPrice / drDetail.LotSize); }
                 string strNotes = string.Format("Product order: {0}", _OrderDescription);
-                ChangeInventoryOnHand(drProd, receivedQty, DateTime.Today, dPrice, LorleRen.Tools.eAuditTransactionType.AuditTranactionOrder, strNotes, productExpires);
+                ChangeInventoryOnHand(drProd, (receivedQty * drDetail.LotSize), DateTime.Today, dPrice, LorleRen.Tools.eAuditTransactionType.AuditTranactionOrder, strNotes, productExpires);
             }
         }
 
@@ -240,35 +242,48 @@ namespace VELDERIA.Classes
 
         public override void CommitTransactions(NortenoDbConnection conn)
         {
-            using (dsProductOrdersTableAdapters.OrderDetailTableAdapter tblOrderDetail = new dsProductOrdersTableAdapters.OrderDetailTableAdapter())
+            // The lines and the order are written in the transaction that base.CommitTransactions
+            // commits with the stock, or rolls back if that save fails.
+            _transaction = conn.BeginTransaction();
+            try
             {
-                tblOrderDetail.Connection = conn;
-                // Lines are saved first, including deletes, and the order is closed only after
-                // that.
-                tblOrderDetail.Update(_dsOrders.OrderDetail);
-            }
-
-            bool bSetOpenState = false;
-            foreach (dsProductOrders.OrderDetailRow drDetail in _dsOrders.OrderDetail.Rows)
-            {
-                if (drDetail.RowState == DataRowState.Deleted) { continue; }
-
-                int qtyOrdered = (drDetail.IsQuantityNull() ? 0 : drDetail.Quantity);
-                int qtyReceived = (drDetail.IsReceivedNull() ? 0 : drDetail.Received);
-                // A single line with less received than ordered keeps the order open.
-                if (qtyReceived < qtyOrdered) { bSetOpenState = true; break; }
-            }
-
-            if (!bSetOpenState)
-            {
-                dsProductOrders.OrderRow drOrder = _dsOrders.Order.Rows[0] as dsProductOrders.OrderRow;
-                drOrder.IsOpen = false;
-
-                using (dsProductOrdersTableAdapters.OrderTableAdapter tblOrder = new dsProductOrdersTableAdapters.OrderTableAdapter())
+                using (dsProductOrdersTableAdapters.OrderDetailTableAdapter tblOrderDetail = new dsProductOrdersTableAdapters.OrderDetailTableAdapter())
                 {
-                    tblOrder.Connection = conn;
-                    tblOrder.Update(_dsOrders.Order);
+                    tblOrderDetail.Connection = conn;
+                    HelperTA.SetTransaction(tblOrderDetail, _transaction);
+                    // Lines are saved first, including deletes, and the order is closed only after
+                    // that.
+                    tblOrderDetail.Update(_dsOrders.OrderDetail);
                 }
+
+                bool bSetOpenState = false;
+                foreach (dsProductOrders.OrderDetailRow drDetail in _dsOrders.OrderDetail.Rows)
+                {
+                    if (drDetail.RowState == DataRowState.Deleted) { continue; }
+
+                    int qtyOrdered = (drDetail.IsQuantityNull() ? 0 : drDetail.Quantity);
+                    int qtyReceived = (drDetail.IsReceivedNull() ? 0 : drDetail.Received);
+                    // A single line with less received than ordered keeps the order open.
+                    if (qtyReceived < qtyOrdered) { bSetOpenState = true; break; }
+                }
+
+                if (!bSetOpenState)
+                {
+                    dsProductOrders.OrderRow drOrder = _dsOrders.Order.Rows[0] as dsProductOrders.OrderRow;
+                    drOrder.IsOpen = false;
+
+                    using (dsProductOrdersTableAdapters.OrderTableAdapter tblOrder = new dsProductOrdersTableAdapters.OrderTableAdapter())
+                    {
+                        tblOrder.Connection = conn;
+                        HelperTA.SetTransaction(tblOrder, _transaction);
+                        tblOrder.Update(_dsOrders.Order);
+                    }
+                }
+            }
+            catch
+            {
+                _transaction.Rollback();
+                throw;
             }
 
             // The base commit runs last, after the order tables are written.
