@@ -759,7 +759,8 @@ namespace VELDERIA.Classes
         public void Save(NortenoDbConnection conn)
         {
             // All three tables are written in one transaction. Any failure rolls them all back and
-            // throws again.
+            // throws again; the rows are marked saved only after the commit, so a later save
+            // writes them again.
             System.Data.OleDb.OleDbTransaction trans = conn.BeginTransaction();
             try
             {
@@ -772,6 +773,7 @@ namespace VELDERIA.Classes
                 {
                     ta.Connection = conn;
                     HelperTA.SetTransaction(ta, trans);
+                    ta.Adapter.AcceptChangesDuringUpdate = false;
                     // The order is written first, so details and the Canada row can then take its
                     // Id.
                     ta.UpdateEx(_dsOrder.Order);
@@ -790,6 +792,7 @@ namespace VELDERIA.Classes
                     {
                         ta.Connection = conn;
                         HelperTA.SetTransaction(ta, trans);
+                        ta.Adapter.AcceptChangesDuringUpdate = false;
                         ta.Update(_dsOrder.OrderCanada);
                     }
                 }
@@ -811,10 +814,12 @@ namespace VELDERIA.Classes
                 {
                     ta.Connection = conn;
                     HelperTA.SetTransaction(ta, trans);
+                    ta.Adapter.AcceptChangesDuringUpdate = false;
                     ta.Update(_dsOrder.OrderDetail);
                 }
 
                 trans.Commit();
+                _dsOrder.AcceptChanges();
             }
             catch
             {

@@ -288,8 +288,7 @@ namespace VELDERIA.DataSets.dsProductOrdersTableAdapters {
         public void UpdateEx(global::VELDERIA.DataSets.dsProductOrders.OrderDataTable dt) {
             System.Data.OleDb.OleDbRowUpdatedEventHandler returnIdentity = new System.Data.OleDb.OleDbRowUpdatedEventHandler(_adapter_RowUpdated);
             try {
-                this.Adapter.AcceptChangesDuringUpdate = true;
-                this._adapter.RowUpdated += returnIdentity;
+                this.Adapter.RowUpdated += returnIdentity;
                 this.Update(dt);
             }
             finally {
