@@ -11,7 +11,8 @@ namespace VELDERIA.Classes
     {
         /// <summary>
         /// Rebuilds four saved queries each call: three per-product totals and the report query
-        /// that joins them. Any failure is swallowed, so the queries may be left partly rebuilt.
+        /// that joins them. A failure is thrown on to the caller, since the report would read
+        /// queries left partly rebuilt.
         /// </summary>
         public static void CreateInventoryHistoryRptQuery(bool useDateRange, DateTime dFrom, DateTime dTo)
         {
@@ -109,6 +110,7 @@ namespace VELDERIA.Classes
                 }
             }
             catch {
+                throw;
             }
         }
 
