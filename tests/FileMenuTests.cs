@@ -302,6 +302,15 @@ namespace Tests
         {
             AddCustomer("Ada", "Lovelace", "C", false);
             ShowMain();
+            // While another program holds the database it can't be read into the archive: the
+            // error is shown and no backup is left or recorded.
+            using (new FileStream(_db, FileMode.Open, FileAccess.Read, FileShare.None))
+                Invoke(_main, "MenuItemOnClick_FBackup", _main, EventArgs.Empty);
+            Assert.Null(NortenoApp.DbSettings.BackupLastBackup);
+            Assert.Empty(Directory.GetFiles(_dir, "NORTENO BACKUP_*.ZIP"));
+            Assert.DoesNotContain("The backup process is complete.", Assert.Single(_messages));
+            _messages.Clear();
+
             Invoke(_main, "MenuItemOnClick_FBackup", _main, EventArgs.Empty);
             Assert.Equal(DateTime.Today, Convert.ToDateTime(NortenoApp.DbSettings.BackupLastBackup));
             _openFile = Directory.GetFiles(_dir, "NORTENO BACKUP_*.ZIP").Single();

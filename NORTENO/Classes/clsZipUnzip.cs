@@ -401,8 +401,7 @@ namespace NORTENO.Classes
                     else
                     {
                         // Cancel returns true so ZipFile's loop ends without writing any entry.
-                        // _DResult = Cancel then suppresses the completion message in
-                        // BackupDatabase.
+                        // _DResult = Cancel then tells BackupDatabase there is no backup.
                         _DResult = System.Windows.Forms.DialogResult.Cancel;
                         return true;
                     }
@@ -441,6 +440,8 @@ namespace NORTENO.Classes
             catch (System.Exception ex)
             {
                 NortenoApp.ShowError(ex, "clsZipUnzip", "AddToZipStream");
+                // True still ends ZipFile's loop; Abort tells BackupDatabase there is no backup.
+                _DResult = System.Windows.Forms.DialogResult.Abort;
             }
             finally
             {
@@ -594,6 +595,7 @@ namespace NORTENO.Classes
             catch (System.Exception ex)
             {
                 NortenoApp.ShowError(ex, "clsZipUnzip", "ZipFile");
+                _DResult = System.Windows.Forms.DialogResult.Abort;
             }
             finally
             {
@@ -766,10 +768,15 @@ namespace NORTENO.Classes
                         CloseAllForms();//This will close all open windows.
                         System.Windows.Forms.Application.DoEvents();
                         System.Threading.Thread.Sleep(3000);///to give some time so that if the database is still open it will give a error and this will give the user to stop all services
-                        ZipFile(_CurrrentDBPath, oDestPath);
-                        // success is set even when the user cancelled inside ZipFile.
-                        success = true;
-                        if (pSaveToSetting)
+                        string zippedPath = ZipFile(_CurrrentDBPath, oDestPath);
+                        // Only a backup that was neither cancelled nor failed inside ZipFile
+                        // counts; the archive it left is removed.
+                        success = (_DResult == DialogResult.Retry);
+                        if (!success && System.IO.File.Exists(zippedPath))
+                        {
+                            System.IO.File.Delete(zippedPath);
+                        }
+                        if (success && pSaveToSetting)
                         {
                             using (var db = new VELDERIA.Classes.NortenoDbConnection())
                             {
@@ -781,8 +788,8 @@ namespace NORTENO.Classes
                         }
 
                         // The completion message and the e-mail draft appear only for interactive
-                        // backups the user did not cancel.
-                        if ((pBackuppath == string.Empty) && (_DResult != DialogResult.Cancel))
+                        // backups that succeeded.
+                        if ((pBackuppath == string.Empty) && success)
                         {
                             System.Windows.Forms.MessageBox.Show("The backup process is complete.", "Backup Status", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 
