@@ -39,6 +39,7 @@ namespace NORTENO.Classes
 
         public void ShowReportPreview()
         {
+             _PrintWithoutPreview = false;
              InitialiseMe();
         }
 
@@ -73,7 +74,7 @@ namespace NORTENO.Classes
             _LeftMargin = 75;
             _TopMargin = 120;
 
-            // Which path runs depends only on this flag, whichever public method was called.
+            // ShowReportPreview clears the flag; PrintReport prints unless it was cleared.
             if (_PrintWithoutPreview)
             {
                 _dispatchDocument.Print();

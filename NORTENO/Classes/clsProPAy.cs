@@ -408,7 +408,7 @@ namespace NORTENO.Classes
             return null;
         }
 
-        public static void DeletePaymentMethods(string payerAccountId, string paymentMethodId)
+        public static bool DeletePaymentMethods(string payerAccountId, string paymentMethodId)
         {
             ProtectPayLive.SPSServiceClient client = new ProtectPayLive.SPSServiceClient();
 
@@ -416,8 +416,8 @@ namespace NORTENO.Classes
             ppId.AuthenticationToken = LORREVEX_AuthenticationToken_Live;
             ppId.BillerAccountId = LORREVEX_BillerID_Live;
 
-            // The response is discarded, so a failed delete goes unnoticed by the caller.
-            client.DeletePaymentMethod(ppId, payerAccountId, paymentMethodId);
+            // True only when the service answers "00", so the caller knows the card is removed.
+            return client.DeletePaymentMethod(ppId, payerAccountId, paymentMethodId).ResultCode == "00";
         }
 
         public static CreatePayerResult CreatePayer(ProtectPayCustomer customer)
